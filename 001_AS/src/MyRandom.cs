@@ -1,0 +1,28 @@
+using System;
+using System.Text;
+using System.Security.Cryptography;
+
+namespace AS
+{
+    public static class MyRandom
+    {
+        public static string Str(int size, bool lowerCase)
+        {
+            String sNew = ""; 
+            using (RNGCryptoServiceProvider rdn = new RNGCryptoServiceProvider())
+            {
+                byte[] bufor = new byte[4];
+                char ch;
+                for (int i = 0; i < size; i++)
+                {
+                    rdn.GetBytes(bufor);
+                    ch = Convert.ToChar(65 + (int)(BitConverter.ToUInt32(bufor, 0) % 26));
+                    sNew = sNew + ch;
+                }
+            }
+            if (lowerCase) return sNew.ToLower();
+            else return sNew;
+        }
+
+    }
+}

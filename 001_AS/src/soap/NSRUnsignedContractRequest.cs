@@ -1,0 +1,17 @@
+namespace AS.soap {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UnsignedContractRequest", WrapperNamespace="https://dev.portal.example/soap", IsWrapped=true)]
+    public class NSRUnsignedContractRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://dev.portal.example/soap", Order=0)]
+        public int ContractId;
+        
+        public NSRUnsignedContractRequest() {
+        }
+        
+        public NSRUnsignedContractRequest(int ContractId) {
+            this.ContractId = ContractId;
+        }
+    }
+}
