@@ -1,16 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Word;
-using DevExpress.XtraReports.UI;
-using Excel = Microsoft.Office.Interop.Excel;
 using MySql.Lib;
-using System.IO.Ports;
-using DevExpress.Data.Filtering;
-using System.Windows.Forms.VisualStyles;
-using DevExpress.XtraEditors.Repository;
-using Edytor;
-using Microsoft.Win32;
-using Newtonsoft.Json;
 
 namespace AS
 {

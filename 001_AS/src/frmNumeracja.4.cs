@@ -1,7 +1,4 @@
 using System;
-using System.Data.SqlClient;
-using System.Management;
-using System.Security.Cryptography;
 using System.Windows.Forms;
 
 namespace AS

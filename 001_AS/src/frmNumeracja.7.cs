@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using MySql.Lib;
-using Pliki;
-using Edytor;
 
 namespace AS
 {

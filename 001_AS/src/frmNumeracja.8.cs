@@ -1,4 +1,3 @@
-using AS.Klasy;
 using System;
 
 namespace AS

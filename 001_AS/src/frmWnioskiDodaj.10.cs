@@ -8,7 +8,6 @@ using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 using MySql.Data.MySqlClient;
-using Aktywny_Samorzad;
 
 namespace AS {
     public partial class frmWnioskiDodaj : Form {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 
 using AS.Properties;
-using AS.BazaDataSetTableAdapters;
 
 namespace AS
 {

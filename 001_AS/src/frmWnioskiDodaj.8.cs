@@ -6,60 +6,6 @@ namespace AS
 {
     public partial class frmWnioskiDodaj : Form
     {
-        public TextBox txtNrKol;
-        private Button btnDokumentyEdytuj;
-        private Button btnDokumentyUsun;
-        private Button btnDokumentyDodaj;
-        private DataGridView dgDokumenty;
-        private Button btnPrzypominaczEdytuj;
-        private Button btnPrzypominaczUsun;
-        private Button btnPrzypominaczDodaj;
-        private DataGridView dgPrzypominacz;
-        public DevExpress.XtraTab.XtraTabControl tab;
-        public TextBox txtNrRok;
-        private DateTimePicker dtpData;
-        private GroupBox gbWnDane;
-        private GroupBox gbWnAdres;
-        private GroupBox gbWnAdres2;
-        private GroupBox gbDzAdres;
-        private GroupBox gbDzDane;
-        private GroupBox gbDzOpiekun;
-        private GroupBox gbNiepPrzyczyna;
-        private GroupBox gbNiepStan;
-        private GroupBox gbDochod;
-        private GroupBox gbRachunek;
-        private GroupBox gbPfron;
-        private GroupBox gbWyksztalcenie;
-        private GroupBox gbNauka;
-        private GroupBox gbZatrudnienie;
-        private DataGridView dgPrzedmioty;
-        private DevExpress.XtraTab.XtraTabPage tabDofStatus;
-        private GroupBox gbStatus7;
-        private GroupBox gbStatus6;
-        private GroupBox gbStatus5;
-        private GroupBox gbStatus4;
-        private GroupBox gbStatus3;
-        private GroupBox gbStatus2;
-        private GroupBox gbStatus1;
-        private ComboBox cmbKategorie;
-        private DataGridView dgSprzet;
-        private RichTextBox rtb;
-        private Button btnBazaSprzetu;
-        private Button btnWydrukiEdytuj;
-        private Button btnWydrukiUsun;
-        private DataGridView dgWydruki;
-        private GroupBox gbStatusRez;
-        private DevExpress.XtraTab.XtraTabPage tabDofStatus2;
-        private GroupBox gbStatusAneks;
-        private GroupBox gbWklad;
-        private GroupBox gbSrodki;
-        private Button btnRokZmiana;
-        private CheckBox chRok;
-        private GroupBox gbStatusZam;
-        public int ID;
-        public string RODZ;
-        public bool PODGLAD;
-        public bool TAB_ZMIANA;
 
         private void btnWydrukiEdytuj_Click(object sender, EventArgs e)
         {
