@@ -175,7 +175,18 @@ namespace AS
 
             foreach (Control c in control.Controls)
             {
-                if (c is Panel)
+                // The tab stand-ins derive from TabControl/TabPage (a Panel), so they are tested first.
+                if (c is DevExpress.XtraTab.XtraTabControl)
+                {
+                    Zmien2(c);
+                }
+                else if (c is DevExpress.XtraTab.XtraTabPage)
+                {
+                    (c as DevExpress.XtraTab.XtraTabPage).BackColor = System.Drawing.Color.White;
+                    (c as DevExpress.XtraTab.XtraTabPage).BackColor = Color.FromArgb(255, System.Drawing.Color.White);
+                    Zmien2(c);
+                }
+                else if (c is Panel)
                 {
                     (c as Panel).ForeColor = Kol.WindowBack;
                     // A panel sitting directly on a form gets the form colour. A nested panel
@@ -217,16 +228,6 @@ namespace AS
                 {
                     (c as TabControl).ForeColor = Kol.WindowBack;
                     (c as TabControl).BackColor = Kol.Forma;
-                    Zmien2(c);
-                }
-                else if (c is DevExpress.XtraTab.XtraTabControl)
-                {
-                    Zmien2(c);
-                }
-                else if (c is DevExpress.XtraTab.XtraTabPage)
-                {
-                    (c as DevExpress.XtraTab.XtraTabPage).BackColor = System.Drawing.Color.White;
-                    (c as DevExpress.XtraTab.XtraTabPage).BackColor = Color.FromArgb(255, System.Drawing.Color.White);
                     Zmien2(c);
                 }
                 else if (c is ToolStrip)

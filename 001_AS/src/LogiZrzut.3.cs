@@ -1,6 +1,4 @@
 using System;
-using Pliki;
-using Grid = Pliki.GridSQL;
 
 
 namespace AS
@@ -189,7 +187,7 @@ namespace AS
         LogiS.DokumentFin.RozliczenieUmowaZwrocil,LogiS.DokumentFin.RozliczenieInne,LogiS.DokumentFin.RozliczenieNieDotyczy};
       w+=LogiS.DokumentFin.Data+": "+Grid.Date(row,cols,"dok_data").ToShortDateString()+"\n";
       w+=LogiS.DokumentFin.Kwota+": "+Grid.Kwota(row,cols,"dok_kwota")+"\n";
-      w+=LogiS.DokumentFin.Opis+": "+Grid.Kwota(row,cols,"dok_opis")+"\n";
+      w+=LogiS.DokumentFin.Opis+": "+Grid.String(row,cols,"dok_opis")+"\n";
       w+=LogiS.DokumentFin.RodzajWyplaty+": "+wypl[Grid.Int(row,cols,"dok_wyplata")]+"\n";
       w+=LogiS.DokumentFin.Faktura+": "+Grid.String(row,cols,"dok_fv")+"\n";
       w+=LogiS.DokumentFin.Rozliczenie+": "+rozl[Grid.Int(row,cols,"dok_rozliczenie")]+"\n";

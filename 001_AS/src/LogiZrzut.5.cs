@@ -6,7 +6,7 @@ namespace AS
     /// Formats backup dump records into log text; ZNAK_SEK and ZNAK_NAG are the section and header
     /// marker characters.
     /// </summary>
-    class LogiZrzut
+    partial class LogiZrzut
     {
         public static char ZNAK_SEK = Convert.ToChar(0xdb);
         public static char ZNAK_NAG = Convert.ToChar(0xdc);

@@ -265,8 +265,8 @@ namespace AS
             string[] N;
             object[] S = MySql.Lib.DBConnMySQL.SelectRowCN("SELECT * FROM przedmioty_m2 WHERE prz_id=" + ((ValueDescriptionPair)cmbDotyczy.SelectedItem).Value.ToString(), out N);
             // Refused when prz_powt_n is 1 with prz_powt_n_ile at least 3, or when prz_powt_z is
-            // 1. The && binds tighter than ||.
-            if (Grid.Int(S, N, "prz_powt_n") == 1 && Grid.Int(S, N, "prz_powt_n_ile") >= 3 || Grid.Int(S, N, "prz_powt_z") == 1) B += "- Dotyczy (nie można dodać kalkulacji - przy wybranej formie kształcenia wnioskodawca powtarza semestr)\n";
+            // 1. The && binds tighter than ||. The blank item has no row (S is null).
+            if (S != null && (Grid.Int(S, N, "prz_powt_n") == 1 && Grid.Int(S, N, "prz_powt_n_ile") >= 3 || Grid.Int(S, N, "prz_powt_z") == 1)) B += "- Dotyczy (nie można dodać kalkulacji - przy wybranej formie kształcenia wnioskodawca powtarza semestr)\n";
 
             if (cmbDotyczy.SelectedIndex > 0)
             {
@@ -278,18 +278,18 @@ namespace AS
 
             if (DOTYCZY[cmbDotyczy.SelectedIndex] == 3)
             {
-                if (!(lstPodstawa.GetItemChecked(0) && lstPodstawa.GetItemChecked(1)) &&
-                    !(lstPodstawa.GetItemChecked(0) && lstPodstawa.GetItemChecked(2)) &&
-                    !(lstPodstawa.GetItemChecked(0) && lstPodstawa.GetItemChecked(3)) &&
-                    !(lstPodstawa.GetItemChecked(1) && lstPodstawa.GetItemChecked(2)) &&
-                    !(lstPodstawa.GetItemChecked(1) && lstPodstawa.GetItemChecked(3)) &&
-                    !(lstPodstawa.GetItemChecked(2) && lstPodstawa.GetItemChecked(3)) &&
-                    !(lstPodstawa.GetItemChecked(4) && lstPodstawa.GetItemChecked(5)) &&
-                    !(lstPodstawa.GetItemChecked(4) && lstPodstawa.GetItemChecked(6)) &&
-                    !(lstPodstawa.GetItemChecked(5) && lstPodstawa.GetItemChecked(6)) &&
-                    !(lstPodstawa.GetItemChecked(8) && lstPodstawa.GetItemChecked(9)) &&
-                    !(lstPodstawa.GetItemChecked(8) && lstPodstawa.GetItemChecked(10)) &&
-                    !(lstPodstawa.GetItemChecked(9) && lstPodstawa.GetItemChecked(10))) B += "- Podstawa zwiększenia\n";
+                if ((lstPodstawa.GetItemChecked(0) && lstPodstawa.GetItemChecked(1)) ||
+                    (lstPodstawa.GetItemChecked(0) && lstPodstawa.GetItemChecked(2)) ||
+                    (lstPodstawa.GetItemChecked(0) && lstPodstawa.GetItemChecked(3)) ||
+                    (lstPodstawa.GetItemChecked(1) && lstPodstawa.GetItemChecked(2)) ||
+                    (lstPodstawa.GetItemChecked(1) && lstPodstawa.GetItemChecked(3)) ||
+                    (lstPodstawa.GetItemChecked(2) && lstPodstawa.GetItemChecked(3)) ||
+                    (lstPodstawa.GetItemChecked(4) && lstPodstawa.GetItemChecked(5)) ||
+                    (lstPodstawa.GetItemChecked(4) && lstPodstawa.GetItemChecked(6)) ||
+                    (lstPodstawa.GetItemChecked(5) && lstPodstawa.GetItemChecked(6)) ||
+                    (lstPodstawa.GetItemChecked(8) && lstPodstawa.GetItemChecked(9)) ||
+                    (lstPodstawa.GetItemChecked(8) && lstPodstawa.GetItemChecked(10)) ||
+                    (lstPodstawa.GetItemChecked(9) && lstPodstawa.GetItemChecked(10))) B += "- Podstawa zwiększenia\n";
             }
             else if (DOTYCZY[cmbDotyczy.SelectedIndex] > 0)
             {
@@ -656,7 +656,8 @@ namespace AS
         private void btnWstaw_Click(object sender, EventArgs e)
         {
             if (!btnWstaw.Enabled) return;
-            if (DOTYCZY[cmbDotyczy.SelectedIndex] == 1) txtKwota.Text = btnWstaw.Tag.ToString(); else
+            // Tuition (kind 1) offers the percentages of the limit in the menu.
+            if (DOTYCZY[cmbDotyczy.SelectedIndex] == 1) cmnu.Show(btnWstaw, 0, btnWstaw.Height); else
                 txtKwota.Text = btnWstaw.Tag.ToString();
         }
 
@@ -753,15 +754,15 @@ namespace AS
             }
             if (DOTYCZY[cmbDotyczy.SelectedIndex] == 3)
             {
-                if (!(lstPodstawa.GetItemChecked(0) && lstPodstawa.GetItemChecked(1)) &&
-                    !(lstPodstawa.GetItemChecked(0) && lstPodstawa.GetItemChecked(2)) &&
-                    !(lstPodstawa.GetItemChecked(0) && lstPodstawa.GetItemChecked(3)) &&
-                    !(lstPodstawa.GetItemChecked(1) && lstPodstawa.GetItemChecked(2)) &&
-                    !(lstPodstawa.GetItemChecked(1) && lstPodstawa.GetItemChecked(3)) &&
-                    !(lstPodstawa.GetItemChecked(2) && lstPodstawa.GetItemChecked(3)) &&
-                    !(lstPodstawa.GetItemChecked(4) && lstPodstawa.GetItemChecked(5)) &&
-                    !(lstPodstawa.GetItemChecked(4) && lstPodstawa.GetItemChecked(6)) &&
-                    !(lstPodstawa.GetItemChecked(5) && lstPodstawa.GetItemChecked(6)))
+                if ((lstPodstawa.GetItemChecked(0) && lstPodstawa.GetItemChecked(1)) ||
+                    (lstPodstawa.GetItemChecked(0) && lstPodstawa.GetItemChecked(2)) ||
+                    (lstPodstawa.GetItemChecked(0) && lstPodstawa.GetItemChecked(3)) ||
+                    (lstPodstawa.GetItemChecked(1) && lstPodstawa.GetItemChecked(2)) ||
+                    (lstPodstawa.GetItemChecked(1) && lstPodstawa.GetItemChecked(3)) ||
+                    (lstPodstawa.GetItemChecked(2) && lstPodstawa.GetItemChecked(3)) ||
+                    (lstPodstawa.GetItemChecked(4) && lstPodstawa.GetItemChecked(5)) ||
+                    (lstPodstawa.GetItemChecked(4) && lstPodstawa.GetItemChecked(6)) ||
+                    (lstPodstawa.GetItemChecked(5) && lstPodstawa.GetItemChecked(6)))
                 {
                     MessageBox.Show("Nieprawidłowe opcje 'Podstawa zwiększenia'!", "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;

@@ -243,7 +243,7 @@ namespace AS
             dgFirmy.Columns[2].Width = Convert.ToInt32((dgFirmy.Width - 240 - (!tab.CustomHeaderButtons[0].Visible ? 40 : 0)) * 0.45);
             dgFirmy.Columns[3].Width = 100;
             dgFirmy.Columns[4].Width = 100;
-            dgFirmy.Columns[5].Width = !tab.CustomHeaderButtons[0].Visible ? 40 : 0;
+            dgFirmy.Columns[5].Width = !tab.CustomHeaderButtons[0].Visible ? 40 : dgFirmy.Columns[5].MinimumWidth;
         }
 
         private void dgFirmy_RowEnter(object sender, DataGridViewCellEventArgs e)

@@ -323,8 +323,8 @@ namespace AS
 							pbKopia2.Value = procent2;
 							Application.DoEvents();
 						}
-						sqlReader.Close();
 					}
+					sqlReader.Close();
 
 					tip.Dispose();
 				}
@@ -356,8 +356,8 @@ namespace AS
 				string nazwapliku = DateTime.Now.ToShortDateString() + "_" + DateTime.Now.ToShortTimeString().Replace(':', '-') + ".dbcopy";
 				FileStream fs = new FileStream(katalog + "\\" + nazwapliku, System.IO.FileMode.Create);
 				// The header goes to the file ahead of the compressed block. GetBytes yields two
-				// bytes per character, and the count passed here is info.Length.
-				fs.Write(GetBytes(info), 0, info.Length);
+				// bytes per character, so the 2000-character header takes 4000 bytes.
+				fs.Write(GetBytes(info), 0, info.Length * sizeof(char));
 				fs.Write(ms.ToArray(), 0, (int)ms.Length);
 				fs.Close();
 				Application.DoEvents(); System.Threading.Thread.Sleep(500);
@@ -406,7 +406,7 @@ namespace AS
 				return "'" + obj.ToString()
 					.Replace("\\", "\\\\")
 					.Replace("'", "\\'")
-					.Replace(Environment.NewLine, "\\r\\n")
+					.Replace("\r\n", "\\r\\n")
 					.Replace("\r", "\\r")
 					.Replace("\n", "\\n") + "'";
 			else if (typ.Contains("byte") || typ.Contains("int"))

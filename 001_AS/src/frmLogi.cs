@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
 using MySql.Lib;
 
@@ -185,13 +184,15 @@ namespace AS
       if (dgLogi.ColumnCount == 0) return;
       // The width beyond 710 pixels is split among the five variable columns in the shares 0.13,
       // 0.13, 0.14, 0.3 and 0.3, which add up to 1. Example: a 1210-pixel grid leaves 500, giving
-      // 65, 65, 70, 150 and 150.
-      dgLogi.Columns[1].Width = Convert.ToInt32((dgLogi.Width - 710) * 0.13);                                       // domena
-      dgLogi.Columns[2].Width = Convert.ToInt32((dgLogi.Width - 710) * 0.13);                                       // komputer
-      dgLogi.Columns[3].Width = Convert.ToInt32((dgLogi.Width - 710) * 0.14);                                       // użytkownik
+      // 65, 65, 70, 150 and 150. A narrower grid still gets 462, the least that keeps every share
+      // at its 60-pixel minimum width (a smaller width throws).
+      int reszta = Math.Max(dgLogi.Width - 710, 462);
+      dgLogi.Columns[1].Width = Convert.ToInt32(reszta * 0.13);                                       // domena
+      dgLogi.Columns[2].Width = Convert.ToInt32(reszta * 0.13);                                       // komputer
+      dgLogi.Columns[3].Width = Convert.ToInt32(reszta * 0.14);                                       // użytkownik
       dgLogi.Columns[4].Width = 30;                                                                                 // id użytkownika
-      dgLogi.Columns[5].Width = Convert.ToInt32((dgLogi.Width - 710) * 0.3);                                        // login
-      dgLogi.Columns[6].Width = Convert.ToInt32((dgLogi.Width - 710) * 0.3);                                        // nazwa
+      dgLogi.Columns[5].Width = Convert.ToInt32(reszta * 0.3);                                        // login
+      dgLogi.Columns[6].Width = Convert.ToInt32(reszta * 0.3);                                        // nazwa
       dgLogi.Columns[7].Width = 55;                                                                                 // data
       dgLogi.Columns[8].Width = 60;                                                                                 // godzina
       dgLogi.Columns[9].Width = 55;                                                                                 // data

@@ -5,8 +5,6 @@ using System.Net;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 using Newtonsoft.Json;
 
@@ -249,6 +247,7 @@ namespace AS
                 "ALTER TABLE `przedmioty_m2` ADD `prz_cena1` DECIMAL(10,2) NULL DEFAULT NULL,ADD `prz_dof_inne1` DECIMAL(10,2) NULL DEFAULT NULL,ADD `prz_kwota1` DECIMAL(10,2) NULL DEFAULT NULL,ADD `prz_cena2` DECIMAL(10,2) NULL DEFAULT NULL,ADD `prz_dof_inne2` DECIMAL(10,2) NULL DEFAULT NULL,ADD `prz_kwota2` DECIMAL(10,2) NULL DEFAULT NULL,ADD `prz_cena3` DECIMAL(10,2) NULL DEFAULT NULL,ADD `prz_dof_inne3` DECIMAL(10,2) NULL DEFAULT NULL,ADD `prz_kwota3` DECIMAL(10,2) NULL DEFAULT NULL;",
                 "UPDATE `wnioski` SET wni_dof_kalk='';",
                 "ALTER TABLE `dokumenty_fin` ADD `dok_kalkulacja` VARCHAR(20) NULL DEFAULT NULL AFTER `dok_poz_rodz`;",
+                "UPDATE `wersja` SET wersja=7,data_akt=NOW();",
                 // wersja 8
                 "#8;26;",
                 "ALTER TABLE `wnioski` CHANGE `wni_odb_1` `wni_odb_1` TEXT NOT NULL;",

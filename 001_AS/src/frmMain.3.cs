@@ -6,9 +6,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using MySql.Lib;
-using OpenLib.MathClass;
-using OpenLib.ConvertClass;
-using OpenLib.ControlsClass;
 
 using System.Diagnostics;
 
@@ -25,8 +22,8 @@ namespace AS
             // the area above it.
             panMenu.Top = (this.ClientSize.Height - panMenu.Height + panTytul.Height + 22) / 2;
 
-            picZennenia.Top = ClientSize.Height - picZennenia.Height - 10;
-            picZennenia.Left = ClientSize.Width - picZennenia.Width - 10;
+            picTylda.Top = ClientSize.Height - picTylda.Height - 10;
+            picTylda.Left = ClientSize.Width - picTylda.Width - 10;
 
             // The picture sits just under the title panel, which itself is lower by the menu
             // height only while the menu strip is shown.

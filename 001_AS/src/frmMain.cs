@@ -11,7 +11,6 @@ namespace AS
 {
     public partial class frmMain : Form
     {
-        private System.ComponentModel.IContainer components = null;
         WebClient webClient = new WebClient();
         string INT_WER = "";
         string INT_KOM = "";

@@ -1,6 +1,10 @@
 using System;
 using System.Windows.Forms;
 using MySql.Lib;
+using System.IO.Ports;
+using System.Windows.Forms.VisualStyles;
+using Microsoft.Win32;
+using Newtonsoft.Json;
 
 namespace AS
 {

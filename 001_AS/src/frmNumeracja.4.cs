@@ -1,4 +1,6 @@
 using System;
+using System.Data.SqlClient;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 
 namespace AS

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using MySql.Lib;
+using Pliki;
 
 namespace AS
 {
@@ -327,11 +328,11 @@ namespace AS
                 // shared while agreements are separate, or the other way round.
                 if (chUmowyWspolna.Checked)
                 {
-                    // The agreement maximum is filtered by the application year column wni_nr_rok,
-                    // using the year typed for agreements. Rows without an agreement number give
+                    // The agreement maximum is filtered by the agreement year column
+                    // wni_dof_umowa_rok, using the year typed for agreements. Rows without an agreement number give
                     // NULL in wni_dof_umowa_kol, and MAX skips them. A year with no agreements at
                     // all gives 0, shown as "brak".
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_nr_rok=" + int.Parse(txtUmRok.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_dof_umowa_rok=" + int.Parse(txtUmRok.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "Wspólna - " + numer.ToString() + "\n";
                 }
@@ -340,55 +341,55 @@ namespace AS
                     // Each type has one agreement series, with its own year box. The types appear
                     // in the same fixed order as in the application section: A1 to A4, B1 to B5,
                     // C1 to C5, D, E, M2.
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='A1' AND wni_nr_rok=" + int.Parse(txtUmRokA1.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='A1' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokA1.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "A1 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='A2' AND wni_nr_rok=" + int.Parse(txtUmRokA2.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='A2' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokA2.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "A2 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='A3' AND wni_nr_rok=" + int.Parse(txtUmRokA3.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='A3' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokA3.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "A3 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='A4' AND wni_nr_rok=" + int.Parse(txtUmRokA4.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='A4' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokA4.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "A4 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B1' AND wni_nr_rok=" + int.Parse(txtUmRokB1.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B1' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokB1.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "B1 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B2' AND wni_nr_rok=" + int.Parse(txtUmRokB2.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B2' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokB2.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "B2 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B3' AND wni_nr_rok=" + int.Parse(txtUmRokB3.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B3' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokB3.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "B3 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B4' AND wni_nr_rok=" + int.Parse(txtUmRokB4.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B4' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokB4.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "B4 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B5' AND wni_nr_rok=" + int.Parse(txtUmRokB5.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B5' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokB5.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "B5 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C1' AND wni_nr_rok=" + int.Parse(txtUmRokC1.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C1' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokC1.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "C1 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C2' AND wni_nr_rok=" + int.Parse(txtUmRokC2.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C2' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokC2.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "C2 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C3' AND wni_nr_rok=" + int.Parse(txtUmRokC3.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C3' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokC3.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "C3 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C4' AND wni_nr_rok=" + int.Parse(txtUmRokC4.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C4' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokC4.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "C4 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C5' AND wni_nr_rok=" + int.Parse(txtUmRokC5.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C5' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokC5.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "C5 - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='D' AND wni_nr_rok=" + int.Parse(txtUmRokD.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='D' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokD.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "D - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='E' AND wni_nr_rok=" + int.Parse(txtUmRokE.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='E' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokE.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "E - " + numer.ToString() + "\n";
-                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='M2' AND wni_nr_rok=" + int.Parse(txtUmRokM2.Text)).ToString();
+                    numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='M2' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokM2.Text)).ToString();
                     if (numer == "0") numer = "brak";
                     numery += "M2 - " + numer.ToString() + "\n";
                 }

@@ -9,7 +9,6 @@ namespace AS
 {
     public partial class frmPlan : Form
     {
-        private System.ComponentModel.IContainer components = null;
         private bool STOP = false;
 
         public frmPlan()

@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 using MySql.Lib;
 using Pliki;
-using Edytor;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 
@@ -546,7 +544,8 @@ namespace AS
                              MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     // przechodzimy w nowo wpisany do utworzonych plan finansowy
-                    dtpRok.Value = dtpRokKopiuj.Value;
+                    // A target beyond this screen's year range (2019 from the 2018 screen) is not shown here.
+                    if (dtpRokKopiuj.Value <= dtpRok.MaxDate) dtpRok.Value = dtpRokKopiuj.Value;
                 }
             }
         }

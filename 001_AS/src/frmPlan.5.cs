@@ -1,12 +1,6 @@
 using System.Windows.Forms;
-using DevExpress.Utils;
-using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop.Excel;
-using System.ServiceModel;
 using MySql.Lib;
-using MySql.Data;
 using MySql.Data.MySqlClient;
-using MySql.Data.Types;
 
 namespace AS
 {

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraTab;
 
-using AS.UMO;
-using AS.UMO.Utils;
 using DevExpress.XtraEditors;
 
 namespace AS

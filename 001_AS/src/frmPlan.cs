@@ -1,19 +1,17 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using Excel = Microsoft.Office.Interop.Excel;
 using MySql.Data.MySqlClient;
 using Microsoft.Win32;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using Pliki;
-using Excel_SaveFormat = global::Microsoft.Office.Interop.Excel.XlFileFormat;
 
 
 namespace AS {
     public partial class frmPlan : System.Windows.Forms.Form {
         /// <summary>
-        /// This part of the partial form holds only the control fields and Dispose. The text boxes
+        /// This part of the partial form holds only the control fields. The text boxes
         /// form a complete grid: each of 11 prefixes (txt1, txt2, txtPrz, txtPoz, txtRez, txtUmo,
         /// txtDoW, txtZap, txtWyp, txtZwrP, txtZwrW) is joined to each of 15 row suffixes (KE, KP,
         /// KO, M2, I, I_A1, I_B1, I_C1 to I_C4, B, B_A2, B_B2, B_D). That makes 165 boxes. Each
@@ -257,27 +255,5 @@ namespace AS {
         /// </summary>
         private System.Windows.Forms.SaveFileDialog dlgSave;
         private System.Windows.Forms.CheckBox chbXls;
-        /// <summary>
-        /// This container holds the components registered in it. It can stay null when none were,
-        /// and Dispose checks for that.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
-
-        /// <summary>
-        /// disposing is true for an explicit Dispose or Close and false on the finalizer path.
-        /// Managed objects such as components must only be touched when it is true, because during
-        /// finalization they may already have been collected.
-        /// </summary>
-        protected override void Dispose(bool disposing) {
-            // The null check matters because a form with nothing registered in components leaves
-            // the field null. Calling Dispose on it would then throw.
-            if (disposing && components != null) {
-                components.Dispose();
-            }
-            // This must run on both paths and after the container is released. It lets the form
-            // release its window handle and child controls. Skipping it would leak the handle and
-            // leave every text box and button undisposed.
-            base.Dispose(disposing);
-        }
     }
 }

@@ -1145,6 +1145,7 @@ namespace AS
             this.txtPoz_E.Size = new System.Drawing.Size(70, 20);
             this.txtPoz_E.TabIndex = 200;
             this.txtPoz_E.TabStop = false;
+            this.txtPoz_E.TextChanged += new System.EventHandler(this.txtPoz_TextChanged);
             // 
             // txtPrz_E
             // 
@@ -1165,6 +1166,9 @@ namespace AS
             this.txt2_E.Name = "txt2_E";
             this.txt2_E.Size = new System.Drawing.Size(70, 20);
             this.txt2_E.TabIndex = 37;
+            this.txt2_E.TextChanged += new System.EventHandler(this.txt1_TextChanged);
+            this.txt2_E.Enter += new System.EventHandler(this.txt1_Enter);
+            this.txt2_E.Leave += new System.EventHandler(this.txt1_Leave);
             // 
             // txt1_E
             // 
@@ -1174,6 +1178,9 @@ namespace AS
             this.txt1_E.Name = "txt1_E";
             this.txt1_E.Size = new System.Drawing.Size(70, 20);
             this.txt1_E.TabIndex = 17;
+            this.txt1_E.TextChanged += new System.EventHandler(this.txt1_TextChanged);
+            this.txt1_E.Enter += new System.EventHandler(this.txt1_Enter);
+            this.txt1_E.Leave += new System.EventHandler(this.txt1_Leave);
             // 
             // lab_E
             // 

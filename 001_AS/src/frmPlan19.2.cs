@@ -115,8 +115,8 @@ namespace AS
                 if (MessageBox.Show("Zapisać zmiany?", "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
 
                 // Any single row for the year sends the whole save down the UPDATE path. An UPDATE
-                // for an item that has no row matches nothing and does not fail. Apart from the E
-                // items, such an item stays absent.
+                // for an item that has no row matches nothing and does not fail; the E, A3, A4,
+                // B3 to B5 and C5 items are inserted afterwards when their rows are missing.
                 Object obj = DBConnMySQL.SelectFld("SELECT pla_srodki FROM plan WHERE pla_rok=" + dtpRok.Value.Year);
                 // r holds the year as text for building the statements. The SELECT above adds the
                 // same year directly to its string.
@@ -257,6 +257,12 @@ namespace AS
                         DBConnMySQL.Update("INSERT INTO plan SET pla_srodki=" + txt1_E.Text.Trim().Replace(",", ".").Replace(" ", "") + ", pla_rok=" + r + ", pla_rodzaj='1E'");
                         DBConnMySQL.Update("INSERT INTO plan SET pla_srodki=" + txt2_E.Text.Trim().Replace(",", ".").Replace(" ", "") + ", pla_rok=" + r + ", pla_rodzaj='2E'");
                     }
+                    // Rows written before A3, A4, B3 to B5 and C5 existed (a new database's rows, a
+                    // copy from the 2018 screen) lack these items too, so their UPDATEs above matched
+                    // nothing; a missing row is inserted here, an existing one is left as updated.
+                    foreach (TextBox t in new TextBox[] { txt1_A3, txt1_A4, txt1_B3, txt1_B4, txt1_B5, txt1_C5, txt2_A3, txt2_A4, txt2_B3, txt2_B4, txt2_B5, txt2_C5 })
+                        DBConnMySQL.Insert("INSERT IGNORE INTO plan SET pla_srodki=@s, pla_rok=@r, pla_rodzaj=@k", new MySqlParameter("@s", t.Text.Trim().Replace(",", ".").Replace(" ", "")),
+                            new MySqlParameter("@r", r), new MySqlParameter("@k", t.Name.Substring(3, 1) + t.Name.Substring(5)));
 
                     // The log action is Edytuj on this path and Dodaj on the insert path. The two
                     // branches differ in nothing else that gets logged.

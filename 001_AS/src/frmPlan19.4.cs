@@ -259,6 +259,12 @@ namespace AS
                 DBConnMySQL.Update("UPDATE plan SET pla_srodki=" + txt2KO.Text.Trim().Replace(",", ".") + " WHERE pla_rok=" + rok + " AND pla_rodzaj='2KO'");
                 DBConnMySQL.Update("UPDATE plan SET pla_srodki=" + txt2KP.Text.Trim().Replace(",", ".") + " WHERE pla_rok=" + rok + " AND pla_rodzaj='2KP'");
                 DBConnMySQL.Update("UPDATE plan SET pla_srodki=" + txt2KE.Text.Trim().Replace(",", ".") + " WHERE pla_rok=" + rok + " AND pla_rodzaj='2KE'");
+                // Rows written before A3, A4, B3 to B5, C5 and E existed (a new database's rows, a
+                // copy from the 2018 screen) lack these items, so their UPDATEs above matched
+                // nothing; a missing row is inserted here, an existing one is left as updated.
+                foreach (TextBox t in new TextBox[] { txt1_A3, txt1_A4, txt1_B3, txt1_B4, txt1_B5, txt1_C5, txt1_E, txt2_A3, txt2_A4, txt2_B3, txt2_B4, txt2_B5, txt2_C5, txt2_E })
+                    DBConnMySQL.Insert("INSERT IGNORE INTO plan SET pla_srodki=@s, pla_rok=@r, pla_rodzaj=@k", new MySql.Data.MySqlClient.MySqlParameter("@s", t.Text.Trim().Replace(",", ".")),
+                        new MySql.Data.MySqlClient.MySqlParameter("@r", rok), new MySql.Data.MySqlClient.MySqlParameter("@k", t.Name.Substring(3, 1) + t.Name.Substring(5)));
                 // The snapshot is taken after every update, so the log records the plan as
                 // overwritten, under the Edytuj action.
                 Logi.NowyOpis(Logi.Rodzaj.Finansowe, Logi.Akcja.Edytuj, Logi.Rodzaj.FinansowePlan, dtpRokKopiuj.Value.Year.ToString(), LogiZrzut.PlanFinansowy(dtpRokKopiuj.Value.Year));
@@ -268,7 +274,8 @@ namespace AS
             MessageBox.Show("Środki finansowe zostały skopiowane!", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Setting the main year to the target year last makes the form switch to the plan that
             // was just written, after the user has seen the message.
-            dtpRok.Value = dtpRokKopiuj.Value;
+            // A target beyond this screen's year range (2019 from the 2018 screen) is not shown here.
+            if (dtpRokKopiuj.Value <= dtpRok.MaxDate) dtpRok.Value = dtpRokKopiuj.Value;
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using MySql.Lib;
-using Microsoft.Office.Interop.Excel;
 
 namespace AS
 {

@@ -271,7 +271,7 @@ namespace AS
             dgSzkoly.Columns[2].Width = Convert.ToInt32((dgSzkoly.Width - 100 - 40 - (tab.CustomHeaderButtons[0].Visible ? 0 : 40)) * 0.4);
             dgSzkoly.Columns[3].Width = Convert.ToInt32(100);
             // The check column is column 4, and it stays narrow until the header button is hidden.
-            dgSzkoly.Columns[4].Width = tab.CustomHeaderButtons[0].Visible ? 0 : 40;
+            dgSzkoly.Columns[4].Width = tab.CustomHeaderButtons[0].Visible ? dgSzkoly.Columns[4].MinimumWidth : 40;
         }
 
         private void WczytajDane(DataGridView dGrid, int id)

@@ -312,6 +312,7 @@ namespace AS
             this.btnPrzenies.Text = "Przenieś kwoty zapotrzebowania do rezerwacji";
             this.btnPrzenies.UseVisualStyleBackColor = true;
             this.btnPrzenies.Visible = false;
+            this.btnPrzenies.Click += new System.EventHandler(this.btnPrzenies_Click);
             // 
             // groupBox7
             // 

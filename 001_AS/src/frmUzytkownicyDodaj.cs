@@ -49,7 +49,7 @@ namespace AS
                     }
                     else
                     {
-                        if (txtHaslo.Text.Trim() != "" || txtHaslo2.Text.Trim() != "" || ZMIEN_HASLO)
+                        if (txtHaslo.Text.Trim() != "" || txtHaslo2.Text.Trim() != "" || ZMIEN_HASLO || ID == 0)
                         {
                             if (!SprawdzDane.Haslo(txtHaslo.Text))
                             {

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using MySql.Lib;
-using Microsoft.Office.Interop.Excel;
-using WyrazeniaRegularne;
 using Newtonsoft.Json;
 
 namespace AS
@@ -47,6 +45,7 @@ namespace AS
                         !Uzytkownik.UPR_WNIOSKI_C4_PODGLAD && !Uzytkownik.UPR_WNIOSKI_C4 ||
                         !Uzytkownik.UPR_WNIOSKI_C5_PODGLAD && !Uzytkownik.UPR_WNIOSKI_C5 ||
                         !Uzytkownik.UPR_WNIOSKI_D_PODGLAD && !Uzytkownik.UPR_WNIOSKI_D ||
+                        !Uzytkownik.UPR_WNIOSKI_E_PODGLAD && !Uzytkownik.UPR_WNIOSKI_E ||
                         !Uzytkownik.UPR_WNIOSKI_M2_PODGLAD && !Uzytkownik.UPR_WNIOSKI_M2)
                     {
                         MessageBox.Show("Brak uprawnień!" + "\n\n" +
@@ -75,6 +74,7 @@ namespace AS
                 (Grid.String(dgWnioski, "wni_rodz") == "C4" && !Uzytkownik.UPR_WNIOSKI_C4) ||
                 (Grid.String(dgWnioski, "wni_rodz") == "C5" && !Uzytkownik.UPR_WNIOSKI_C5) ||
                 (Grid.String(dgWnioski, "wni_rodz") == "D" && !Uzytkownik.UPR_WNIOSKI_D) ||
+                (Grid.String(dgWnioski, "wni_rodz") == "E" && !Uzytkownik.UPR_WNIOSKI_E) ||
                 (Grid.String(dgWnioski, "wni_rodz") == "M2" && !Uzytkownik.UPR_WNIOSKI_M2))
             {
                 MessageBox.Show("Brak uprawnień dla wybranego zadania!", 
@@ -296,6 +296,7 @@ namespace AS
                         !Uzytkownik.UPR_WNIOSKI_C4_PODGLAD && !Uzytkownik.UPR_WNIOSKI_C4 ||
                         !Uzytkownik.UPR_WNIOSKI_C5_PODGLAD && !Uzytkownik.UPR_WNIOSKI_C5 ||
                         !Uzytkownik.UPR_WNIOSKI_D_PODGLAD && !Uzytkownik.UPR_WNIOSKI_D ||
+                        !Uzytkownik.UPR_WNIOSKI_E_PODGLAD && !Uzytkownik.UPR_WNIOSKI_E ||
                         !Uzytkownik.UPR_WNIOSKI_M2_PODGLAD && !Uzytkownik.UPR_WNIOSKI_M2)
                 {
                     MessageBox.Show("Brak uprawnień!" + "\n\n" +
@@ -323,6 +324,7 @@ namespace AS
                 (Grid.String(dgWnioski, "wni_rodz") == "C4" && !Uzytkownik.UPR_WNIOSKI_C4_PODGLAD && !Uzytkownik.UPR_WNIOSKI_C4) ||
                 (Grid.String(dgWnioski, "wni_rodz") == "C5" && !Uzytkownik.UPR_WNIOSKI_C5_PODGLAD && !Uzytkownik.UPR_WNIOSKI_C5) ||
                 (Grid.String(dgWnioski, "wni_rodz") == "D" && !Uzytkownik.UPR_WNIOSKI_D_PODGLAD && !Uzytkownik.UPR_WNIOSKI_D) ||
+                (Grid.String(dgWnioski, "wni_rodz") == "E" && !Uzytkownik.UPR_WNIOSKI_E_PODGLAD && !Uzytkownik.UPR_WNIOSKI_E) ||
                 (Grid.String(dgWnioski, "wni_rodz") == "M2" && !Uzytkownik.UPR_WNIOSKI_M2_PODGLAD) && !Uzytkownik.UPR_WNIOSKI_M2)
             {
                 MessageBox.Show("Brak uprawnień dla wybranego zadania!",

@@ -6,7 +6,6 @@ using MySql.Lib;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
 
 namespace AS
 {

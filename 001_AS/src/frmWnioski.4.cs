@@ -1,12 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
-using AS.WNIOSKI;
-using AS.DaneWspolne;
-using Printing;
-using DevExpress.Data.Helpers;
 using MySql.Lib;
 
 

@@ -3,7 +3,6 @@ using MySql.Data.MySqlClient;
 using MySql.Data.Types;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
-using System.Management;
 
 
 namespace AS

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 using MySql.Data.MySqlClient;
@@ -229,13 +228,13 @@ namespace AS {
             else if (chStatus62.Checked && chStatus62.Enabled) labStatus.Text = "Umowa rozliczona - " + dtpStatus62.Value.ToShortDateString().Replace("-", ".");
             else if (chStatus61.Checked && chStatus61.Enabled) labStatus.Text = "Umowa w rozliczeniu - " + dtpStatus61.Value.ToShortDateString().Replace("-", ".");
             else if (cmbStatus5.SelectedIndex > 0 && cmbStatus5.Enabled) labStatus.Text = cmbStatus5.Text + " - " + dtpStatus5.Value.ToShortDateString().Replace("-", ".");
-            else if (cmbStatus4.SelectedIndex > 0 && cmbStatus4.Enabled) labStatus.Text = cmbStatus4.Text + " - " + dtpStatus4.Value.ToShortDateString().Replace("-", ".");
+            else if (cmbStatus4.SelectedIndex > 0 && cmbStatus4.Enabled) labStatus.Text = cmbStatus4.Text + " - " + (cmbStatus4.SelectedIndex == 3 ? dtpStatus4S : dtpStatus4).Value.ToShortDateString().Replace("-", ".");
             else if (cmbStatus3.SelectedIndex > 0 && cmbStatus3.Enabled) labStatus.Text = cmbStatus3.Text + " - " + dtpStatus3.Value.ToShortDateString().Replace("-", ".");
             else if (cmbStatus2.SelectedIndex > 0 && cmbStatus2.Enabled) labStatus.Text = cmbStatus2.Text + " - " + dtpStatus2.Value.ToShortDateString().Replace("-", ".");
             else if (cmbStatus1.SelectedIndex > 0 && cmbStatus1.Enabled) labStatus.Text = cmbStatus1.Text;
             // The Substring calls are safe here because of the non-empty check. The prefix is
             // added only when some stage produced text.
-            if (labStatus.Text != "") labStatus.Text = "Status wniosku: " + labStatus.Text.Substring(0, 1).ToUpper() + labStatus.Text.Substring(1).ToUpper();
+            if (labStatus.Text != "") labStatus.Text = "Status wniosku: " + labStatus.Text.Substring(0, 1).ToUpper() + labStatus.Text.Substring(1);
         }
     }
 }

@@ -649,7 +649,6 @@ namespace AS
             this.tabSprzet.Controls.Add(this.groupBox5);
             this.tabSprzet.Name = "tabSprzet";
             this.tabSprzet.Padding = new System.Windows.Forms.Padding(3);
-            this.tabSprzet.PageVisible = false;
             this.tabSprzet.Size = new System.Drawing.Size(854, 433);
             this.tabSprzet.Text = "Baza sprzętu";
             // 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
-using Microsoft.Office.Interop.Word;
 using Newtonsoft.Json;
 using Font = System.Drawing.Font;
 using Padding = System.Windows.Forms.Padding;

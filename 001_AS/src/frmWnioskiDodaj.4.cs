@@ -31,8 +31,9 @@ namespace AS
         }
         private void timer_log_Tick(object sender, EventArgs e)
         {
-            // An unsaved record (ID zero or less) has no other editors, so polling stops for good.
-            if (ID <= 0) { timer_log.Stop(); return; }
+            // An unsaved record (ID zero or less) has no other editors yet; polling starts with
+            // the first save.
+            if (ID <= 0) return;
 
             int i = LogiOtwarte.SprawdzIle(RODZ, ID);
             if (i > 0)

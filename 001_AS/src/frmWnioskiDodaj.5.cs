@@ -122,7 +122,7 @@ namespace AS
             if (gbDochod.Enabled && radGospS.Checked == false && radGospW.Checked == false) d += "- Gospodarstwo (Średni dochód)\n";
             if (chWklad.Checked && !SprawdzDane.FloatOK(txtWkladKwota.Text)) d += "- Kwota (Wkład własny)\n";
             if (cmbSzkola.SelectedIndex == 0) d += "- Rodzaj szkoły (Pobierana nauka)\n";
-            if(cmbSzkola.SelectedIndex > 0 && cmbSzkola.SelectedIndex < (cmbSzkola.Items.Count - 2))                                                   // coś wybrano
+            if(cmbSzkola.SelectedIndex > 0 && cmbSzkola.SelectedIndex < (cmbSzkola.Items.Count - 1))                                                   // coś wybrano
             {
                 if (txtSzkolaInna.Enabled && txtSzkolaInna.Text.Trim() == "") d += "- Rodzaj szkoły - inna (Pobierana nauka)\n";
                 if (txtSzkNazwa.Text.Trim() == "") d += "- Nazwa szkoły (Pobierana nauka)\n";
@@ -208,8 +208,8 @@ namespace AS
                 }
             }
 
-            // sprawdź wypłaty cz + bilans
-            if (WYPLATY != "")
+            // sprawdź wypłaty cz + bilans (a missing or wrong payout amount is reported above)
+            if (WYPLATY != "" && txtStatusKwota5.Enabled && SprawdzDane.FloatOK(txtStatusKwota5.Text) && (!txtStatusKwota5Z.Enabled || SprawdzDane.FloatOK(txtStatusKwota5Z.Text)))
             {
                 string[] wyplaty = WYPLATY.Split('$');
                 double suma_wyp = 0;
@@ -644,10 +644,10 @@ namespace AS
                     zapytanie = zapytanie + "wni_wkl_opis=" + (chWklad.Checked ? "'" + Esc(txtWkladOpis.Text.Trim()) + "'" : "Null") + ", ";
 
                     // odbiorcy świadczeń
-                    zapytanie = zapytanie + "wni_odbiorcy='" + PobierzDaneOdbiorcy(dgOdbiorcy) + "', ";
+                    zapytanie = zapytanie + "wni_odbiorcy='" + Esc(PobierzDaneOdbiorcy(dgOdbiorcy)) + "', ";
 
                     // harmonogram
-                    zapytanie = zapytanie + "wni_harmonogram='" + HARMONOGRAM + "', ";
+                    zapytanie = zapytanie + "wni_harmonogram='" + Esc(HARMONOGRAM) + "', ";
 
                     // przedmiot dofinansowania
 
@@ -693,13 +693,13 @@ namespace AS
                         {
                             while (true)
                             {
-                                nr = 0;
+                                nr2 = 0;
                                 if (NUM_OSOBNA_UM)
-                                    nr = DBConnMySQL.SelectInt("SELECT COUNT(*) FROM wnioski WHERE wni_rodz='"+RODZ+"' AND wni_dof_umowa_kol=" + znr + " AND wni_dof_umowa_rok=" + zrok);
+                                    nr2 = DBConnMySQL.SelectInt("SELECT COUNT(*) FROM wnioski WHERE wni_rodz='"+RODZ+"' AND wni_dof_umowa_kol=" + znr + " AND wni_dof_umowa_rok=" + zrok);
                                 else
-                                    nr = DBConnMySQL.SelectInt("SELECT COUNT(*) FROM wnioski WHERE wni_dof_umowa_kol=" + znr + " AND wni_dof_umowa_rok=" + zrok);
+                                    nr2 = DBConnMySQL.SelectInt("SELECT COUNT(*) FROM wnioski WHERE wni_dof_umowa_kol=" + znr + " AND wni_dof_umowa_rok=" + zrok);
 
-                                if (nr == 0) break;
+                                if (nr2 == 0) break;
                                 znr++;
                             }
 
@@ -734,14 +734,14 @@ namespace AS
                     zapytanie = zapytanie + "wni_dof_data5=" + (dtpStatus5.Enabled ? "'" + dtpStatus5.Value.ToShortDateString() + "'" : "Null") + ", ";
                     zapytanie = zapytanie + "wni_dof_kwota5z=" + (txtStatusKwota5Z.Enabled ? "'" + txtStatusKwota5Z.Text.Trim().Replace(",", ".").Replace(" ", "") + "'" : "Null") + ", ";
                     zapytanie = zapytanie + "wni_dof_data5z=" + (txtStatusKwota5Z.Enabled ? "'" + dtpStatus5Z.Value.ToShortDateString() + "'" : "Null") + ", ";
-                    zapytanie = zapytanie + "wni_dof_kwoty5=" + (btnWyplaty.Enabled ? "'" + WYPLATY + "'" : "Null") + ", ";
+                    zapytanie = zapytanie + "wni_dof_kwoty5=" + (btnWyplaty.Enabled ? "'" + Esc(WYPLATY) + "'" : "Null") + ", ";
                     zapytanie = zapytanie + "wni_dof_data61=" + (dtpStatus61.Enabled ? "'" + dtpStatus61.Value.ToShortDateString() + "'" : "Null") + ", ";
                     zapytanie = zapytanie + "wni_dof_data62=" + (dtpStatus62.Enabled ? "'" + dtpStatus62.Value.ToShortDateString() + "'" : "Null") + ", ";
                     zapytanie = zapytanie + "wni_dof_status7=" + (cmbStatus7.Enabled ? cmbStatus7.SelectedIndex.ToString() : "Null") + ", ";
                     zapytanie = zapytanie + "wni_dof_data71=" + (dtpStatus71.Enabled ? "'" + dtpStatus71.Value.ToShortDateString() + "'" : "Null") + ", ";
                     zapytanie = zapytanie + "wni_dof_data72=" + (dtpStatus72.Enabled ? "'" + dtpStatus72.Value.ToShortDateString() + "'" : "Null") + ", ";
                     zapytanie = zapytanie + "wni_dof_data73=" + (dtpStatus73.Enabled ? "'" + dtpStatus73.Value.ToShortDateString() + "'" : "Null") + ", ";
-                    zapytanie = zapytanie + "wni_dof_kalk='" + KALKULACJA + "', ";
+                    zapytanie = zapytanie + "wni_dof_kalk='" + Esc(KALKULACJA) + "', ";
                     if (btnDojazd.Enabled && btnDojazd.Visible && DOJ_KWOTA > 0)
                     {
                         zapytanie = zapytanie + "wni_dof_kwota8=" + DOJ_KWOTA.ToString("0.00").Replace(",", ".").Replace(" ", "") + ", ";

@@ -395,7 +395,7 @@ namespace AS
             DialogResult result = MessageBox.Show("Usunąć dokument finansowy '" + Grid.String(dgDokumentyFinansowe, "dok_wyk_nazwa") + ", " + Grid.Date(dgDokumentyFinansowe, "dok_data").ToShortDateString() + "'?", "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (result == DialogResult.Yes)
             {
-                Logi.UsunWniosekDokumentFin(Grid.Int(dgPrzedmioty, "prz_id"), ID, RODZ, txtNrKol.Text + Ustawienia.SEPARATOR + txtNrRok.Text);
+                Logi.UsunWniosekDokumentFin(Grid.Int(dgDokumentyFinansowe, "dok_id"), ID, RODZ, txtNrKol.Text + Ustawienia.SEPARATOR + txtNrRok.Text);
                 DBConnMySQL.Delete("DELETE FROM dokumenty_fin WHERE dok_id=" + Grid.Int(dgDokumentyFinansowe, "dok_id"));
                 dgDokumentyFinansowe.Rows.RemoveAt(dgDokumentyFinansowe.CurrentRow.Index);
             }

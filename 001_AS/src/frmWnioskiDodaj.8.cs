@@ -224,6 +224,15 @@ namespace AS
             System.Diagnostics.Process.Start(e.LinkText);     
         }
 
+        private void btnBazaSprzetu_Click(object sender, EventArgs e)
+        {
+            frmBazaSprzet frm = new frmBazaSprzet();
+            frm.ShowDialog(this);
+            frm = null;
+            // Categories may have been added or removed in the base.
+            WczytajKategorieSprzet();
+        }
+
         private void WczytajKategorieSprzet()
         {
             string[] lista;

@@ -607,6 +607,19 @@ namespace AS
             cmbSzkKlasa.Enabled = cmbSzkola.SelectedIndex > 0 && cmbSzkola.SelectedIndex < (cmbSzkola.Items.Count - 1);
             btnWstawSzkola.Enabled = cmbSzkola.SelectedIndex > 0 && cmbSzkola.SelectedIndex < (cmbSzkola.Items.Count - 1);
         }
+        // "<<" next to the town box copies the post office name into it.
+        private void btnWstawMiastoWn_Click(object sender, EventArgs e)
+        {
+            txtWnMiasto.Text = txtWnPoczta.Text;
+        }
+        private void btnWstawMiastoWn2_Click(object sender, EventArgs e)
+        {
+            txtWnMiasto2.Text = txtWnPoczta2.Text;
+        }
+        private void btnWstawMiastoDz_Click(object sender, EventArgs e)
+        {
+            txtDzMiasto.Text = txtDzPoczta.Text;
+        }
         private void btnWstawSzkola_Click(object sender, EventArgs e)
         {
             frmSzkoly frm = new frmSzkoly();

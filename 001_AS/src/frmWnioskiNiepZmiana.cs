@@ -1,4 +1,3 @@
-using ASI.Strony;
 using System;
 using System.Windows.Forms;
 

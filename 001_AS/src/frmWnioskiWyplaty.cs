@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraTab.Buttons;
 using DevExpress.XtraTab.ViewInfo;
 using MySql.Data.MySqlClient;
-using Pis;
 using Edytor;
 
 namespace AS
@@ -208,7 +207,7 @@ namespace AS
         /// <summary>
         /// Rebuilds the grid from WYPLATY: records are split on '$' and fields on '@', so no field
         /// may contain either character. A record with exactly four fields fills the month, date,
-        /// amount and "Data zw." columns and leaves the other two empty. Any other count reads six
+        /// amount and "Uwagi" columns and leaves the other two empty. Any other count reads six
         /// fields, so a record with fewer than four fields, or exactly five, throws.
         /// </summary>
         private void WczytajDane(DataGridView dGrid, int id)
@@ -220,7 +219,7 @@ namespace AS
             {
                 string[] r2 = r1[i].Split('@');
                 if (r2.Length == 4)
-                    dgWyplaty.Rows.Add(r2[2], r2[0], r2[1], r2[3], "", "");
+                    dgWyplaty.Rows.Add(r2[2], r2[0], r2[1], "", "", r2[3]);
                 else
                     dgWyplaty.Rows.Add(r2[2], r2[0], r2[1], r2[4], r2[5], r2[3]);
             }
@@ -263,10 +262,9 @@ namespace AS
                         dgWyplaty["mc", j].Value = dgWyplaty["mc", j + 1].Value; 
                         dgWyplaty["mc", j + 1].Value = s_tmp; 
 
-                        // The cell gets a DateTime object back, not the original string.
                         DateTime d_tmp = Convert.ToDateTime(dgWyplaty["data", j].Value);
                         dgWyplaty["data", j].Value = dgWyplaty["data", j + 1].Value;
-                        dgWyplaty["data", j + 1].Value = d_tmp;
+                        dgWyplaty["data", j + 1].Value = d_tmp.ToShortDateString();
 
                         s_tmp = dgWyplaty["kwota", j].Value.ToString() ;
                         dgWyplaty["kwota", j].Value = dgWyplaty["kwota", j + 1].Value;

@@ -10,7 +10,6 @@ namespace AS
     using MySql.Lib;
     using DevExpress.XtraEditors;
 
-    using DevExpress.XtraEditors.DXErrorProvider;
     using System.ComponentModel;
     using DevExpress.XtraTab;
 
@@ -115,7 +114,8 @@ namespace AS
         {
             AS.Interfejs.Zmien2(this);
             // WNI_ID 0 selects suggestions from the payment schedule; any other value loads the
-            // per-form sums from the database instead.
+            // per-form sums from the database instead. The M2 menu button covers the schedule's.
+            this.btnWstaw2.Visible = this.WNI_ID != 0;
             if (this.WNI_ID == 0)
                 this.SprawdzHarmonogram();
             else

@@ -620,7 +620,7 @@ namespace AS
             this.dgWnioskodawcy.Columns[3].Width = 100;
             this.dgWnioskodawcy.Columns[4].Width = Convert.ToInt32((dgWnioskodawcy.Width - 140 -
                 (tab.CustomHeaderButtons[0].Visible ? 0 : 40)) * 0.34);
-            this.dgWnioskodawcy.Columns[5].Width = tab.CustomHeaderButtons[0].Visible ? 0 : 40;
+            this.dgWnioskodawcy.Columns[5].Width = tab.CustomHeaderButtons[0].Visible ? this.dgWnioskodawcy.Columns[5].MinimumWidth : 40;
         }
 
         private void dgWnioskodawcy_RowEnter(object sender, DataGridViewCellEventArgs e)

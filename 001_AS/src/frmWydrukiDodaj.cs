@@ -1957,7 +1957,7 @@
             "kal_dok_kwota_razem_slownie|" + Slownie.Kwota(KAL_DOK_KWOTA_RAZ)
           };
 
-        Opcje oED;
+        Edytor.Opcje oED;
 
         // The bytes are copied into the editor's own Dokument stream instead of handing over S.
         // Disposing the reader also closes S, which is why the copy is made first.
@@ -1975,7 +1975,7 @@
             if (BINr != null) ((IDisposable)BINr).Dispose();
           }
 
-          oED = new Opcje();
+          oED = new Edytor.Opcje();
 
           oED.Dokument.Write(BYTE, 0, BYTE.Length);
 
@@ -1986,14 +1986,14 @@
         {
           // In new-document mode S is null here, so the editor starts with no document until a
           // template is picked.
-          oED = new Opcje();
+          oED = new Edytor.Opcje();
           oED.Dokument = S;
         }
 
         // The ascii format and Word edit mode must match how wyd_tresc is stored and read back
         // through Conv.MsToStr on save.
-        oED.Tryb = Opcje.Tryby.edytowanie_WORD;
-        oED.Format = Opcje.Formaty.ascii;
+        oED.Tryb = Edytor.Opcje.Tryby.edytowanie_WORD;
+        oED.Format = Edytor.Opcje.Formaty.ascii;
         oED.Zmienne = zmienne;
         oED.Zamiana = zamiana;
         oED.AutoZamiana = true;
@@ -2118,7 +2118,7 @@
           SZA_NAZWA = Grid.String(A, nazwy, "wyd_nazwa");
           SZA_RODZ = Grid.Int(A, nazwy, "wyd_rodzaj");
 
-          Opcje oED = new Opcje();
+          Edytor.Opcje oED = new Edytor.Opcje();
 
           if (S != null)
           {
@@ -2138,8 +2138,8 @@
             oED.Dokument = S;
           }
 
-          oED.Tryb = Opcje.Tryby.edytowanie_WORD;
-          oED.Format = Opcje.Formaty.ascii;
+          oED.Tryb = Edytor.Opcje.Tryby.edytowanie_WORD;
+          oED.Format = Edytor.Opcje.Formaty.ascii;
           oED.Zmienne = zmienne;
           oED.Zamiana = zamiana;
           oED.AutoZamiana = true;

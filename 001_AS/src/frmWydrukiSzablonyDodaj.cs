@@ -248,7 +248,7 @@ namespace AS
             // "[[field]]  description", with group headers in angle brackets.
             string[] zamiana = new string[0];
 
-            Opcje opcje = new Opcje();
+            Edytor.Opcje opcje = new Edytor.Opcje();
             if(dokument != null)
             {
                 // The bytes are copied into opcje.Dokument before the reader is disposed.
@@ -262,8 +262,8 @@ namespace AS
                 // receives a null document.
                 opcje.Dokument = dokument;
             }
-            opcje.Tryb = Opcje.Tryby.Dokument;
-            opcje.Format = Opcje.Formaty.HTML;
+            opcje.Tryb = Edytor.Opcje.Tryby.Dokument;
+            opcje.Format = Edytor.Opcje.Formaty.HTML;
             opcje.Zmienne = zmienne;
             opcje.Zamiana = zamiana;
             opcje.AutoZamiana = true;
@@ -463,7 +463,7 @@ namespace AS
                 // placeholder list.
                 string[] zamiana = new string[0];
 
-                Opcje opcje = new Opcje();
+                Edytor.Opcje opcje = new Edytor.Opcje();
                 // The same byte copy as in Load. The source stream is closed with the reader after
                 // its bytes are copied.
                 if (dokument != null)
@@ -471,8 +471,8 @@ namespace AS
                     using (BinaryReader reader = new BinaryReader(dokument)) { byte[] bajty = reader.ReadBytes((int)dokument.Length); opcje.Dokument.Write(bajty, 0, bajty.Length); dokument = null; bajty = null; }
                 }
                 else { opcje.Dokument = dokument; }
-                opcje.Tryb = Opcje.Tryby.Dokument;
-                opcje.Format = Opcje.Formaty.HTML;
+                opcje.Tryb = Edytor.Opcje.Tryby.Dokument;
+                opcje.Format = Edytor.Opcje.Formaty.HTML;
                 opcje.Zmienne = zmienne;
                 opcje.Zamiana = zamiana;
                 opcje.AutoZamiana = true;

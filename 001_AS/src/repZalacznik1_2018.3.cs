@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 namespace AS

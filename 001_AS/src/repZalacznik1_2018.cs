@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
 using MySql.Data.MySqlClient;
-using Microsoft.Office.Interop;
 using DevExpress.XtraPrinting;
 using System.Collections.Generic;
 using System.Drawing.Imaging;

@@ -8,8 +8,6 @@ using MySql.Data;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraReports.Native;
 
 namespace AS
 {

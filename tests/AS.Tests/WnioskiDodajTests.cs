@@ -1,0 +1,509 @@
+// Area 2: the application form (frmWnioskiDodaj) and its sub-forms. The forms are driven through their own
+// handlers (needs a display); message boxes and sub-dialogs are answered by a timer that runs inside their modal
+// loops.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace AS.Tests
+{
+    public class WnioskiDodajTests : IDisposable
+    {
+        readonly string baza;
+        readonly CultureInfo kultura;
+
+        public WnioskiDodajTests()
+        {
+            baza = TestDb.Nowa("as_test_wnioskidodaj");
+            // As Program.Main: Polish culture with the short date yyyy-MM-dd.
+            kultura = Thread.CurrentThread.CurrentCulture;
+            CultureInfo pl = new CultureInfo("pl-PL");
+            pl.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
+            pl.DateTimeFormat.DateSeparator = "-";
+            Thread.CurrentThread.CurrentCulture = pl;
+            Uzytkownik.ID = 1;
+            Uzytkownik.Login = "admin";
+            Uzytkownik.Nazwa = "Administrator";
+            Uzytkownik.Admin = true;
+            Ustawienia.SEPARATOR = TestDb.Skalar(baza, "SELECT num_prz FROM numeracja WHERE num_rodzaj='SE'").ToString();
+            SlownikiStale.Wypelnij();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            Thread.CurrentThread.CurrentCulture = kultura;
+        }
+
+        // ---- helpers ----
+
+        static T P<T>(object o, string nazwa)
+        {
+            return (T)o.GetType().GetField(nazwa, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static void Wywolaj(object o, string metoda)
+        {
+            o.GetType().GetMethod(metoda, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
+        }
+
+        object Sql(string sql)
+        {
+            return TestDb.Skalar(baza, sql);
+        }
+
+        // Rows put straight into the tables, in the program's own (non-strict) SQL mode.
+        void Wstaw(string sql)
+        {
+            TestDb.Wykonaj(baza, "SET SESSION sql_mode='NO_ENGINE_SUBSTITUTION'; " + sql);
+        }
+
+        // Answers message boxes (collecting their texts) and runs a script on each sub-dialog that opens while it
+        // is in use. A question is answered Yes when it starts with one of the given words, otherwise No.
+        sealed class Okna : IDisposable
+        {
+            public readonly List<string> Komunikaty = new List<string>();
+            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 30 };
+            readonly Dictionary<Type, Action<Form>> skrypty = new Dictionary<Type, Action<Form>>();
+            readonly HashSet<Form> obsluzone = new HashSet<Form>();
+            readonly string[] tak;
+
+            public Okna(params string[] tak)
+            {
+                this.tak = tak;
+                timer.Tick += Tick;
+                timer.Start();
+            }
+
+            public Okna Gdy<TForm>(Action<TForm> skrypt) where TForm : Form
+            {
+                skrypty[typeof(TForm)] = f => skrypt((TForm)f);
+                return this;
+            }
+
+            void Tick(object sender, EventArgs e)
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible || obsluzone.Contains(f)) continue;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        obsluzone.Add(f);
+                        string t = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                        Komunikaty.Add(t);
+                        f.DialogResult = tak.Any(s => t.StartsWith(s)) ? DialogResult.Yes : DialogResult.No;
+                        return;
+                    }
+                    Action<Form> skrypt;
+                    if (skrypty.TryGetValue(f.GetType(), out skrypt))
+                    {
+                        obsluzone.Add(f);
+                        skrypt(f);
+                        return;
+                    }
+                }
+            }
+
+            public void Dispose()
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+
+        // Opens the form as its callers do (RODZ and ID set before it is shown); a new one is not for a ward.
+        static frmWnioskiDodaj Otworz(string rodz, int id, bool podglad = false, int kopiuj = 0)
+        {
+            var f = new frmWnioskiDodaj { RODZ = rodz, ID = id, PODGLAD = podglad, KOPIUJ_ID = kopiuj };
+            using (new Okna()) f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        static void WypelnijWnioskodawce(frmWnioskiDodaj f, string nazwisko)
+        {
+            f.txtWnImie.Text = "Jan";
+            f.txtWnNazwisko.Text = nazwisko;
+            f.txtWnPesel.Text = "";
+            P<RadioButton>(f, "radWnPlecM").Checked = true;
+            P<RadioButton>(f, "radWnStanW").Checked = true;
+            f.txtWnUlica.Text = "Długa";
+            f.txtWnDom.Text = "5";
+            f.txtWnKod.Text = "00-001";
+            f.txtWnPoczta.Text = "Warszawa";
+            f.txtWnMiasto.Text = "Warszawa";
+            P<RadioButton>(f, "radWnObszarM").Checked = true;
+            P<RadioButton>(f, "radZatrNiezatrudniony").Checked = true;
+            P<RadioButton>(f, "radZatrNieBezrobotny").Checked = true;
+            P<RadioButton>(f, "radGospS").Checked = true;
+            ComboBox szk = P<ComboBox>(f, "cmbSzkola");
+            szk.SelectedIndex = szk.Items.Count - 1;
+            P<ComboBox>(f, "cmbStatus1").SelectedIndex = 1;
+        }
+
+        // Saves and closes through OK, answering the questions Yes.
+        static List<string> Zapisz(frmWnioskiDodaj f)
+        {
+            using (var o = new Okna("Dodać", "Zapisać"))
+            {
+                Wywolaj(f, "btnOK_Click");
+                return o.Komunikaty;
+            }
+        }
+
+        int NowyA1(string nazwisko)
+        {
+            var f = Otworz("A1", 0);
+            WypelnijWnioskodawce(f, nazwisko);
+            Zapisz(f);
+            return Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+        }
+
+        // ---- jobs ----
+
+        [Fact]
+        public void NowyWniosekA1ZPrzedmiotemDostajeNumerZNumeracjiIZapisujeSie()
+        {
+            int nrPrzed = Convert.ToInt32(Sql("SELECT num_nr FROM numeracja WHERE num_rodzaj='A1'"));
+            var f = Otworz("A1", 0);
+            Assert.Equal("auto", f.txtNrKol.Text);
+            WypelnijWnioskodawce(f, "Kowalski");
+
+            // An item of a new application saves the application first, then opens frmPrzedmiotDodaj.
+            using (var o = new Okna("Dodać", "Zapisać").Gdy<frmPrzedmiotDodaj>(p =>
+            {
+                P<ComboBox>(p, "cmbKat").SelectedIndex = 3;
+                P<TextBox>(p, "txtOpis").Text = "Siedzenie";
+                P<TextBox>(p, "txtCena").Text = "1200,50";
+                P<TextBox>(p, "txtWklad").Text = "200,50";
+                P<TextBox>(p, "txtKwota").Text = "1000";
+                Wywolaj(p, "btnOK_Click");
+            }))
+                Wywolaj(f, "btnPrzedmiotyDodaj_Click");
+
+            Assert.Equal(1, P<DataGridView>(f, "dgPrzedmioty").RowCount);
+            Zapisz(f);
+
+            int id = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+            Assert.Equal(nrPrzed.ToString(), Sql("SELECT wni_nr_kol FROM wnioski WHERE wni_id=" + id).ToString());
+            Assert.Equal(nrPrzed + 1, Convert.ToInt32(Sql("SELECT num_nr FROM numeracja WHERE num_rodzaj='A1'")));
+            Assert.Equal("Kowalski", Sql("SELECT wni_wn_nazwisko FROM wnioski WHERE wni_id=" + id));
+            Assert.Equal(1000m, Convert.ToDecimal(Sql("SELECT wni_prz_kwota FROM wnioski WHERE wni_id=" + id)));
+            Assert.Equal(3, Convert.ToInt32(Sql("SELECT prz_kat FROM przedmioty WHERE prz_poz_id=" + id + " AND prz_poz_rodz='A1'")));
+            Assert.Equal(200.50m, Convert.ToDecimal(Sql("SELECT prz_wklad FROM przedmioty WHERE prz_poz_id=" + id)));
+        }
+
+        [Fact]
+        public void ZapisanyWniosekOtwieraSieZTymiSamymiDanymi()
+        {
+            int id = NowyA1("Nowak");
+            Wstaw("INSERT INTO przedmioty SET prz_poz_id=" + id + ", prz_poz_rodz='A1', prz_kat=2, prz_kat2=0, prz_kat3='', prz_opis='x', prz_cena=10, prz_wklad=0, prz_kwota=10");
+
+            var f = Otworz("A1", id);
+            Assert.Equal("Nowak", f.txtWnNazwisko.Text);
+            Assert.Equal("Warszawa", f.txtWnMiasto.Text);
+            Assert.Equal(Sql("SELECT wni_nr_kol FROM wnioski WHERE wni_id=" + id).ToString(), f.txtNrKol.Text);
+            Assert.True(P<RadioButton>(f, "radWnPlecM").Checked);
+            Assert.Equal(1, P<DataGridView>(f, "dgPrzedmioty").RowCount);
+
+            // Saving again without changes keeps the number and the numbering counter.
+            object licznik = Sql("SELECT num_nr FROM numeracja WHERE num_rodzaj='A1'");
+            Zapisz(f);
+            Assert.Equal(licznik, Sql("SELECT num_nr FROM numeracja WHERE num_rodzaj='A1'"));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM wnioski")));
+        }
+
+        [Fact]
+        public void WniosekM2ZPrzedmiotemModuluII()
+        {
+            var f = Otworz("M2", 0);
+            WypelnijWnioskodawce(f, "Student");
+            using (new Okna("Dodać", "Zapisać").Gdy<frmPrzedmiotM2Dodaj>(p =>
+            {
+                P<ComboBox>(p, "cmbForma").SelectedIndex = 2;
+                P<TextBox>(p, "txtSemestry").Text = "6";
+                P<TextBox>(p, "txtSzkNazwa").Text = "Uniwersytet";
+                P<TextBox>(p, "txtCena1").Text = "3000";
+                P<TextBox>(p, "txtDofInne1").Text = "0";
+                P<TextBox>(p, "txtKwota1").Text = "2500";
+                P<TextBox>(p, "txtCena3").Text = "500";
+                P<TextBox>(p, "txtKwota3").Text = "400";
+                P<TextBox>(p, "txtMaks3").Text = "300";
+                Wywolaj(p, "btnOK_Click");
+            }))
+                Wywolaj(f, "btnPrzedmiotyDodaj_Click");
+            Zapisz(f);
+
+            int id = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+            Assert.Equal("M2", Sql("SELECT wni_rodz FROM wnioski WHERE wni_id=" + id));
+            Assert.Equal(2900m, Convert.ToDecimal(Sql("SELECT wni_prz_kwota FROM wnioski WHERE wni_id=" + id)));
+            Assert.Equal(3500m, Convert.ToDecimal(Sql("SELECT prz_cena FROM przedmioty_m2 WHERE prz_poz_id=" + id)));
+            // The allowances count with their maxima; an empty maximum is the requested amount.
+            Assert.Equal(300m, Convert.ToDecimal(Sql("SELECT prz_dod_proc FROM przedmioty_m2 WHERE prz_poz_id=" + id)));
+            Assert.Equal(2800m, Convert.ToDecimal(Sql("SELECT prz_razem FROM przedmioty_m2 WHERE prz_poz_id=" + id)));
+            Assert.Equal(DBNull.Value, Sql("SELECT prz_kwota2 FROM przedmioty_m2 WHERE prz_poz_id=" + id));
+        }
+
+        [Fact]
+        public void KopiaWnioskuPrzejmujeDaneINowyNumer()
+        {
+            int id = NowyA1("Zieliński");
+            string nr = Sql("SELECT wni_nr_kol FROM wnioski WHERE wni_id=" + id).ToString();
+
+            var f = Otworz("A1", 0, kopiuj: id);
+            Assert.Equal("Zieliński", f.txtWnNazwisko.Text);
+            Assert.Equal("auto", f.txtNrKol.Text);
+            P<ComboBox>(f, "cmbStatus1").SelectedIndex = 1;
+            Zapisz(f);
+
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM wnioski WHERE wni_wn_nazwisko='Zieliński'")));
+            Assert.NotEqual(nr, Sql("SELECT wni_nr_kol FROM wnioski WHERE wni_id=(SELECT MAX(wni_id) FROM wnioski)").ToString());
+        }
+
+        [Fact]
+        public void PodgladNieZapisuje()
+        {
+            int id = NowyA1("Podglądany");
+            var f = Otworz("A1", id, podglad: true);
+            Assert.False(P<Button>(f, "btnOK").Enabled);
+            f.txtWnNazwisko.Text = "Zmieniony";
+            Zapisz(f);
+            Assert.Equal("Podglądany", Sql("SELECT wni_wn_nazwisko FROM wnioski WHERE wni_id=" + id));
+        }
+
+        // ---- rules and error paths ----
+
+        [Fact]
+        public void BrakWymaganychDanychZatrzymujeZapis()
+        {
+            var f = Otworz("A1", 0);
+            WypelnijWnioskodawce(f, "");
+            f.txtWnMiasto.Text = "";
+            var k = Zapisz(f);
+            Assert.Contains(k, t => t.StartsWith("Nie można kontynuować!") && t.Contains("- Nazwisko (Wnioskodawca)") && t.Contains("- Miejscowość (Wnioskodawca)"));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM wnioski")));
+        }
+
+        [Fact]
+        public void RecznyNumerJuzUzytyJestOdrzucany()
+        {
+            int id = NowyA1("Pierwszy");
+            var f = Otworz("A1", 0);
+            WypelnijWnioskodawce(f, "Drugi");
+            f.txtNrKol.Text = Sql("SELECT wni_nr_kol FROM wnioski WHERE wni_id=" + id).ToString();
+            var k = Zapisz(f);
+            Assert.Contains(k, t => t.Contains("- Numer (wniosek o podanym 'Numerze' już istnieje)"));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM wnioski")));
+        }
+
+        // Both numbers allocated in one save: the application keeps its own number, the contract gets the next
+        // contract number.
+        [Fact]
+        public void NumerWnioskuINumerUmowyWJednymZapisie()
+        {
+            TestDb.Wykonaj(baza, "UPDATE numeracja SET num_nr=7 WHERE num_rodzaj='A1'");
+            TestDb.Wykonaj(baza, "UPDATE numeracja SET num_nr=40 WHERE num_rodzaj IN ('U','UA1')");
+            var f = Otworz("A1", 0);
+            WypelnijWnioskodawce(f, "Umowny");
+            P<ComboBox>(f, "cmbStatus2").SelectedIndex = 2;
+            P<ComboBox>(f, "cmbStatus3").SelectedIndex = 2;
+            f.txtStatusKwota3.Text = "1000";
+            P<ComboBox>(f, "cmbStatus4").SelectedIndex = 2;
+            f.txtStatusKwota4.Text = "1000";
+            Assert.Equal("auto", f.txtStatusUmowaKol.Text);
+            Zapisz(f);
+
+            int id = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+            Assert.Equal(7, Convert.ToInt32(Sql("SELECT wni_nr_kol FROM wnioski WHERE wni_id=" + id)));
+            Assert.Equal(40, Convert.ToInt32(Sql("SELECT wni_dof_umowa_kol FROM wnioski WHERE wni_id=" + id)));
+            Assert.Equal(8, Convert.ToInt32(Sql("SELECT num_nr FROM numeracja WHERE num_rodzaj='A1'")));
+        }
+
+        [Fact]
+        public void PrzedmiotZDrugiejListySlownikaZapisujeNumerZCalejListy()
+        {
+            int id = NowyA1("Lista");
+            using (var o = new Okna("Dodać").Gdy<frmPrzedmiotDodaj>(p =>
+            {
+                P<ComboBox>(p, "cmbKat").SelectedIndex = 1;
+                P<ComboBox>(p, "cmbKat2").SelectedIndex = 2;
+                P<TextBox>(p, "txtCena").Text = "100";
+                Wywolaj(p, "btnOK_Click");
+            }))
+            {
+                var p2 = new frmPrzedmiotDodaj { POZ_ID = id, POZ_RODZ = "A1", ROK = DateTime.Now.Year };
+                p2.ShowDialog();
+            }
+            // A1 (2019+) splits its list at 12: the second item of the second box is entry 14 of the list.
+            Assert.Equal(14, Convert.ToInt32(Sql("SELECT prz_kat2 FROM przedmioty WHERE prz_poz_id=" + id)));
+            Assert.Equal(SlownikiStale.PrzA1_19[13], SlownikiStale.PobierzPrzedmiot19("A1", 14 - 1));
+
+            var p3 = new frmPrzedmiotDodaj { POZ_ID = id, POZ_RODZ = "A1", ROK = DateTime.Now.Year, PODGLAD = true,
+                ID = Convert.ToInt32(Sql("SELECT prz_id FROM przedmioty WHERE prz_poz_id=" + id)) };
+            using (new Okna()) p3.Show();
+            Assert.Equal(2, P<ComboBox>(p3, "cmbKat2").SelectedIndex);
+            Assert.False(P<Button>(p3, "btnOK").Enabled);
+        }
+
+        [Fact]
+        public void KosztyDojazduC3TrafiajaDoWniosku()
+        {
+            var f = Otworz("C3", 0);
+            WypelnijWnioskodawce(f, "Dojezdny");
+            Zapisz(f);
+            int id = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+            Wstaw("INSERT INTO przedmioty SET prz_poz_id=" + id + ", prz_poz_rodz='C3', prz_kat=1, prz_kat2=0, prz_kat3='', prz_opis='proteza', prz_cena=10, prz_wklad=0, prz_kwota=10");
+            int przId = Convert.ToInt32(Sql("SELECT MAX(prz_id) FROM przedmioty"));
+
+            f = Otworz("C3", id);
+            using (new Okna().Gdy<frmDojazdKoszty>(d =>
+            {
+                P<ComboBox>(d, "cmbPrzedmiot").SelectedIndex = 1;
+                P<TextBox>(d, "txtKwota").Text = "150,25";
+                Wywolaj(d, "btnOK_Click");
+            }))
+                Wywolaj(f, "btnDojazd_Click");
+            Assert.Equal("Dojazd: 150,25", P<Button>(f, "btnDojazd").Text);
+            Zapisz(f);
+
+            Assert.Equal(150.25m, Convert.ToDecimal(Sql("SELECT wni_dof_kwota8 FROM wnioski WHERE wni_id=" + id)));
+            Assert.Equal(przId, Convert.ToInt32(Sql("SELECT wni_dof_prz_id8 FROM wnioski WHERE wni_id=" + id)));
+        }
+
+        [Fact]
+        public void PrzypomnienieDodaneZZakladkiJestNaLiscie()
+        {
+            int id = NowyA1("Przypominany");
+            var f = Otworz("A1", id);
+            using (new Okna("Dodać").Gdy<frmPrzypominaczDodaj>(d =>
+            {
+                P<DateTimePicker>(d, "dtpData").Value = new DateTime(2030, 5, 6);
+                P<TextBox>(d, "txtOpis").Text = "Zadzwonić";
+                Wywolaj(d, "btnOK_Click");
+            }))
+                Wywolaj(f, "btnPrzypominaczDodaj_Click");
+
+            Assert.Equal(1, P<DataGridView>(f, "dgPrzypominacz").RowCount);
+            Assert.Equal("Zadzwonić", Sql("SELECT prz_opis FROM przypominacz WHERE prz_poz_id=" + id + " AND prz_poz_rodz='A1'"));
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT prz_akt FROM przypominacz WHERE prz_poz_id=" + id)));
+        }
+
+        [Fact]
+        public void OdbiorcaZApostrofemZapisujeSieWeWniosku()
+        {
+            int id = NowyA1("Odbiorczy");
+            var f = Otworz("A1", id);
+            using (new Okna().Gdy<frmOdbiorcyDodaj>(d =>
+            {
+                P<TextBox>(d, "txtNazwa").Text = "Sklep O'Neill";
+                P<TextBox>(d, "txtMiasto").Text = "Kraków";
+                Wywolaj(d, "btnOK_Click");
+            }))
+                Wywolaj(f, "btnOdbiorcyDodaj_Click");
+            Zapisz(f);
+            Assert.Equal("Sklep O'Neill$$$$Kraków$$$$$$$$", Sql("SELECT wni_odbiorcy FROM wnioski WHERE wni_id=" + id));
+        }
+
+        [Fact]
+        public void HarmonogramDNaPustymWnioskuStartujeOdRoku()
+        {
+            int id;
+            var f = Otworz("D", 0);
+            WypelnijWnioskodawce(f, "Dzieciaty");
+            string rok = f.txtNrRok.Text;
+            using (new Okna("Zapisać").Gdy<frmWnioskiHarmonogram>(h =>
+            {
+                Assert.Equal(P<DateTimePicker>(f, "dtpData").Value.Year.ToString(), h.HARMONOGRAM);
+                h.txtW01.Text = "500";
+                h.txtD01.Text = "400";
+                Wywolaj(h, "btnOK_Click");
+            }))
+                Wywolaj(f, "btnHarmonogram_Click");
+            Zapisz(f);
+            id = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+            string h2 = Sql("SELECT wni_harmonogram FROM wnioski WHERE wni_id=" + id).ToString();
+            Assert.StartsWith(DateTime.Now.Year + "$", h2);
+            Assert.Contains("@500@400", h2);
+        }
+
+        [Fact]
+        public void KalkulacjeDecyzjiM2UstalajaKwoteDecyzji()
+        {
+            var f = Otworz("M2", 0);
+            WypelnijWnioskodawce(f, "Kalkulowany");
+            Zapisz(f);
+            int id = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+            Wstaw("INSERT INTO przedmioty_m2 SET prz_poz_id=" + id + ", prz_poz_rodz='M2', prz_forma=2, prz_szk_nazwa='UW', prz_cena1=3000, prz_kwota1=2000, prz_maks1=2000, prz_kwota3=300, prz_cena3=300, prz_dod_proc=300, prz_razem=2300, prz_powt_n=0, prz_powt_z=0");
+            int przId = Convert.ToInt32(Sql("SELECT MAX(prz_id) FROM przedmioty_m2"));
+            string rekord = "ID:" + przId + "$1$1500,00$100,00$00000000000$0,00$0,00$0000$0,00$0,00$$0,00$0,00$0,00$0,00$0,00$0,00$0,00";
+
+            f = Otworz("M2", id);
+            var kalk = new frmDecyzjeKalkulacje { POZ_ID = id, POZ_RODZ = "M2", KALK = rekord };
+            using (new Okna()) kalk.Show();
+            Assert.Equal(1, P<DataGridView>(kalk, "dgKalkulacje").RowCount);
+            Assert.Equal(1600.0, kalk.KALK_KW);
+            kalk.Close();
+            Assert.Equal(rekord, kalk.KALK);
+
+            // From the application: the list opens with the stored calculations and its total becomes the decision amount.
+            f.GetType().GetField("KALKULACJA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, rekord + "@" + rekord.Replace("$1$1500,00$100,00", "$3$200,00$0,00"));
+            using (new Okna().Gdy<frmDecyzjeKalkulacje>(d => d.Close()))
+                Wywolaj(f, "btnDecyzja_Click");
+            Assert.Equal("1800,00", f.txtStatusKwota3.Text);
+            Assert.Contains("$3$200,00$", Sql("SELECT wni_dof_kalk FROM wnioski WHERE wni_id=" + id).ToString());
+        }
+
+        // Kind 3 (costs of education): one ground of each group is a valid calculation; two grade brackets at once
+        // are refused.
+        [Fact]
+        public void KalkulacjaRodzaju3OdrzucaTylkoSprzeczneZwiekszenia()
+        {
+            var f = Otworz("M2", 0);
+            WypelnijWnioskodawce(f, "Trzeci");
+            Zapisz(f);
+            int id = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+            Wstaw("INSERT INTO przedmioty_m2 SET prz_poz_id=" + id + ", prz_poz_rodz='M2', prz_forma=2, prz_szk_nazwa='UW', prz_cena3=300, prz_kwota3=300, prz_dod_proc=300, prz_razem=300, prz_powt_n=0, prz_powt_z=0");
+
+            Func<int[], List<string>> dodaj = zaznacz =>
+            {
+                var d = new frmDecyzjeKalkulacjeDodaj2 { POZ_ID = id, POZ_RODZ = "M2", KALK = "" };
+                using (new Okna()) d.Show();
+                P<ComboBox>(d, "cmbDotyczy").SelectedIndex = 1;
+                var lst = P<CheckedListBox>(d, "lstPodstawa");
+                foreach (int i in zaznacz) lst.SetItemChecked(i, true);
+                P<TextBox>(d, "txtKwota").Text = "300,00";
+                P<TextBox>(d, "txtKwotaZw").Text = "0,00";
+                using (var o = new Okna("Dodać"))
+                {
+                    Wywolaj(d, "btnOK_Click");
+                    if (d.DialogResult == DialogResult.Yes) o.Komunikaty.Add("K=" + d.K);
+                    d.Dispose();
+                    return o.Komunikaty;
+                }
+            };
+
+            var ok = dodaj(new[] { 1 });
+            Assert.Contains(ok, t => t.StartsWith("K=ID:"));
+            var zle = dodaj(new[] { 0, 1 });
+            Assert.Contains(zle, t => t.Contains("- Podstawa zwiększenia"));
+        }
+
+        [Fact]
+        public void UsunietyDokumentFinansowyJestLogowanyPodWlasnymId()
+        {
+            int id = NowyA1("Dokumentowy");
+            Wstaw("INSERT INTO dokumenty_fin SET dok_poz_id=" + id + ", dok_poz_rodz='A1', dok_wyk_nazwa='Firma', dok_data=CURDATE(), dok_kwota=10, dok_prz_id=0");
+            int dokId = Convert.ToInt32(Sql("SELECT MAX(dok_id) FROM dokumenty_fin"));
+            var f = Otworz("A1", id);
+            using (new Okna("Usunąć")) Wywolaj(f, "btnDokumentyFinansoweUsun_Click");
+
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM dokumenty_fin WHERE dok_id=" + dokId)));
+            Assert.Contains("{ID: " + dokId + "}", Sql("SELECT log_opis FROM logi WHERE log_akcja=" + Logi.Akcja.UsunDF + " ORDER BY log_id DESC LIMIT 1").ToString());
+        }
+    }
+}
