@@ -252,7 +252,11 @@ namespace AS
                 {
                     addRow.Add(Data[i,GetFldIndex(Fields[ii], FldDef)].ToString());
                 }
-                dGrid.Rows.Add(addRow.ToArray());
+                // The row gets its values before it is added: Mono raises RowEnter for the first
+                // row while adding it, and the RowEnter handlers read its cells.
+                DataGridViewRow row = (DataGridViewRow)dGrid.RowTemplate.Clone();
+                row.CreateCells(dGrid, addRow.ToArray());
+                dGrid.Rows.Add(row);
             }
 
             if (ColSort >= 0)
@@ -283,10 +287,12 @@ namespace AS
                 }
                 if (dGrid.CurrentRow == null)
                 {
+                    // A grid that is not on screen (Mono) gets no current row from the added
+                    // rows, so the first row is made current.
                     for (int i = 0; i < dGrid.ColumnCount; i++)
                         if (dGrid[i, 0].Visible)
                         {
-                            dGrid.Rows[0].Cells[i].Selected = true;
+                            dGrid.CurrentCell = dGrid.Rows[0].Cells[i];
                             break;
                         }
                 }
@@ -340,10 +346,12 @@ namespace AS
                 }
                 if (dGrid.CurrentRow == null)
                 {
+                    // A grid that is not on screen (Mono) gets no current row from the added
+                    // rows, so the first row is made current.
                     for (int i = 0; i < dGrid.ColumnCount; i++)
                         if (dGrid[i, 0].Visible)
                         {
-                            dGrid.Rows[0].Cells[i].Selected = true;
+                            dGrid.CurrentCell = dGrid.Rows[0].Cells[i];
                             break;
                         }
                 }

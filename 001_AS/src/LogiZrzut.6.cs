@@ -183,7 +183,7 @@ namespace AS
         /*
          Opis przedmiotu MII (przedmioty_m2): forma kształcenia, szkoła, kierunek.
          */
-        private static string PobierzPrzedmiotM2(int prz_id)
+        internal static string PobierzPrzedmiotM2(int prz_id)
         {
             String[] poz_opis;
             object[] poz_wartosc = DBConnMySQL.SelectRowCN("SELECT * FROM przedmioty_m2 WHERE prz_id=" + prz_id, out poz_opis);

@@ -160,6 +160,7 @@ namespace AS {
             this.mnu.Name = "mnu";
             this.mnu.Size = new System.Drawing.Size(1000, 24);
             this.mnu.TabIndex = 0;
+            this.mnu.Visible = false;
             // 
             // mnuGl
             // 

@@ -71,9 +71,9 @@ namespace AS
             // setup, so all of them work on the same database.
             string dbase = "tl_as";
             // The target schema version. It must equal the number in the last "#" block of
-            // strukturaBazDanych, currently "#70". A new upgrade block and this number have to
+            // strukturaBazDanych, currently "#71". A new upgrade block and this number have to
             // change together, or the test and the structure will disagree.
-            int wersjaBazy = 70;
+            int wersjaBazy = 71;
             // Records the program's schema version, name and database before any database call
             // below.
             DaneProgramu.Zapisz(wersjaBazy, "Aktywny samorząd", dbase, new string[1]);
@@ -715,6 +715,10 @@ namespace AS
                 "#70;34;",
                 "ALTER TABLE `wnioski` CHANGE COLUMN `wni_dochod_gosp` `wni_dochod_gosp` TINYINT(4) NULL AFTER `wni_dochod_netto`;",
                 "UPDATE `wersja` SET wersja=70,data='2024-11-19',data_akt=NOW();",
+                // wersja 71
+                "#71;34;",
+                "ALTER TABLE `wnioski` ADD `wni_sow_id` INT NOT NULL DEFAULT '0', ADD `wni_sow_nr` VARCHAR(50) NOT NULL DEFAULT '';",
+                "UPDATE `wersja` SET wersja=71,data='2026-12-14',data_akt=NOW();",
             };
 
                 // Konfig receives the target version, the program name, the database name and the

@@ -398,12 +398,12 @@ namespace AS
 
         private void btnZenneniaStart_Click(object sender, EventArgs e)
         {
-            if (System.Windows.Forms.MessageBox.Show("Przed rozpoczęciem aktualizacji należy zamknąć program Aktywny samorząd (na wszystkich stanowiskach).\n\nAktualizacja programu na jednym stanowisku może wymagać aktualizacji wszystkich stanowisk.\n\nPrzed aktualizacją zalecane jest utworzenie kopii bazy danych (menu: Ustawienia/Kopia zapasowa).\n\n\nUruchomić program ZenneniaStart?\nProgram Aktywny samorząd zostanie zamknięty.", "Przeczytaj przed aktualizacją", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1) == DialogResult.No)
+            if (System.Windows.Forms.MessageBox.Show("Przed rozpoczęciem aktualizacji należy zamknąć program Aktywny samorząd (na wszystkich stanowiskach).\n\nAktualizacja programu na jednym stanowisku może wymagać aktualizacji wszystkich stanowisk.\n\nPrzed aktualizacją zalecane jest utworzenie kopii bazy danych (menu: Ustawienia/Kopia zapasowa).\n\n\nUruchomić program AktualizatorStart?\nProgram Aktywny samorząd zostanie zamknięty.", "Przeczytaj przed aktualizacją", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1) == DialogResult.No)
                 return;
             try
             {
                 // The updater is found relative to the working directory, not StartupPath.
-                System.Diagnostics.Process.Start("ZenneniaStart.exe");
+                System.Diagnostics.Process.Start("AktualizatorStart.exe");
                 // The one-second pause gives the updater time to start before this program closes;
                 // if starting fails the catch keeps the program open.
                 Thread.Sleep(1000);

@@ -9,8 +9,8 @@ namespace AS
         /// <summary>
         /// Validates every amount on the form and, after the user confirms, writes one plan row per
         /// item for the year picked in dtpRok. If the year has no rows yet, every item is inserted.
-        /// Otherwise every item is updated, and the 1E and 2E items are inserted if they are still
-        /// missing. The change is then written to the activity log.
+        /// Otherwise every item is updated, and the E, A3, A4, B3 to B5 and C5 items are inserted if
+        /// they are still missing. The change is then written to the activity log.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {

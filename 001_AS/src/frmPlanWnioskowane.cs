@@ -46,6 +46,8 @@ namespace AS
         private void frmPlanWnioskowane_Load(object sender, EventArgs e)
         {
             Interfejs.Zmien2(this);
+            // Only the year of this date is used; the table is read below, once its columns exist.
+            dtpRok.Value = Convert.ToDateTime(DateTime.Now.Year + "-01-01");
 
             dgPlan.RowHeadersVisible = false;
             dgPlan.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
@@ -61,9 +63,6 @@ namespace AS
             }
             dgPlan.Columns[0].SortMode = DataGridViewColumnSortMode.NotSortable;
             dgPlan_Resize(null, e);
-
-            // Only the year of this date is used.
-            dtpRok.Value = Convert.ToDateTime(DateTime.Now.Year + "-01-01");
             WczytajDane();
         }
 
@@ -75,7 +74,7 @@ namespace AS
 
         private void dtpRok_ValueChanged(object sender, EventArgs e)
         {
-            // Load runs the first reading itself, after the columns exist.
+            // Load reads the table itself once the columns exist.
             if (dgPlan.ColumnCount == 0) return;
             WczytajDane();
         }

@@ -123,6 +123,7 @@ namespace AS
             if (dgSow.RowCount <= 0) return;
             //pobierz wniosek z SOW
             var app = Sow.SowPobierzJeden(Convert.ToInt32(dgSow[2 /*AppID*/, dgSow.CurrentRow.Index].Value.ToString()));
+            if (app == null) return;
             //podgląd
             frmSowImportPodglad f = new frmSowImportPodglad();
             f.WnsP = app;
@@ -171,6 +172,7 @@ namespace AS
         {            
             //pobierz wniosek z SOW
             var wn = Sow.SowPobierzJeden(Convert.ToInt32(dgSow[2 /*AppID*/, dgSow.CurrentRow.Index].Value.ToString()));
+            if (wn == null) return 0;
             //deserializacja ciągu JSON na obiekt
             var f = new { application_id = 0, case_number = 0, complete_application_number = "", case_number_year = "", 
                 case_number_date = "", submission_time = "", req_requester_type = "", req_requester_pesel = "",
@@ -336,7 +338,7 @@ namespace AS
                         sql += "wni_dz_powiat='" + Esc(Sow.SowPobierzPowiat(d.req_requester_residence_address_district, d.req_requester_residence_address_province)) + "',";
                         sql += "wni_dz_wojew=" + SlownikiStale.PobierzWojId(Sow.SowPobierzWojewodztwo(d.req_requester_residence_address_province)) + ",";
                         sql += "wni_dz_obszar=" + (d.req_requester_residence_address_population == "1" ? "0" : d.req_requester_residence_address_population == "2" ? "1" : d.req_requester_residence_address_population == "3" ? "2" : "-1") + ",";
-                        sql += "wni_dz_opiekun='" + (d.req_requester_behalf == "2" ? "0" : d.req_child_adult == "3" ? "1" : "-1") + "',";                        
+                        sql += "wni_dz_opiekun='" + (d.req_requester_behalf == "2" ? "0" : d.req_requester_behalf == "3" ? "1" : "-1") + "',";                        
                     }
                     else
                     {

@@ -1317,7 +1317,6 @@ namespace AS
             this.groupBox4.TabIndex = 1;
             this.groupBox4.TabStop = false;
             this.groupBox4.Text = "Połączenie z systemem SOW";
-            this.groupBox4.Visible = false;
             // 
             // btnKonfigurujSow
             // 

@@ -244,7 +244,8 @@ namespace AS
                 dgWnioski.Columns[8].Visible = false;
                 dgWnioski.Columns[11].Visible = true;
             }
-            dgWnioski.Columns[10].Width = 0;
+            // Column 10 (wni_zam_data) is hidden; a width below MinimumWidth throws under Mono.
+            dgWnioski.Columns[10].Width = dgWnioski.Columns[10].MinimumWidth;
             dgWnioski.Columns[11].Width = 40;
         }
 

@@ -742,7 +742,7 @@ namespace AS
                     zapytanie = zapytanie + "wni_dof_data72=" + (dtpStatus72.Enabled ? "'" + dtpStatus72.Value.ToShortDateString() + "'" : "Null") + ", ";
                     zapytanie = zapytanie + "wni_dof_data73=" + (dtpStatus73.Enabled ? "'" + dtpStatus73.Value.ToShortDateString() + "'" : "Null") + ", ";
                     zapytanie = zapytanie + "wni_dof_kalk='" + Esc(KALKULACJA) + "', ";
-                    if (btnDojazd.Enabled && btnDojazd.Visible && DOJ_KWOTA > 0)
+                    if (btnDojazd.Enabled && (RODZ == "C3" || RODZ == "C4") && DOJ_KWOTA > 0)
                     {
                         zapytanie = zapytanie + "wni_dof_kwota8=" + DOJ_KWOTA.ToString("0.00").Replace(",", ".").Replace(" ", "") + ", ";
                         zapytanie = zapytanie + "wni_dof_data8='" + DOJ_DATA.ToShortDateString() + "', ";
@@ -754,7 +754,7 @@ namespace AS
                         zapytanie = zapytanie + "wni_dof_data8=Null, ";
                         zapytanie = zapytanie + "wni_dof_prz_id8=Null, ";
                     }
-                    if (btnDojazdWyp.Enabled && btnDojazdWyp.Visible && DOJ_WYP_KWOTA > 0)
+                    if (btnDojazdWyp.Enabled && (RODZ == "C3" || RODZ == "C4") && DOJ_WYP_KWOTA > 0)
                     {
                         zapytanie = zapytanie + "wni_dof_kwota9=" + DOJ_WYP_KWOTA.ToString("0.00").Replace(",", ".").Replace(" ", "") + ", ";
                         zapytanie = zapytanie + "wni_dof_data9='" + DOJ_WYP_DATA.ToShortDateString() + "', ";

@@ -186,12 +186,12 @@ namespace AS
             CheckBox[] pola = PolaParam();
             for (int i = 0; i < pola.Length; i++) pola[i].Checked = param[i] == '1';
 
-            // SYTUACJA ZAWODOWA: wni_zatr_rodzaj is a radio button for the not employed and the
-            // cmbZatr index for the employed.
+            // SYTUACJA ZAWODOWA: wni_zatr_rodzaj (NULL for the self-employed and farmers) is a radio
+            // button for the not employed and the cmbZatr index for the employed.
             int zatr = Grid.Int(r, n, "wni_zatr");
-            int rodzaj = Grid.Int(r, n, "wni_zatr_rodzaj");
             if (zatr == 0)
             {
+                int rodzaj = Grid.Int(r, n, "wni_zatr_rodzaj");
                 radZatrNiezatrudniony.Checked = true;
                 radZatrNieBezrobotny.Checked = rodzaj == 0;
                 radZatrNiePoszukujacy.Checked = rodzaj == 1;
@@ -202,7 +202,7 @@ namespace AS
             if (zatr == 1)
             {
                 radZatrZatrudniony.Checked = true;
-                cmbZatr.SelectedIndex = rodzaj;
+                cmbZatr.SelectedIndex = Grid.Int(r, n, "wni_zatr_rodzaj");
                 UstawDate(dtpZatrOd2, Grid.Date(r, n, "wni_zatr_data_od"));
                 UstawDate(dtpZatrDo2, Grid.Date(r, n, "wni_zatr_data_do"));
                 chZatrCzas1.Checked = Grid.Int(r, n, "wni_zatr_czas1") == 1;
@@ -362,6 +362,8 @@ namespace AS
                 if (txtDzPesel.Text.Trim() != "" && !SprawdzDane.Pesel(txtDzPesel.Text.Trim())) b += "- PESEL (Dziecko)\n";
                 if (!radDzPlecM.Checked && !radDzPlecK.Checked) b += "- Płeć (Dziecko)\n";
             }
+            if (!radZatrNiezatrudniony.Checked && !radZatrZatrudniony.Checked && !radZatrGospodarcza.Checked && !radZatrRolnicza.Checked) b += "- Aktywność zawodowa\n";
+            if (radZatrNiezatrudniony.Checked && !radZatrNieBezrobotny.Checked && !radZatrNiePoszukujacy.Checked && !radZatrNieInny.Checked && !radZatrNieNd.Checked) b += "- Niezatrudniony (Aktywność zawodowa)\n";
             if (SprawdzDane.StrPusty(txtRachunek.Text) && !SprawdzDane.NrKontaPL(txtRachunek.Text)) b += "- Numer rachunku\n";
             return b;
         }
@@ -470,7 +472,7 @@ namespace AS
             for (int i = 0; i < pola.Length; i++) param += nad[i].Checked && pola[i].Checked ? "1" : "0";
             Pole("wni_przycz_param", param);
 
-            // Each kind of activity writes its own columns; with none chosen they are left as they are.
+            // Each kind of activity writes its own columns (Braki requires one of them).
             if (radZatrNiezatrudniony.Checked)
             {
                 Pole("wni_zatr", 0);

@@ -48,7 +48,6 @@ namespace Pliki {
             // btnPokaz
             // 
             this.btnPokaz.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.btnPokaz.Enabled = false;
             this.btnPokaz.Location = new System.Drawing.Point(650, 0);
             this.btnPokaz.Name = "btnPokaz";
             this.btnPokaz.Size = new System.Drawing.Size(100, 28);

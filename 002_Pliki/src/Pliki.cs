@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using MySql.Lib;
+using AS;
 using Skaner;
 
 namespace Pliki
@@ -69,7 +70,26 @@ namespace Pliki
 
 		private void btnPokaz_Click(object sender, EventArgs e)
 		{
-			int RowIndex = dgPliki.RowCount;
+			if (dgPliki.RowCount == 0) return;
+
+			string[] fields = null;
+			object[] bufor = DBConnMySQL.SelectRowCN("SELECT * FROM pliki WHERE pli_id=" + Grid.Int(dgPliki, "pli_id"), out fields);
+			if (bufor == null) return;
+
+			try
+			{
+				// The file is written under its own name to a folder of its own in the temporary
+				// folder and opened with the program the system has for its extension.
+				string katalog = Path.Combine(Path.GetTempPath(), "AS_pliki_" + Grid.String(bufor, fields, "pli_id"));
+				Directory.CreateDirectory(katalog);
+				string plik = Path.Combine(katalog, Path.GetFileName(Grid.String(bufor, fields, "pli_plik")));
+				File.WriteAllBytes(plik, Convert.FromBase64String(Grid.String(bufor, fields, "pli_dane")));
+				System.Diagnostics.Process.Start(plik);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Wystąpił błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 
 		private void btnDodaj_Click(object sender, EventArgs e)
@@ -157,7 +177,7 @@ namespace Pliki
 		private void btnZapisz_Click(object sender, EventArgs e)
 		{
 			string[] fields = null;
-			object[] bufor = DBConnMySQL.SelectRowCN("SELECT * FROM pliki WHERE pli_id=" + Grid.Int(dgPliki, "pli_id"), ref fields);
+			object[] bufor = DBConnMySQL.SelectRowCN("SELECT * FROM pliki WHERE pli_id=" + Grid.Int(dgPliki, "pli_id"), out fields);
 
 			dlgSave.Filter = "Wszystkie pliki (*.*)|*.*";
 			dlgSave.FilterIndex = 1;
@@ -263,7 +283,7 @@ namespace Pliki
 			{
 				// Rows are cleared first, so a failed query leaves the grid empty.
 				dgPliki.Rows.Clear();
-				object[,] bufor = DBConnMySQL.SelectTabCN("SELECT * FROM pliki WHERE pli_rodz='" + Zabezpiecz(RODZ) + "' AND pli_poz_id=" + POZ_ID, ref fields);
+				object[,] bufor = DBConnMySQL.SelectTabCN("SELECT * FROM pliki WHERE pli_rodz='" + Zabezpiecz(RODZ) + "' AND pli_poz_id=" + POZ_ID, out fields);
 				if (bufor != null) Grid.Fill(dgPliki, bufor, fields, 1, RowSel, "pli_id", "pli_data", "pli_opis", "pli_plik", "pli_rozmiar");
 			}
 			catch { }

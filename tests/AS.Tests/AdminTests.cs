@@ -27,7 +27,7 @@ namespace AS.Tests
             Thread.CurrentThread.CurrentCulture = kultura;
 
             baza = TestDb.Nowa("as_test_admin");
-            DaneProgramu.Zapisz(70, "AS", "tl_as", new string[1]);
+            DaneProgramu.Zapisz(71, "AS", "tl_as", new string[1]);
             Uzytkownik.ID = 1;
             Uzytkownik.Login = "admin";
             Uzytkownik.Nazwa = "Administrator";
@@ -355,8 +355,9 @@ namespace AS.Tests
         public void KopiaWczytanaCofaZmianyWBazie()
         {
             Sql("INSERT INTO ustawienia SET ust_nazwa='test', ust_wartosc='przed ''kopią''\\\\\nlinia 2'");
+            int wersja = TestDb.Wersja(baza);
             string plik = UtworzKopie();
-            Assert.Equal("70", frmKopiaWczytaj.CzytajNaglowek(plik)[2]);
+            Assert.Equal(DaneProgramu.progWersja.ToString(), frmKopiaWczytaj.CzytajNaglowek(plik)[2]);
 
             Sql("UPDATE ustawienia SET ust_wartosc='po' WHERE ust_nazwa='test'");
             Sql("DELETE FROM numeracja");
@@ -366,7 +367,7 @@ namespace AS.Tests
 
             Assert.Equal("przed 'kopią'\\\nlinia 2", Skalar("SELECT ust_wartosc FROM ustawienia WHERE ust_nazwa='test'"));
             Assert.Equal(".", Skalar("SELECT num_prz FROM numeracja WHERE num_rodzaj='SE'"));
-            Assert.Equal(70, TestDb.Wersja(baza));
+            Assert.Equal(wersja, TestDb.Wersja(baza));
             Assert.Equal(1L, Convert.ToInt64(Skalar("SELECT COUNT(*) FROM logi WHERE log_akcja=110")));
             Assert.Equal(1L, Convert.ToInt64(Skalar("SELECT COUNT(*) FROM logi WHERE log_akcja=112")));
         }
@@ -376,7 +377,7 @@ namespace AS.Tests
         {
             string plik = UtworzKopie();
             Sql("INSERT INTO ustawienia SET ust_nazwa='po_kopii', ust_wartosc='1'");
-            DaneProgramu.Zapisz(69, "AS", "tl_as", new string[1]);
+            DaneProgramu.Zapisz(DaneProgramu.progWersja - 1, "AS", "tl_as", new string[1]);
 
             Okna okna;
             using (okna = new Okna(DialogResult.OK)) Assert.False(WczytajKopie(plik));
@@ -490,6 +491,22 @@ namespace AS.Tests
             main.Dispose();
             Assert.False(Licencja.LICENCJA_JEST);
             Assert.False(Licencja.LICENCJA_OK);
+        }
+
+        // Ctrl+Alt+Shift+Delete in the registration window removes this computer's licence number.
+        [Fact]
+        public void RejestracjaUsuwaNumerLicencjiTegoKomputera()
+        {
+            Opcje.ZapiszKmp("NumerLicencji", "5Y00000A-AAAAA-BBBBB-CCCCC-DDDDD-EEEEE-FFFFF");
+            Sql("INSERT INTO opcje_kmp SET opk_nazwa='NumerLicencji', opk_wartosc='inny', opk_dysk='innykomputer'");
+            var f = new frmRejestracja();
+            f.Show();
+            using (new Okna(DialogResult.Yes))
+                Wywolaj(f, "frmRejestracja_KeyUp", f, new KeyEventArgs(Keys.Delete | Keys.Control | Keys.Alt | Keys.Shift));
+            f.Dispose();
+
+            Assert.Equal("", Opcje.WczytajKmp("NumerLicencji", ""));
+            Assert.Equal("inny", Skalar("SELECT opk_wartosc FROM opcje_kmp WHERE opk_dysk='innykomputer'"));
         }
 
         [Fact]

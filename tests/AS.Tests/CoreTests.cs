@@ -11,12 +11,12 @@ namespace AS.Tests
     public class CoreTests
     {
         [Fact]
-        public void ProgramZakladaBazeOdZeraWWersji70()
+        public void ProgramZakladaBazeOdZeraWWersji71()
         {
             const string baza = "as_test_core_instal";
             TestDb.ZainstalujProgramem(baza);
 
-            Assert.Equal(70, TestDb.Wersja(baza));
+            Assert.Equal(71, TestDb.Wersja(baza));
             Assert.Equal(34L, Convert.ToInt64(TestDb.Skalar(null, "SELECT COUNT(*) FROM information_schema.tables WHERE table_schema='" + baza + "'")));
             Assert.Equal(".", TestDb.Skalar(baza, "SELECT num_prz FROM numeracja WHERE num_rodzaj='SE'"));
         }

@@ -55,7 +55,7 @@ namespace AS.Tests
         static T Otworz<T>(int? naRok = null) where T : Form, new()
         {
             T f = new T();
-            Zdarzenie(f, typeof(T) == typeof(frmPlan) || typeof(T) == typeof(frmPlan19) ? "frmPlan_Load" : typeof(T).Name + "_Load");
+            f.Show();
             if (naRok.HasValue) Pole<DateTimePicker>(f, "dtpRok").Value = new DateTime(naRok.Value, 1, 1);
             return f;
         }
@@ -258,7 +258,7 @@ namespace AS.Tests
             Assert.Equal(1L, Liczba(baza, "SELECT COUNT(*) FROM logi WHERE log_poz_rodz='fw' AND log_opis='" + rok + "'"));
         }
 
-        // A programme cost is added, listed and counted in the plan's payouts of its kind.
+        // A programme cost is added, listed, counted in the plan's payouts of its kind, and deleted.
         [Fact]
         public void KosztProgramuDodanyIZliczonyWPlanie()
         {
@@ -283,6 +283,15 @@ namespace AS.Tests
                 Assert.Equal(250.40, Kwota(f, "txtWypKP"));
                 Assert.Equal(-250.40, Kwota(f, "txtPozKP"));
             }
+
+            using (frmKoszty k = Otworz<frmKoszty>())
+            {
+                List<string> t = Odpowiadaj(() => Zdarzenie(k, "btnUsun_Click"), "Yes");
+                Assert.Contains("Usunąć koszt 'Promocja programu", t[0]);
+                Assert.Equal("Koszty programu: 0, razem: 0,00", Pole<GroupBox>(k, "gbKoszty").Text);
+            }
+            Assert.Equal(0L, Liczba(baza, "SELECT COUNT(*) FROM koszty"));
+            Assert.Equal(1L, Liczba(baza, "SELECT COUNT(*) FROM logi WHERE log_rodz='k' AND log_akcja=4"));
         }
 
         // ---- rules ----

@@ -1,6 +1,6 @@
 // Test databases on the MariaDB server named by AS_TEST_DB_SERVER/USER/PASS (default 127.0.0.1, as, as).
 // The schema is installed once per run by the program itself: AS.exe is started (under the DISPLAY the run gives)
-// with a konfig_db.cfg that points at an empty database, and stopped once that database stands at version 70.
+// with a konfig_db.cfg that points at an empty database, and stopped once that database stands at version 71.
 // Every test class then gets its own copy of that database.
 using System;
 using System.Diagnostics;
@@ -53,7 +53,7 @@ namespace AS.Tests
                 "serwer=" + Serwer + "\nuzytkownik=" + Uzytkownik + "\nhaslo=" + Haslo + "\nbaza=" + baza + "\n");
         }
 
-        // Starts the program on an empty database and waits until it has installed the schema (version 70).
+        // Starts the program on an empty database and waits until it has installed the schema (version 71).
         public static void ZainstalujProgramem(string baza)
         {
             Wykonaj(null, "DROP DATABASE IF EXISTS `" + baza + "`");
@@ -71,7 +71,7 @@ namespace AS.Tests
                     var koniec = DateTime.Now.AddSeconds(180);
                     while (DateTime.Now < koniec && !p.HasExited)
                     {
-                        if (Wersja(baza) == 70) return;
+                        if (Wersja(baza) == 71) return;
                         Thread.Sleep(500);
                     }
                     throw new Exception("AS.exe did not install the schema of " + baza + " (exited: " + p.HasExited + ")");
@@ -96,7 +96,7 @@ namespace AS.Tests
             {
                 if (!gotowy)
                 {
-                    if (Wersja(Szablon) != 70) ZainstalujProgramem(Szablon);
+                    if (Wersja(Szablon) != 71) ZainstalujProgramem(Szablon);
                     gotowy = true;
                 }
                 Wykonaj(null, "DROP DATABASE IF EXISTS `" + baza + "`; CREATE DATABASE `" + baza + "` CHARACTER SET utf8");

@@ -34,9 +34,14 @@ namespace AS.Tests
             SlownikiStale.Wypelnij();
         }
 
+        // Every window seen here; the program does not dispose its dialogs, and Mono cannot finalize a window.
+        static readonly HashSet<Form> widziane = new HashSet<Form>();
+
         public void Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>()) widziane.Add(f);
+            foreach (Form f in widziane) f.Dispose();
+            widziane.Clear();
             Thread.CurrentThread.CurrentCulture = kultura;
         }
 
@@ -90,6 +95,7 @@ namespace AS.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
+                    widziane.Add(f);
                     if (!f.Visible || obsluzone.Contains(f)) continue;
                     if (f.GetType().Name == "MessageBoxForm")
                     {
@@ -103,7 +109,8 @@ namespace AS.Tests
                     if (skrypty.TryGetValue(f.GetType(), out skrypt))
                     {
                         obsluzone.Add(f);
-                        skrypt(f);
+                        // Run after this tick, so that the timer keeps answering the boxes the script opens.
+                        f.BeginInvoke(new Action(() => skrypt(f)));
                         return;
                     }
                 }
@@ -120,9 +127,18 @@ namespace AS.Tests
         static frmWnioskiDodaj Otworz(string rodz, int id, bool podglad = false, int kopiuj = 0)
         {
             var f = new frmWnioskiDodaj { RODZ = rodz, ID = id, PODGLAD = podglad, KOPIUJ_ID = kopiuj };
+            widziane.Add(f);
             using (new Okna()) f.Show();
             Application.DoEvents();
             return f;
+        }
+
+        // The user works on a grid with its tab open (a hidden grid gets no current row).
+        static void Zakladka(frmWnioskiDodaj f, string strona, string podstrona = null)
+        {
+            f.tab.SelectedTabPage = P<DevExpress.XtraTab.XtraTabPage>(f, strona);
+            if (podstrona != null) f.tabDof.SelectedTabPage = P<DevExpress.XtraTab.XtraTabPage>(f, podstrona);
+            Application.DoEvents();
         }
 
         static void WypelnijWnioskodawce(frmWnioskiDodaj f, string nazwisko)
@@ -175,6 +191,7 @@ namespace AS.Tests
             WypelnijWnioskodawce(f, "Kowalski");
 
             // An item of a new application saves the application first, then opens frmPrzedmiotDodaj.
+            Zakladka(f, "tabPrzedmiot");
             using (var o = new Okna("Dodać", "Zapisać").Gdy<frmPrzedmiotDodaj>(p =>
             {
                 P<ComboBox>(p, "cmbKat").SelectedIndex = 3;
@@ -223,6 +240,7 @@ namespace AS.Tests
         {
             var f = Otworz("M2", 0);
             WypelnijWnioskodawce(f, "Student");
+            Zakladka(f, "tabPrzedmiot");
             using (new Okna("Dodać", "Zapisać").Gdy<frmPrzedmiotM2Dodaj>(p =>
             {
                 P<ComboBox>(p, "cmbForma").SelectedIndex = 2;
@@ -274,6 +292,85 @@ namespace AS.Tests
             f.txtWnNazwisko.Text = "Zmieniony";
             Zapisz(f);
             Assert.Equal("Podglądany", Sql("SELECT wni_wn_nazwisko FROM wnioski WHERE wni_id=" + id));
+        }
+
+        // Partial payouts are kept with the application; sorting them keeps plain dates (no time part).
+        [Fact]
+        public void WyplatyCzescioweZapisujaSiePoDacie()
+        {
+            int id = NowyA1("Wypłacany");
+            var f = Otworz("A1", id);
+            Zakladka(f, "tabDofinansowanie");
+            Func<DateTime, string, Action<frmWnioskiWyplatyDodaj>> wyplata = (data, kwota) => d =>
+            {
+                d.dtpData.Value = data;
+                d.txtKwota.Text = kwota;
+                Wywolaj(d, "btnOK_Click");
+            };
+            frmWnioskiWyplaty lista = null;
+            using (var o = new Okna().Gdy<frmWnioskiWyplaty>(w =>
+            {
+                lista = w;
+                using (new Okna().Gdy<frmWnioskiWyplatyDodaj>(wyplata(new DateTime(2030, 3, 1), "100")))
+                    Wywolaj(w, "btnDodaj_Click");
+                using (new Okna().Gdy<frmWnioskiWyplatyDodaj>(wyplata(new DateTime(2030, 1, 15), "50,5")))
+                    Wywolaj(w, "btnDodaj_Click");
+                w.Close();
+            }))
+                Wywolaj(f, "btnWyplaty_Click");
+            widziane.Add(lista);
+
+            string wyplaty = (string)f.GetType().GetField("WYPLATY", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            Assert.Equal("2030-01-15@50,50@@@@$2030-03-01@100,00@@@@", wyplaty);
+            Assert.Contains(": 2\n", P<Button>(f, "btnWyplaty").Text);
+            Assert.Contains("100,00", P<Button>(f, "btnWyplaty").Text);
+        }
+
+        // A change of the disability ruling is saved beside the original one.
+        [Fact]
+        public void ZmianaOrzeczeniaTrafiaDoWniosku()
+        {
+            int id = NowyA1("Orzekany");
+            var f = Otworz("A1", id);
+            using (new Okna("Zapisać").Gdy<frmWnioskiNiepZmiana>(n =>
+            {
+                n.dtpNiepZmiana.Checked = true;
+                n.dtpNiepZmiana.Value = new DateTime(2030, 2, 3);
+                n.chNiepBezterminowo.Checked = true;
+                n.cmbNiepStopien.SelectedIndex = 2;
+                Wywolaj(n, "btnOK_Click");
+            }))
+                Wywolaj(f, "btnNiepZmiana_Click");
+            Zapisz(f);
+
+            Assert.Equal(new DateTime(2030, 2, 3), Convert.ToDateTime(Sql("SELECT wni_niep_zmiana FROM wnioski WHERE wni_id=" + id)));
+            Assert.Equal(new DateTime(2100, 1, 1), Convert.ToDateTime(Sql("SELECT wni_niep_data2 FROM wnioski WHERE wni_id=" + id)));
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT wni_niep_stopien2 FROM wnioski WHERE wni_id=" + id)));
+        }
+
+        // With single transfers switched on, the order opens with the contract amount and the title from the settings.
+        [Fact]
+        public void ZleceniePojedynczeDostajeKwoteUmowyITytul()
+        {
+            Wstaw("INSERT INTO ustawienia SET ust_nazwa='przelewy_pojedyncze', ust_wartosc='1'");
+            Wstaw("INSERT INTO ustawienia SET ust_nazwa='pojedyncze_tytul', ust_wartosc='Wniosek [nr]|[wn]||'");
+            var f = Otworz("A1", 0);
+            WypelnijWnioskodawce(f, "Przelewowy");
+            f.txtStatusKwota4.Text = "1234,56";
+            string kwota = null, tyt1 = null, tyt2 = null;
+            using (new Okna("Dodać", "Zapisać").Gdy<frmWnioskiZleceniePojedyncze>(z =>
+            {
+                kwota = P<TextBox>(z, "txtKwota").Text;
+                tyt1 = P<TextBox>(z, "txtTyt1").Text;
+                tyt2 = P<TextBox>(z, "txtTyt2").Text;
+                z.Close();
+            }))
+                Wywolaj(f, "btnPojedyncze_Click");
+
+            int id = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+            Assert.Equal("1234,56", kwota);
+            Assert.Equal("Wniosek " + Sql("SELECT CONCAT(wni_nr_prz, '/', wni_nr_kolrok) FROM wnioski WHERE wni_id=" + id), tyt1);
+            Assert.Equal("Przelewowy Jan", tyt2);
         }
 
         // ---- rules and error paths ----
@@ -337,6 +434,7 @@ namespace AS.Tests
             }))
             {
                 var p2 = new frmPrzedmiotDodaj { POZ_ID = id, POZ_RODZ = "A1", ROK = DateTime.Now.Year };
+                widziane.Add(p2);
                 p2.ShowDialog();
             }
             // A1 (2019+) splits its list at 12: the second item of the second box is entry 14 of the list.
@@ -345,6 +443,7 @@ namespace AS.Tests
 
             var p3 = new frmPrzedmiotDodaj { POZ_ID = id, POZ_RODZ = "A1", ROK = DateTime.Now.Year, PODGLAD = true,
                 ID = Convert.ToInt32(Sql("SELECT prz_id FROM przedmioty WHERE prz_poz_id=" + id)) };
+            widziane.Add(p3);
             using (new Okna()) p3.Show();
             Assert.Equal(2, P<ComboBox>(p3, "cmbKat2").SelectedIndex);
             Assert.False(P<Button>(p3, "btnOK").Enabled);
@@ -361,6 +460,8 @@ namespace AS.Tests
             int przId = Convert.ToInt32(Sql("SELECT MAX(prz_id) FROM przedmioty"));
 
             f = Otworz("C3", id);
+            // Travel costs follow a positive formal verification.
+            P<ComboBox>(f, "cmbStatus2").SelectedIndex = 2;
             using (new Okna().Gdy<frmDojazdKoszty>(d =>
             {
                 P<ComboBox>(d, "cmbPrzedmiot").SelectedIndex = 1;
@@ -380,6 +481,7 @@ namespace AS.Tests
         {
             int id = NowyA1("Przypominany");
             var f = Otworz("A1", id);
+            Zakladka(f, "tabPrzypominacz");
             using (new Okna("Dodać").Gdy<frmPrzypominaczDodaj>(d =>
             {
                 P<DateTimePicker>(d, "dtpData").Value = new DateTime(2030, 5, 6);
@@ -428,7 +530,7 @@ namespace AS.Tests
             id = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
             string h2 = Sql("SELECT wni_harmonogram FROM wnioski WHERE wni_id=" + id).ToString();
             Assert.StartsWith(DateTime.Now.Year + "$", h2);
-            Assert.Contains("@500@400", h2);
+            Assert.Contains("@500,00@400,00", h2);
         }
 
         [Fact]
@@ -444,6 +546,7 @@ namespace AS.Tests
 
             f = Otworz("M2", id);
             var kalk = new frmDecyzjeKalkulacje { POZ_ID = id, POZ_RODZ = "M2", KALK = rekord };
+            widziane.Add(kalk);
             using (new Okna()) kalk.Show();
             Assert.Equal(1, P<DataGridView>(kalk, "dgKalkulacje").RowCount);
             Assert.Equal(1600.0, kalk.KALK_KW);
@@ -472,6 +575,7 @@ namespace AS.Tests
             Func<int[], List<string>> dodaj = zaznacz =>
             {
                 var d = new frmDecyzjeKalkulacjeDodaj2 { POZ_ID = id, POZ_RODZ = "M2", KALK = "" };
+                widziane.Add(d);
                 using (new Okna()) d.Show();
                 P<ComboBox>(d, "cmbDotyczy").SelectedIndex = 1;
                 var lst = P<CheckedListBox>(d, "lstPodstawa");
@@ -500,10 +604,12 @@ namespace AS.Tests
             Wstaw("INSERT INTO dokumenty_fin SET dok_poz_id=" + id + ", dok_poz_rodz='A1', dok_wyk_nazwa='Firma', dok_data=CURDATE(), dok_kwota=10, dok_prz_id=0");
             int dokId = Convert.ToInt32(Sql("SELECT MAX(dok_id) FROM dokumenty_fin"));
             var f = Otworz("A1", id);
+            Zakladka(f, "tabDofinansowanie", "tabDofDokumenty");
             using (new Okna("Usunąć")) Wywolaj(f, "btnDokumentyFinansoweUsun_Click");
 
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM dokumenty_fin WHERE dok_id=" + dokId)));
-            Assert.Contains("{ID: " + dokId + "}", Sql("SELECT log_opis FROM logi WHERE log_akcja=" + Logi.Akcja.UsunDF + " ORDER BY log_id DESC LIMIT 1").ToString());
+            // 24 = Logi.Akcja.UsunDF
+            Assert.Contains("{ID: " + dokId + "}", Sql("SELECT log_opis FROM logi WHERE log_akcja=24 ORDER BY log_id DESC LIMIT 1").ToString());
         }
     }
 }

@@ -18,7 +18,8 @@ namespace Edytor
     {
         private RichTextBox rtb;
         private ToolStrip pasek;
-        private ToolStripDropDownButton mnuZmienne;
+        private ToolStripButton mnuZmienne;
+        private ContextMenuStrip menuZmienne;
         private ToolStripButton btnZamiana;
         private ToolStripButton btnB;
         private ToolStripButton btnI;
@@ -35,7 +36,8 @@ namespace Edytor
         {
             rtb = new RichTextBox();
             pasek = new ToolStrip();
-            mnuZmienne = new ToolStripDropDownButton();
+            mnuZmienne = new ToolStripButton();
+            menuZmienne = new ContextMenuStrip();
             btnZamiana = new ToolStripButton();
             btnB = new ToolStripButton();
             btnI = new ToolStripButton();
@@ -47,6 +49,9 @@ namespace Edytor
 
             mnuZmienne.Text = "Zmienne";
             mnuZmienne.Visible = false;
+            // A menu shown on click, not a drop-down button: Mono does not open a tool strip
+            // drop-down inside a modal dialog.
+            mnuZmienne.Click += (s, e) => menuZmienne.Show(pasek, new Point(mnuZmienne.Bounds.Left, pasek.Height));
 
             btnZamiana.Text = "Zamień zmienne";
             btnZamiana.Visible = false;
@@ -202,11 +207,12 @@ namespace Edytor
 
         private void BudujMenu()
         {
-            mnuZmienne.DropDownItems.Clear();
+            menuZmienne.Items.Clear();
+            // Visible reads back false while the editor itself is hidden, so the test uses the list.
             mnuZmienne.Visible = opcje.Zmienne != null && opcje.Zmienne.Length > 0;
-            if (!mnuZmienne.Visible) return;
+            if (opcje.Zmienne == null || opcje.Zmienne.Length == 0) return;
 
-            ToolStripItemCollection cel = mnuZmienne.DropDownItems;
+            ToolStripItemCollection cel = menuZmienne.Items;
             foreach (string z in opcje.Zmienne)
             {
                 if (z == null) continue;
@@ -219,7 +225,7 @@ namespace Edytor
                 if (poz.StartsWith("<") && poz.EndsWith(">"))
                 {
                     ToolStripMenuItem grupa = new ToolStripMenuItem(poz.Substring(1, poz.Length - 2));
-                    mnuZmienne.DropDownItems.Add(grupa);
+                    menuZmienne.Items.Add(grupa);
                     cel = grupa.DropDownItems;
                     continue;
                 }

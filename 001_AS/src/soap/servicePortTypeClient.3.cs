@@ -3,8 +3,6 @@ namespace AS.soap {
     using System.Xml.Serialization;
     using System.ServiceModel;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class servicePortTypeClient : System.ServiceModel.ClientBase<servicePortType>, servicePortType {
         
         public AS.soap.ReportCreatedListResult NSPGetReportCreatedList(int ReportId, AS.soap.PaginationRequest Pagination, out AS.soap.Response Response) {
