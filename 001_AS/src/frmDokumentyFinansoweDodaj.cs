@@ -266,6 +266,8 @@ namespace AS
             if (!btnOK.Enabled) return;
 
             string niepoprawne = "";
+            // The log summary (LogiZrzut.WniosekDokumentFin) names what the document pays for.
+            if (Przedmiot() <= 0) niepoprawne += "- Dotyczy\n";
             if (txtWykNazwa.Text.Trim() == "") niepoprawne += "- Sprzedawca/Usługodawca\n";
             if (!SprawdzDane.FloatOK(txtKwota.Text.Trim())) niepoprawne += "- Kwota\n";
             if (niepoprawne != "")

@@ -136,7 +136,7 @@ namespace AS
             this.cmbFiltr.Name = "cmbFiltr";
             this.cmbFiltr.Size = new System.Drawing.Size(150, 21);
             this.cmbFiltr.TabIndex = 1;
-            this.cmbFiltr.TextChanged += new System.EventHandler(this.txtFiltr_TextChanged);
+            this.cmbFiltr.SelectedIndexChanged += new System.EventHandler(this.txtFiltr_TextChanged);
             // 
             // txtFiltr
             // 

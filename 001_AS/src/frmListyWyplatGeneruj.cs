@@ -3,9 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using System.Data;
-using System.Data.SqlClient;
-using MySql.Data.MySqlClient;
 using MySql.Lib;
 
 namespace AS
@@ -334,11 +331,11 @@ namespace AS
 				return;
 			}
 
-			// The sender setting must split into exactly four '|'-separated parts. In MultiCash it
-			// is written whole, with '|' acting as line breaks, and FormatujZeceniodawceVT reads
-			// the first three parts.
+			// The sender setting must split into exactly four '|'-separated parts, not all empty.
+			// In MultiCash it is written whole, with '|' acting as line breaks, and
+			// FormatujZeceniodawceVT reads the first three parts.
 			string LISTA=Ustawienia.Wczytaj("listy_wyplat_zleceniodawca", "|||");
-			if (LISTA.Length<3)
+			if (LISTA.Replace("|", "").Trim()=="")
 			{
 				MessageBox.Show("Nie można kontynuować!\n\nBrak danych zleceniodawcy.", "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 				cmbSzablony.Focus();

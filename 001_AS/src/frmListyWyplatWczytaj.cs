@@ -1,17 +1,8 @@
 using System;
 using System.Windows.Forms;
-using System.Management;
 using System.Drawing;
 
-using Pliki;
-using Edytor;
-using DevExpress.XtraEditors;
 using MySql.Lib;
-using Color = System.Drawing.Color;
-using System.Linq;
-using System.Security.Principal;
-using System.Xml.XPath;
-using Newtonsoft.Json;
 
 namespace AS
 {

@@ -214,15 +214,16 @@ namespace AS
             dgWnioski.Columns[1].Width = 30;
             dgWnioski.Columns[2].Width = 70;
             dgWnioski.Columns[3].Width = 80;
+            // A width below the column's minimum is raised to it, as .NET does (Mono throws).
             // The header button caption switches between two layouts. The second layout hides
             // columns 6 to 8 and shows column 11.
             if (!((EditorButton)tab.CustomHeaderButtons[1]).Caption.Contains("wyłącz")) {
                 // The 330 pixels are held back for the fixed-width columns. At a grid width of
                 // 1000, this gives (1000 - 330) * 0.35 = 234.5, which Convert.ToInt32 rounds to
                 // 234. Column 6 gets 201.
-                dgWnioski.Columns[4].Width = Convert.ToInt32((dgWnioski.Width - 330) * 0.35);
-                dgWnioski.Columns[5].Width = Convert.ToInt32((dgWnioski.Width - 330) * 0.35);
-                dgWnioski.Columns[6].Width = Convert.ToInt32((dgWnioski.Width - 330) * 0.30);
+                dgWnioski.Columns[4].Width = Math.Max(120, Convert.ToInt32((dgWnioski.Width - 330) * 0.35));
+                dgWnioski.Columns[5].Width = Math.Max(120, Convert.ToInt32((dgWnioski.Width - 330) * 0.35));
+                dgWnioski.Columns[6].Width = Math.Max(100, Convert.ToInt32((dgWnioski.Width - 330) * 0.30));
                 dgWnioski.Columns[7].Width = 30;
                 dgWnioski.Columns[8].Width = 80;
                 dgWnioski.Columns[4].MinimumWidth = 120;
@@ -235,8 +236,8 @@ namespace AS
             } else {
                 // At a grid width of 1000, this gives (1000 - 260) * 0.5 = 370 for each of the two
                 // columns.
-                dgWnioski.Columns[4].Width = Convert.ToInt32((dgWnioski.Width - 220 - 40) * 0.5);
-                dgWnioski.Columns[5].Width = Convert.ToInt32((dgWnioski.Width - 220 - 40) * 0.5);
+                dgWnioski.Columns[4].Width = Math.Max(120, Convert.ToInt32((dgWnioski.Width - 220 - 40) * 0.5));
+                dgWnioski.Columns[5].Width = Math.Max(120, Convert.ToInt32((dgWnioski.Width - 220 - 40) * 0.5));
                 dgWnioski.Columns[4].MinimumWidth = 120;
                 dgWnioski.Columns[5].MinimumWidth = 120;
                 dgWnioski.Columns[6].Visible = false;

@@ -40,6 +40,9 @@ namespace AS.Tests
             Uzytkownik.UPR_HISTORIA = true;
             Licencja.LICENCJA_OK = true;
             SlownikiStale.Wypelnij();
+            // As frmMain sets it: the pickers open at 80% of the screen.
+            Ekran.Width = 1600;
+            Ekran.Height = 1000;
         }
 
         public void Dispose()
@@ -125,8 +128,13 @@ namespace AS.Tests
                     }
                     Otwarte.Add(f);
                     // The script runs after this tick, in the dialog's own loop, so that the message boxes it
-                    // raises are answered by the next ticks.
-                    if (Skrypt != null) f.BeginInvoke(new Action(() => { try { Skrypt(f); } catch (Exception ex) { Blad = ex; f.Close(); } }));
+                    // raises are answered by the next ticks; a dialog the script leaves open is closed.
+                    if (Skrypt != null) f.BeginInvoke(new Action(() =>
+                    {
+                        try { Skrypt(f); }
+                        catch (Exception ex) { Blad = ex; }
+                        if (!f.IsDisposed && f.Visible) f.Close();
+                    }));
                     else if (f.Modal) f.DialogResult = DialogResult.Cancel;
                     return;
                 }
@@ -211,7 +219,7 @@ namespace AS.Tests
         [Fact]
         public void WnioskodawcaEdytowanyDostajeDzieckoIDaneEdycji()
         {
-            int id = Wnioskodawca("Nowak", "80010100001");
+            int id = Wnioskodawca("Nowak", "80010100000");
             var f = Otworz<frmWnioskodawcy>();
             frmWnioskodawcyDodaj dlg = null;
             using (var o = new Okna("Zapisać") { Skrypt = d =>
@@ -263,19 +271,34 @@ namespace AS.Tests
             Assert.Equal(0, g.RowCount);
         }
 
+        // The application form's pickers: the applicant and the school chosen in their registers fill its fields.
         [Fact]
-        public void WnioskodawcaWybranyWstawRzucaSwojId()
+        public void WnioskodawcaISzkolaWstawieniDoWniosku()
         {
-            Wnioskodawca("Adam", "80010100001");
-            int b = Wnioskodawca("Bela", "80010100002");
-            var f = new frmWnioskodawcy();
-            f.btnWstaw.Visible = true;
-            f.Show();
+            Wnioskodawca("Adam", "80010100000");
+            Wstaw("wnioskodawcy", "wni_id", "wni_wn_imie='Ewa', wni_wn_nazwisko='Bela', wni_wn_pesel='44051401359', wni_wn_data_ur='1944-05-14', " +
+                "wni_wn_plec='K', wni_wn_miasto='Kielce', wni_wn_wojew=13, wni_bank_rachunek='61109010140000071219812874', wni_zatr_rodzaj=0, wni_przycz_param='000000000000000'");
+            Wstaw("szkoly", "szk_id", "szk_nazwa='Politechnika', szk_miasto='Kielce', szk_wojew=13, szk_nip='6570001234'");
+            var w = new frmWnioskiDodaj { RODZ = "M2" };
+            using (new Okna()) w.Show();
             Application.DoEvents();
-            Wybierz(P<DataGridView>(f, "dgWnioskodawcy"), "wni", "Bela Jan");
-            Wywolaj(f, "btnWstaw_Click");
-            Assert.Equal(b, f.WSTAW);
-            Assert.True(f.IsDisposed);
+
+            using (var o = new Okna { Skrypt = d =>
+            {
+                Assert.True(((frmWnioskodawcy)d).btnWstaw.Visible);
+                Wybierz(P<DataGridView>(d, "dgWnioskodawcy"), "wni", "Bela Ewa");
+                Wywolaj(d, "btnWstaw_Click");
+            } })
+                Wywolaj(w, "btnWstawWns_Click");
+            Assert.Equal("Bela", P<TextBox>(w, "txtWnNazwisko").Text);
+            Assert.Equal("Kielce", P<TextBox>(w, "txtWnMiasto").Text);
+            Assert.Equal("świętokrzyskie", P<ComboBox>(w, "cmbWnWojewodztwo").Text);
+            Assert.Equal("61 1090 1014 0000 0712 1981 2874", P<TextBox>(w, "txtRachunek").Text);
+
+            using (var o = new Okna { Skrypt = d => Wywolaj(d, "btnWstaw_Click") })
+                Wywolaj(w, "btnWstawSzkola_Click");
+            Assert.Equal("Politechnika", P<TextBox>(w, "txtSzkNazwa").Text);
+            Assert.Equal("6570001234", P<TextBox>(w, "txtSzkNip").Text);
         }
 
         // Demo mode: adding stops once the table holds more than 5 rows.
@@ -393,22 +416,29 @@ namespace AS.Tests
         }
 
         [Fact]
-        public void FirmyFiltrUsunIWstaw()
+        public void FirmyFiltrWstawDoZleceniaIUsun()
         {
             Wstaw("firmy", "fir_id", "fir_nazwa='Alfa', fir_miasto='Radom', fir_nip='111'");
-            int b = Wstaw("firmy", "fir_id", "fir_nazwa='Beta', fir_miasto='Kielce', fir_nip='222'");
+            Wstaw("firmy", "fir_id", "fir_nazwa='Beta', fir_miasto='Kielce', fir_nip='222'");
             var f = Otworz<frmFirmy>();
             var g = P<DataGridView>(f, "dgFirmy");
             P<ComboBox>(f, "cmbFiltr").SelectedIndex = 2;          // NIP
             Tekst(f, "txtFiltr", "22");
             Assert.Equal(new[] { "Beta" }, Kolumna(g, "fir_nazwa"));
+            P<ComboBox>(f, "cmbFiltr").SelectedIndex = 4;          // (wyczyść filtr)
 
-            f.btnWstaw.Visible = true;
-            Wywolaj(f, "btnWstaw_Click");
-            Assert.Equal(b, f.WSTAW);
+            // The company picked for a single transfer order becomes its recipient.
+            var z = Otworz<frmWnioskiZleceniePojedyncze>();
+            using (var o = new Okna { Skrypt = d =>
+            {
+                Wybierz(P<DataGridView>(d, "dgFirmy"), "fir_nazwa", "Beta");
+                Wywolaj(d, "btnWstaw_Click");
+            } })
+                Wywolaj(z, "cmnuFirma_Click");
+            Assert.Equal("Beta", P<TextBox>(z, "txtOdb1").Text);
+            Assert.Equal("Kielce", P<TextBox>(z, "txtOdb3").Text.Trim());
 
-            f = Otworz<frmFirmy>();
-            Wybierz(P<DataGridView>(f, "dgFirmy"), "fir_nazwa", "Alfa");
+            Wybierz(g, "fir_nazwa", "Alfa");
             using (var o = new Okna("Usunąć"))
                 Wywolaj(f, "btnUsun_Click");
             Assert.Equal("Beta", Sql("SELECT GROUP_CONCAT(fir_nazwa) FROM firmy"));
@@ -482,11 +512,11 @@ namespace AS.Tests
         }
 
         [Fact]
-        public void SzkolyFiltrUsunZaznaczoneIWstaw()
+        public void SzkolyFiltrIUsunZaznaczone()
         {
             Wstaw("szkoly", "szk_id", "szk_nazwa='Alfa', szk_miasto='Radom'");
             Wstaw("szkoly", "szk_id", "szk_nazwa='Beta', szk_miasto='Kielce'");
-            int c = Wstaw("szkoly", "szk_id", "szk_nazwa='Gamma', szk_miasto='Kielce'");
+            Wstaw("szkoly", "szk_id", "szk_nazwa='Gamma', szk_miasto='Kielce'");
             var f = Otworz<frmSzkoly>();
             var g = P<DataGridView>(f, "dgSzkoly");
             P<ComboBox>(f, "cmbFiltr").SelectedIndex = 1;          // Miejscowość
@@ -499,10 +529,6 @@ namespace AS.Tests
             using (var o = new Okna("Usunąć"))
                 Wywolaj(f, "btnUsun_Click");
             Assert.Equal("Alfa,Gamma", Sql("SELECT GROUP_CONCAT(szk_nazwa ORDER BY szk_nazwa) FROM szkoly"));
-
-            f.btnWstaw.Visible = true;
-            Wywolaj(f, "btnWstaw_Click");
-            Assert.Equal(c, f.WSTAW);
         }
 
         // ---- equipment base ----

@@ -37,6 +37,7 @@ namespace AS.Tests
             Uzytkownik.Login = "admin";
             Uzytkownik.Nazwa = "Administrator";
             Uzytkownik.Admin = true;
+            Ustawienia.SEPARATOR = TestDb.Skalar(baza, "SELECT num_prz FROM numeracja WHERE num_rodzaj='SE'").ToString();
             SlownikiStale.Wypelnij();
 
             // The sample data of the stand-in: A1 applications 101 and 102 of March 2025, 103 of April 2025.
@@ -189,7 +190,7 @@ namespace AS.Tests
             var dg = P<DataGridView>(f, "dgSow");
             dg.CurrentCell = dg[0, 0];
             int otwarty = -1;
-            using (var okna = new Okna("Importować").Gdy<frmWnioskiDodaj>(w => { otwarty = w.ID; w.Close(); }))
+            using (var okna = new Okna("Importować", "Zamknąć").Gdy<frmWnioskiDodaj>(w => { otwarty = w.ID; w.Close(); }))
             {
                 Wywolaj(f, "btnImportuj_Click");
                 Assert.Contains(okna.Komunikaty, t => t.StartsWith("Wniosek został zaimportowany"));

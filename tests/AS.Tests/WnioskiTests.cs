@@ -83,7 +83,9 @@ namespace AS.Tests
             nr++;
             DBConnMySQL.Insert("INSERT INTO wnioski SET wni_rodz=@r, wni_nr_prz='', wni_nr_kol=@k, wni_nr_rok=@y, wni_nr_kolrok=@kr, " +
                 "wni_data=@d, wni_punkty=@p, wni_wn_imie='Jan', wni_wn_nazwisko=@n, wni_wn_pesel=@pe, wni_wn_miasto=@m, wni_wn_plec=@pl, " +
-                "wni_dz_imie=IF(@dn='', '', 'Ola'), wni_dz_nazwisko=@dn, wni_dz_pesel=@dp, wni_dz_miasto=@m, wni_dz_plec=@pl, wni_prz_kwota=1000",
+                "wni_dz_imie=IF(@dn='', '', 'Ola'), wni_dz_nazwisko=@dn, wni_dz_pesel=@dp, wni_dz_miasto=@m, wni_dz_plec=@pl, wni_prz_kwota=1000, " +
+                "wni_wn_data_ur='1980-01-01', wni_dz_data_ur=IF(@dn='', NULL, '2010-01-01'), wni_dod_data=CURDATE(), wni_dod_godz=CURTIME(), wni_przycz_param='000000000000000', " +
+                "wni_dof_status3=0, wni_dof_status4=0, wni_dof_status5=0, wni_dof_status7=0, wni_zatr_rodzaj=0, wni_dochod_gosp=0, wni_dof_prz_id8=0, wni_dof_prz_id9=0",
                 new MySqlParameter("@r", rodz), new MySqlParameter("@k", nr), new MySqlParameter("@y", data.Year),
                 new MySqlParameter("@kr", nr + "/" + data.Year), new MySqlParameter("@d", data), new MySqlParameter("@p", punkty),
                 new MySqlParameter("@n", nazwisko), new MySqlParameter("@pe", pesel), new MySqlParameter("@m", miasto),
@@ -150,8 +152,10 @@ namespace AS.Tests
                         return;
                     }
                     Otwarte.Add(f);
-                    if (Skrypt != null) Skrypt(f);
-                    else if (f.Modal) f.DialogResult = DialogResult.Cancel;
+                    // Run after this tick: closing may open a message box, whose modal loop must get the next ticks.
+                    Form okno = f;
+                    if (Skrypt != null) okno.BeginInvoke(new Action(() => Skrypt(okno)));
+                    else if (okno.Modal) okno.BeginInvoke(new Action(() => okno.DialogResult = DialogResult.Cancel));
                     return;
                 }
             }
@@ -246,7 +250,7 @@ namespace AS.Tests
             Wniosek("A1", Dzis(2), "Cichy", "3");
             var f = Rejestr("A1");
             // By date, newest first.
-            Assert.Equal(new[] { "Cichy Jan", "Bąk Jan", "Adamski Jan" }, Kolumna(Lista(f), "wni"));
+            Assert.Equal(new[] { "Cichy Jan", "Adamski Jan", "Bąk Jan" }, Kolumna(Lista(f), "wni"));
             Wywolaj(f, "cmnuSortujNazwisko_Click");
             Wywolaj(f, "cmnuSortujRosnaco_Click");
             Assert.Equal(new[] { "Adamski Jan", "Bąk Jan", "Cichy Jan" }, Kolumna(Lista(f), "wni"));

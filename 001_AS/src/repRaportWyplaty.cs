@@ -1,0 +1,89 @@
+using System.Drawing;
+using DevExpress.Utils;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+
+namespace AS
+{
+    /// <summary>
+    /// Payouts report (frmRaportWyplaty): band "Naglowek" with the title label "labTytul", then
+    /// one line per row of a DataTable with the columns lp, lista, data, wniosek, zadanie, osoba,
+    /// odbiorca, faktura, kwota, koszt.
+    /// </summary>
+    public class repRaportWyplaty : XtraReport
+    {
+        private ReportHeaderBand Naglowek;
+        private XRLabel labTytul;
+        private PageHeaderBand Kolumny;
+        private XRTable tabKolumny;
+        private DetailBand Detail;
+        private XRTable dane;
+
+        public repRaportWyplaty()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            string[] nag = { "Lp.", "Lista", "Data wypłaty", "Wniosek", "Zadanie", "Wnioskodawca", "Odbiorca", "Nr faktury", "Kwota", "Koszt" };
+            double[] waga = { 0.4, 0.7, 0.9, 1.0, 0.6, 1.8, 1.8, 1.2, 0.9, 0.7 };
+            TextAlignment[] wyr = { TextAlignment.TopCenter, TextAlignment.TopCenter, TextAlignment.TopCenter, TextAlignment.TopCenter, TextAlignment.TopCenter,
+                                    TextAlignment.TopLeft, TextAlignment.TopLeft, TextAlignment.TopLeft, TextAlignment.TopRight, TextAlignment.TopRight };
+
+            this.Naglowek = new ReportHeaderBand();
+            this.labTytul = new XRLabel();
+            this.Kolumny = new PageHeaderBand();
+            this.tabKolumny = new XRTable();
+            this.Detail = new DetailBand();
+            this.dane = new XRTable();
+            XRTableRow wierszKolumny = new XRTableRow();
+            XRTableRow wierszDane = new XRTableRow();
+
+            this.labTytul.Name = "labTytul";
+            this.labTytul.Font = new Font("Arial", 12F, FontStyle.Bold);
+            this.labTytul.LocationFloat = new PointFloat(0F, 0F);
+            this.labTytul.SizeF = new SizeF(0F, 25F);
+            this.labTytul.TextAlignment = TextAlignment.MiddleCenter;
+
+            this.Naglowek.Name = "Naglowek";
+            this.Naglowek.HeightF = 40F;
+            this.Naglowek.Controls.Add(this.labTytul);
+
+            for (int i = 0; i < nag.Length; i++)
+            {
+                XRTableCell k = new XRTableCell();
+                k.Text = nag[i];
+                k.Weight = waga[i];
+                wierszKolumny.Cells.Add(k);
+                XRTableCell d = new XRTableCell();
+                d.Weight = waga[i];
+                d.TextAlignment = wyr[i];
+                d.Multiline = true;
+                wierszDane.Cells.Add(d);
+            }
+
+            this.tabKolumny.Name = "tabKolumny";
+            this.tabKolumny.Font = new Font("Arial", 8F, FontStyle.Bold);
+            this.tabKolumny.BackColor = Color.Gainsboro;
+            this.tabKolumny.Borders = BorderSide.All;
+            this.tabKolumny.TextAlignment = TextAlignment.MiddleCenter;
+            this.tabKolumny.LocationFloat = new PointFloat(0F, 0F);
+            this.tabKolumny.Rows.Add(wierszKolumny);
+            this.Kolumny.Name = "Kolumny";
+            this.Kolumny.Controls.Add(this.tabKolumny);
+
+            this.dane.Name = "dane";
+            this.dane.Font = new Font("Arial", 8F);
+            this.dane.Borders = BorderSide.All;
+            this.dane.LocationFloat = new PointFloat(0F, 0F);
+            this.dane.Rows.Add(wierszDane);
+            this.Detail.Name = "Detail";
+            this.Detail.Controls.Add(this.dane);
+
+            this.Bands.AddRange(new Band[] { this.Naglowek, this.Kolumny, this.Detail });
+            this.Landscape = true;
+            this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
+        }
+    }
+}
