@@ -20,7 +20,7 @@ namespace AS
         //+ Polacz
         // Klient usługi pod adresem SERWER, zalogowany przez DoLogin (sesja w ciasteczku HTTP).
         // Odmowa logowania przychodzi z usługi jako błąd SOAP (FaultException).
-        internal static servicePortTypeClient Polacz()
+        static servicePortTypeClient Polacz()
         {
             BasicHttpBinding binding = new BasicHttpBinding();
             if (SERWER.StartsWith("https", StringComparison.OrdinalIgnoreCase)) binding.Security.Mode = BasicHttpSecurityMode.Transport;

@@ -48,6 +48,7 @@ namespace AS
             Grid.AddColumn(dgRachunki, "Numer rachunku", "lir_numer");
             Grid.AddColumn(dgRachunki, "Konto księgowe", "konto");
             dgRachunki.Columns[1].Width = 50;
+            dgRachunki.Columns[3].Width = 200;
             dgRachunki.Columns[5].Width = 200;
 
             WczytajDane(dgRachunki, 0);

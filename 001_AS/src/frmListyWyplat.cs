@@ -252,6 +252,8 @@ namespace AS
 
         private void dgListy_SelectionChanged(object sender, EventArgs e)
         {
+            // Disposing the grid clears its selection, which lands here too.
+            if (Disposing) return;
             WczytajPozycje();
         }
 

@@ -183,7 +183,7 @@ namespace AS
             Name = "frmRaportWyplaty";
             ShowIcon = false;
             ShowInTaskbar = false;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             Text = "Raport wypłat";
             Activated += new System.EventHandler(frmRaportWyplaty_Activated);
             Deactivate += new System.EventHandler(frmRaportWyplaty_Deactivate);

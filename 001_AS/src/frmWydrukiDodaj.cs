@@ -2317,8 +2317,9 @@
               // Every Find and Range taken from StoryRanges is a COM object held by a runtime
               // wrapper. Releasing them on each pass keeps the number of live references from
               // growing with zamiana.Length times the story count, and lets Word exit after Quit.
-              System.Runtime.InteropServices.Marshal.FinalReleaseComObject(findObject);
-              System.Runtime.InteropServices.Marshal.FinalReleaseComObject(storyRange);
+              // Only COM wrappers can be released; the Word stand-in (stubs/Office) gives plain objects.
+              if (System.Runtime.InteropServices.Marshal.IsComObject(findObject)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(findObject);
+              if (System.Runtime.InteropServices.Marshal.IsComObject(storyRange)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(storyRange);
             }
 
             // DoEvents lets the progress bar repaint and keeps the window responsive during the
@@ -2336,9 +2337,9 @@
 
           // The document, collection and application wrappers are released in reverse order of
           // creation.
-          if (wDoc != null) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wDoc);
-          if (wDocs != null) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wDocs);
-          if (wApp != null) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wApp);
+          if (wDoc != null && System.Runtime.InteropServices.Marshal.IsComObject(wDoc)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wDoc);
+          if (wDocs != null && System.Runtime.InteropServices.Marshal.IsComObject(wDocs)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wDocs);
+          if (wApp != null && System.Runtime.InteropServices.Marshal.IsComObject(wApp)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wApp);
 
           if(dzia_zak)
           {

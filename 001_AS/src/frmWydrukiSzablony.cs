@@ -290,7 +290,7 @@ namespace AS
             dgSzablony.Columns[1].Width = Convert.ToInt32((dgSzablony.Width - 140 - (!tab.CustomHeaderButtons[0].Visible ? 40 : 0)) * 0.70);
             dgSzablony.Columns[2].Width = 100;
             dgSzablony.Columns[3].Width = Convert.ToInt32((dgSzablony.Width - 140 - (!tab.CustomHeaderButtons[0].Visible ? 40 : 0)) * 0.30);
-            dgSzablony.Columns[21].Width = !tab.CustomHeaderButtons[0].Visible ? 40 : 0;
+            dgSzablony.Columns[21].Width = !tab.CustomHeaderButtons[0].Visible ? 40 : dgSzablony.Columns[21].MinimumWidth;
         }
 
         #endregion

@@ -169,7 +169,7 @@ namespace AS
                         {
                             // The log entry is written before the row is deleted, while its data
                             // still exists.
-                            Logi.UsunWydruk(Convert.ToInt32(dgSzablony["wyd_id", i].Value), Logi.Rodzaj.WydrukiSzablonyPliki, dgSzablony["wyd_nazwa", i].Value.ToString());
+                            Logi.UsunWydruk(Convert.ToInt32(dgSzablony["wyd_id", i].Value), Logi.Rodzaj.WydrukiSzablonyPliki, dgSzablony["wyd_nazwa2", i].Value.ToString());
                             DBConnMySQL.Delete("DELETE FROM wydruki_szablony_pliki WHERE wyd_id=" + dgSzablony["wyd_id", i].Value.ToString());
                         }
 
@@ -187,7 +187,7 @@ namespace AS
                     DialogResult dr = MessageBox.Show("Usunąć szablon '" + Grid.String(dgSzablony, "wyd_nazwa2") + "'?", "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (dr == DialogResult.Yes)
                     {
-                        Logi.UsunWydruk(Grid.Int(dgSzablony, "wyd_id"), Logi.Rodzaj.WydrukiSzablonyPliki, Grid.String(dgSzablony, "wyd_nazwa"));
+                        Logi.UsunWydruk(Grid.Int(dgSzablony, "wyd_id"), Logi.Rodzaj.WydrukiSzablonyPliki, Grid.String(dgSzablony, "wyd_nazwa2"));
                         DBConnMySQL.Delete("DELETE FROM wydruki_szablony_pliki WHERE wyd_id=" + Grid.Int(dgSzablony, "wyd_id"));
                         // A single delete removes the row from the grid instead of reloading.
                         dgSzablony.Rows.RemoveAt(dgSzablony.CurrentRow.Index);
@@ -270,9 +270,9 @@ namespace AS
             dgSzablony.Columns[1].Width = Convert.ToInt32((dgSzablony.Width - 140 - (tab.CustomHeaderButtons[0].Visible ? 0 : 40)) * 0.7);
             dgSzablony.Columns[2].Width = 100;
             dgSzablony.Columns[3].Width = Convert.ToInt32((dgSzablony.Width - 140 - (tab.CustomHeaderButtons[0].Visible ? 0 : 40)) * 0.3);
-            // Column 22 is the checkbox column; it has zero width until multi-row delete mode is
-            // switched on.
-            dgSzablony.Columns[22].Width = tab.CustomHeaderButtons[0].Visible ? 0 : 40;
+            // Column 22 is the checkbox column; it stays hidden at its minimum width until multi-row
+            // delete mode is switched on.
+            dgSzablony.Columns[22].Width = tab.CustomHeaderButtons[0].Visible ? dgSzablony.Columns[22].MinimumWidth : 40;
         }
 
         private void WczytajDane(DataGridView dGrid, int id)

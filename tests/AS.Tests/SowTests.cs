@@ -190,7 +190,7 @@ namespace AS.Tests
             var dg = P<DataGridView>(f, "dgSow");
             dg.CurrentCell = dg[0, 0];
             int otwarty = -1;
-            using (var okna = new Okna("Importować", "Zamknąć").Gdy<frmWnioskiDodaj>(w => { otwarty = w.ID; w.Close(); }))
+            using (var okna = new Okna("Importować", "Zamknąć").Gdy<frmWnioskiDodaj>(w => { otwarty = w.ID; w.BeginInvoke(new Action(w.Close)); }))
             {
                 Wywolaj(f, "btnImportuj_Click");
                 Assert.Contains(okna.Komunikaty, t => t.StartsWith("Wniosek został zaimportowany"));

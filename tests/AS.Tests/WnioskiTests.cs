@@ -126,6 +126,7 @@ namespace AS.Tests
             public readonly List<Form> Otwarte = new List<Form>();
             readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 30 };
             readonly HashSet<Form> obsluzone = new HashSet<Form>();
+            readonly Dictionary<Form, int> widziane = new Dictionary<Form, int>();
             readonly string[] tak;
             public Action<Form> Skrypt;
 
@@ -139,18 +140,25 @@ namespace AS.Tests
 
             void Tick(object sender, EventArgs e)
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                List<Form> okna = Application.OpenForms.Cast<Form>().Where(f => f.Visible && !obsluzone.Contains(f)).ToList();
+                // Message boxes first: a dialog's own opening questions are answered before its script runs.
+                foreach (Form f in okna.Where(x => x.GetType().Name == "MessageBoxForm"))
                 {
-                    if (!f.Visible || obsluzone.Contains(f)) continue;
                     obsluzone.Add(f);
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        string t = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                        if (!t.StartsWith("Zamknąć okno")) Komunikaty.Add(t);
-                        // "Zamknąć okno?" of a dialog closed below is always confirmed.
-                        f.DialogResult = tak.Any(s => t.StartsWith(s)) || t.StartsWith("Zamknąć okno") ? DialogResult.Yes : DialogResult.No;
-                        return;
-                    }
+                    string t = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    if (!t.StartsWith("Zamknąć okno")) Komunikaty.Add(t);
+                    // "Zamknąć okno?" of a dialog closed below is always confirmed.
+                    f.DialogResult = tak.Any(s => t.StartsWith(s)) || t.StartsWith("Zamknąć okno") ? DialogResult.Yes : DialogResult.No;
+                    return;
+                }
+                foreach (Form f in okna)
+                {
+                    // A dialog is handled once it has stayed open, with no question over it, for a few ticks.
+                    int n;
+                    widziane.TryGetValue(f, out n);
+                    widziane[f] = ++n;
+                    if (n < 4) return;
+                    obsluzone.Add(f);
                     Otwarte.Add(f);
                     // Run after this tick: closing may open a message box, whose modal loop must get the next ticks.
                     Form okno = f;
@@ -160,10 +168,13 @@ namespace AS.Tests
                 }
             }
 
+            // Dialogs the program closed but did not dispose are disposed here: under Mono their finalizers fail
+            // when the test domain unloads.
             public void Dispose()
             {
                 timer.Stop();
                 timer.Dispose();
+                foreach (Form f in Otwarte) if (!f.IsDisposed) f.Dispose();
             }
         }
 
@@ -349,22 +360,53 @@ namespace AS.Tests
         }
 
         [Fact]
-        public void DodawanieIKopiowanieOtwierajaFormularzWnioskuZadania()
+        public void DodanyISkopiowanyWniosekPojawiaSieNaLiscieZNumerem()
         {
             int id = Wniosek("B2", Dzis(), "Wzór", "1");
             var f = Rejestr("B2");
-            using (var o = new Okna())
+
+            // A new application of the tab's task, filled in and saved through its own OK.
+            using (var o = new Okna("Dodać", "Zapisać") { Skrypt = x => { WypelnijISzapisz((frmWnioskiDodaj)x, "Dodany"); } })
             {
                 Wywolaj(f, "btnDodaj_Click");
-                Wywolaj(f, "btnKopiuj_Click");
-                var w = o.Otwarte.Cast<frmWnioskiDodaj>().ToList();
-                Assert.Equal(2, w.Count);
-                Assert.Equal("B2", w[0].RODZ);
-                Assert.Equal(0, w[0].ID);
-                Assert.StartsWith("Obszar B - Zadanie 2 - Dodaj wniosek", w[0].Text);
-                Assert.Equal(id, w[1].KOPIUJ_ID);
-                Assert.Equal("B2", w[1].RODZ);
+                var w = (frmWnioskiDodaj)o.Otwarte.Single();
+                Assert.Equal("B2", w.RODZ);
+                Assert.StartsWith("Obszar B - Zadanie 2 - Dodaj wniosek", w.Text);
             }
+            var g = Lista(f);
+            Assert.Equal("Dodany Jan", g["wni", g.CurrentRow.Index].Value);
+            // Its number is the one the form gave it (the task's numbering; above the existing 1).
+            Assert.Equal(Sql("SELECT wni_nr_kolrok FROM wnioski WHERE wni_wn_nazwisko='Dodany'"), g["wni_nr_kolrok", g.CurrentRow.Index].Value);
+            Assert.Equal("2/" + rok, g["wni_nr_kolrok", g.CurrentRow.Index].Value);
+
+            // The copy starts from the current row and is saved as a new application.
+            Wybierz(g, "wni", "Wzór Jan");
+            using (var o = new Okna("Dodać", "Zapisać") { Skrypt = x => { Assert.Equal(id, ((frmWnioskiDodaj)x).KOPIUJ_ID); Wywolaj(x, "btnOK_Click"); } })
+                Wywolaj(f, "btnKopiuj_Click");
+            Assert.Equal(2, Kolumna(g, "wni").Count(n => n == "Wzór Jan"));
+            Assert.Equal(3L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM wnioski WHERE wni_rodz='B2'")));
+        }
+
+        // The applicant's required data, as a user types it, then OK.
+        static void WypelnijISzapisz(frmWnioskiDodaj f, string nazwisko)
+        {
+            f.txtWnImie.Text = "Jan";
+            f.txtWnNazwisko.Text = nazwisko;
+            P<RadioButton>(f, "radWnPlecM").Checked = true;
+            P<RadioButton>(f, "radWnStanW").Checked = true;
+            f.txtWnUlica.Text = "Długa";
+            f.txtWnDom.Text = "5";
+            f.txtWnKod.Text = "00-001";
+            f.txtWnPoczta.Text = "Radom";
+            f.txtWnMiasto.Text = "Radom";
+            P<RadioButton>(f, "radWnObszarM").Checked = true;
+            P<RadioButton>(f, "radZatrNiezatrudniony").Checked = true;
+            P<RadioButton>(f, "radZatrNieBezrobotny").Checked = true;
+            P<RadioButton>(f, "radGospS").Checked = true;
+            ComboBox szk = P<ComboBox>(f, "cmbSzkola");
+            szk.SelectedIndex = szk.Items.Count - 1;
+            P<ComboBox>(f, "cmbStatus1").SelectedIndex = 1;
+            Wywolaj(f, "btnOK_Click");
         }
 
         [Fact]
@@ -459,14 +501,16 @@ namespace AS.Tests
             Assert.Equal(2, g.RowCount);
 
             Wybierz(g, "prz_opis", "Telefon");
-            using (var o = new Okna())
+            // TAB_PRZYP is read while the application is open: closing clears it.
+            bool przyp = false;
+            using (var o = new Okna { Skrypt = x => { przyp = ((frmWnioskiDodaj)x).TAB_PRZYP; x.DialogResult = DialogResult.Cancel; } })
             {
                 Wywolaj(p, "btnEdytuj_Click");
                 var w = (frmWnioskiDodaj)o.Otwarte.Single();
                 Assert.Equal(a, w.ID);
-                Assert.True(w.TAB_PRZYP);
                 Assert.False(w.PODGLAD);
             }
+            Assert.True(przyp);
         }
 
         [Fact]
@@ -481,14 +525,16 @@ namespace AS.Tests
             Wybierz(g, "opis", "Dochód wnioskodawcy");
             Assert.Equal(id.ToString(), g["wni_id", g.CurrentRow.Index].Value);
 
-            using (var o = new Okna())
+            // BLAD_BRAK is read while the application is open: closing clears it.
+            int blad = 0;
+            using (var o = new Okna { Skrypt = x => { blad = ((frmWnioskiDodaj)x).BLAD_BRAK; x.DialogResult = DialogResult.Cancel; } })
             {
                 Wywolaj(f, "btnEdytuj_Click");
                 Assert.Empty(o.Komunikaty);
                 var w = (frmWnioskiDodaj)o.Otwarte.Single();
-                Assert.Equal(4, w.BLAD_BRAK);
                 Assert.False(w.PODGLAD);
             }
+            Assert.Equal(4, blad);
 
             Uzytkownik.UPR_WNIOSKI_E = false;
             using (var o = new Okna())
