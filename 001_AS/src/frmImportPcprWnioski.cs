@@ -381,11 +381,11 @@ namespace AS
                             MySql.Lib.MySqlConfig.Zapisz(srv2, usr2, pas2, dba2);
                             string[] kol2;
                             // Funding rows are matched by the source id and a short type code.
-                            // RBA, RBK, RBT, ROR, RSP and RTU become bar, bko, bte, ort, spr and
-                            // tur.
+                            // RBA, RBK, RBT, ROR, RSP, RTU and RTL become bar, bko, bte, ort, spr,
+                            // tur and tlu.
                             object[,] arr2 = MySql.Lib.DBConnMySQL.SelectTabCN("SELECT * FROM dofinansowania WHERE dof_wns_id=" +
                                 Grid.String(row, kol, "id") + " AND dof_wns_rodzaj='" +
-                                Grid.String(row, kol, "rodz").Replace("RBA","bar").Replace("RBK","bko").Replace("RBT","bte").Replace("ROR","ort").Replace("RSP","spr").Replace("RTU","tur") + "' ORDER BY dof_data", out kol2);
+                                Grid.String(row, kol, "rodz").Replace("RBA","bar").Replace("RBK","bko").Replace("RBT","bte").Replace("ROR","ort").Replace("RSP","spr").Replace("RTU","tur").Replace("RTL","tlu") + "' ORDER BY dof_data", out kol2);
                             MySql.Lib.MySqlConfig.Zapisz(srv, usr, pas, dba);
                             if(arr2 != null)
                             {
@@ -431,9 +431,10 @@ namespace AS
                 Logi.AktData(LOG_ID, LogiZrzut.ZNAK_SEK + LogiS.Sekcja.IMPORT_WNIOSKI + "\n" + txt);
             }
             catch (System.Exception ex)
-            { MessageBox.Show("Wystąpił błąd:\n" + ex.Message, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            // On error the loop stops at the failing row. The log gets the error and the numbers
-            // added up to that point.
+            { MySql.Lib.MySqlConfig.Zapisz(srv, usr, pas, dba);
+            MessageBox.Show("Wystąpił błąd:\n" + ex.Message, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            // On error the loop stops at the failing row. The local database is selected again
+            // first, so the log gets the error and the numbers added up to that point.
             Logi.AktData(LOG_ID, LogiZrzut.ZNAK_SEK + LogiS.Sekcja.IMPORT_WNIOSKI + "\nBłąd:\n" + ex.Source + ": " + ex.Message + "\n\n" + txt);
             }
             // Reached after both success and error, so the buttons are always enabled again.

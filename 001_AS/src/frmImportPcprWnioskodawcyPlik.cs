@@ -324,7 +324,7 @@ namespace AS
                                 }
                                 // These columns are not present in the import file, so every
                                 // imported applicant gets the same fixed defaults. The reason
-                                // parameter is 14 zeros, matching the 13 reason flags set to 0.
+                                // parameter is 15 zeros (CHAR(15)), all parameters off.
                                 sql += "wni_niep_data=Null, ";
                                 sql += "wni_niep_niezdolnosc=0, ";
                                 sql += "wni_niep_stopien=0, ";
@@ -343,7 +343,7 @@ namespace AS
                                 sql += "wni_przycz_10=0, ";
                                 sql += "wni_przycz_11=0, ";
                                 sql += "wni_przycz_12=0, ";
-                                sql += "wni_przycz_param='00000000000000', ";
+                                sql += "wni_przycz_param='000000000000000', ";
                                 sql += "wni_zatr=-1, ";
                                 sql += "wni_zatr_rodzaj=Null, ";
                                 sql += "wni_zatr_data_od=Null, ";

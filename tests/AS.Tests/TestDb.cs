@@ -18,7 +18,9 @@ namespace AS.Tests
         public static readonly string Serwer = Env("AS_TEST_DB_SERVER", "127.0.0.1");
         public static readonly string Uzytkownik = Env("AS_TEST_DB_USER", "as");
         public static readonly string Haslo = Env("AS_TEST_DB_PASS", "as");
-        public const string Szablon = "as_test_szablon";
+        // AS_TEST_DB_SUFFIX (optional) keeps the databases of runs on the same server apart.
+        public static readonly string Sufiks = Env("AS_TEST_DB_SUFFIX", "");
+        public static readonly string Szablon = "as_test_szablon" + Sufiks;
         static readonly object blokada = new object();
         static bool gotowy;
 
@@ -92,6 +94,7 @@ namespace AS.Tests
         // A fresh copy of the installed schema under the given name; MySql.Lib is pointed at it.
         public static string Nowa(string baza)
         {
+            baza += Sufiks;
             lock (blokada)
             {
                 if (!gotowy)

@@ -103,6 +103,9 @@ namespace Edytor
         {
             opcje = o ?? new Opcje();
 
+            // Mono drops the character formatting of a document loaded before the box has its
+            // window (the forms load it while the editor is still hidden), so the window is made first.
+            if (!rtb.IsHandleCreated) { IntPtr uchwyt = rtb.Handle; }
             rtb.Clear();
             if (opcje.Dokument != null && opcje.Dokument.Length > 0)
             {
