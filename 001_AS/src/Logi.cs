@@ -171,7 +171,7 @@ namespace AS
         {
             if (!AKTYWNE) return;
 
-            string upd = "UPDATE logi SET log_data_k='" + DateTime.Now.ToShortDateString() + "', log_godz_k='" + DateTime.Now.ToLongTimeString() + "', log_dane='" + dane + "' WHERE log_id=" + log_id;
+            string upd = "UPDATE logi SET log_data_k='" + DateTime.Now.ToShortDateString() + "', log_godz_k='" + DateTime.Now.ToLongTimeString() + "', log_dane='" + Esc(dane) + "' WHERE log_id=" + log_id;
             MySql.Lib.DBConnMySQL.Update(upd);
         }
 

@@ -19,7 +19,7 @@ namespace AS
     ///   [szablon]
     ///   nazwa=Umowa o dofinansowanie          (required, up to 100 characters)
     ///   rodzaj=2                              (0 domyślny, 1 powiadomienie, 2 umowa, 3 potwierdzenie, 4 przypomnienie, 5 inny)
-    ///   dostepnosc=A1,A2,B1                   (A1-A4, B1-B5, C1-C5, D, E, M2; may be empty)
+    ///   dostepnosc=A1,A2,B1                   (A1-A4, B1-B5, C1-C5, D, E, M2; may be empty; none for rodzaj=0)
     ///   [tresc]
     ///   ...the document: RTF (as the editor or Word saves it) or HTML, any number of lines...
     ///   [koniec]
@@ -152,9 +152,10 @@ namespace AS
             p.Add(new MySqlParameter("@wyd_tresc", Conv.MsToStr(new MemoryStream(Encoding.UTF8.GetBytes(s.Tresc)))));
             p.Add(new MySqlParameter("@wyd_rodzaj", s.Rodzaj));
             string set = "wyd_nazwa=@wyd_nazwa, wyd_tresc=@wyd_tresc, wyd_rodzaj=@wyd_rodzaj";
+            // A default template is offered only as a starting point, never to an application.
             foreach (string d in DOSTEPNOSC)
             {
-                set += ", wyd_wni_" + d.ToLower() + "=" + (s.Dostepnosc.Contains(d) ? "1" : "0");
+                set += ", wyd_wni_" + d.ToLower() + "=" + (s.Rodzaj > 0 && s.Dostepnosc.Contains(d) ? "1" : "0");
             }
             DBConnMySQL.Insert("INSERT INTO wydruki_szablony SET " + set, p.ToArray());
             Logi.NowyWydruk(DBConnMySQL.SelectInt("SELECT MAX(wyd_id) FROM wydruki_szablony"), Logi.Rodzaj.WydrukiSzablony, s.Nazwa);
@@ -173,6 +174,7 @@ namespace AS
             Szablon s = null;
             int poczatek = 0;
             string blad = "";
+            bool jestRodzaj = false;
             StringBuilder tresc = null;
 
             for (int i = 0; i < wiersze.Length; i++)
@@ -186,7 +188,7 @@ namespace AS
                     s.Tresc = tresc.ToString();
                     tresc = null;
                     if (s.Nazwa == "") blad += ", brak nazwy";
-                    if (s.Rodzaj < 0) blad += ", brak rodzaju";
+                    if (!jestRodzaj) blad += ", brak rodzaju";
                     if (blad == "") wynik.Add(s);
                     else bledy.Add("Szablon z wiersza " + poczatek + " pominięto: " + blad.Substring(2) + (s.Nazwa != "" ? " (" + s.Nazwa + ")" : "") + ".");
                     s = null;
@@ -200,6 +202,7 @@ namespace AS
                     s = new Szablon();
                     poczatek = i + 1;
                     blad = "";
+                    jestRodzaj = false;
                     continue;
                 }
                 if (s == null) continue;
@@ -219,6 +222,7 @@ namespace AS
                 }
                 else if (klucz == "rodzaj")
                 {
+                    jestRodzaj = true;
                     if (int.TryParse(wartosc, out rodzaj) && rodzaj >= 0 && rodzaj <= 5) s.Rodzaj = rodzaj;
                     else blad += ", nieprawidłowy rodzaj '" + wartosc + "'";
                 }

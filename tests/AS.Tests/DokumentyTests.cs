@@ -145,7 +145,7 @@ namespace AS.Tests
         {
             return f =>
             {
-                P<ComboBox>(dlg, "fileNameComboBox").Text = sciezka;
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg)).Text = sciezka;
                 typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
                 return true;
             };

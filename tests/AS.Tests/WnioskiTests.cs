@@ -379,10 +379,13 @@ namespace AS.Tests
             Assert.Equal(Sql("SELECT wni_nr_kolrok FROM wnioski WHERE wni_wn_nazwisko='Dodany'"), g["wni_nr_kolrok", g.CurrentRow.Index].Value);
             Assert.Equal("2/" + rok, g["wni_nr_kolrok", g.CurrentRow.Index].Value);
 
-            // The copy starts from the current row and is saved as a new application.
+            // The copy starts from the current row (its data completed here, as the bare test row lacks the address)
+            // and is saved as a new application.
             Wybierz(g, "wni", "Wzór Jan");
-            using (var o = new Okna("Dodać", "Zapisać") { Skrypt = x => { Assert.Equal(id, ((frmWnioskiDodaj)x).KOPIUJ_ID); Wywolaj(x, "btnOK_Click"); } })
+            int kopia = 0;
+            using (var o = new Okna("Dodać", "Zapisać") { Skrypt = x => { kopia = ((frmWnioskiDodaj)x).KOPIUJ_ID; WypelnijISzapisz((frmWnioskiDodaj)x, "Wzór"); } })
                 Wywolaj(f, "btnKopiuj_Click");
+            Assert.Equal(id, kopia);
             Assert.Equal(2, Kolumna(g, "wni").Count(n => n == "Wzór Jan"));
             Assert.Equal(3L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM wnioski WHERE wni_rodz='B2'")));
         }
@@ -399,6 +402,7 @@ namespace AS.Tests
             f.txtWnKod.Text = "00-001";
             f.txtWnPoczta.Text = "Radom";
             f.txtWnMiasto.Text = "Radom";
+            P<CheckBox>(f, "chWnAdres").Checked = false;
             P<RadioButton>(f, "radWnObszarM").Checked = true;
             P<RadioButton>(f, "radZatrNiezatrudniony").Checked = true;
             P<RadioButton>(f, "radZatrNieBezrobotny").Checked = true;
