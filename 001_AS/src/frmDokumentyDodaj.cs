@@ -83,7 +83,7 @@ namespace AS
             }
 
             string q = "dok_poz_id=@poz_id, dok_poz_rodz=@poz_rodz, dok_rodzaj=@rodzaj, dok_nr_kol=@nr_kol, dok_nr_rok=@nr_rok, dok_nr_kolrok=@nr_kolrok, " +
-                "dok_data=@data, dok_sygn=@sygn, dok_opis=@opis, dok_opis_doc=@opis_doc";
+                "dok_data=@data, dok_sygn=@sygn, dok_opis=@opis";
             MySqlParameter[] p = {
                 new MySqlParameter("@poz_id", POZ_ID),
                 new MySqlParameter("@poz_rodz", POZ_RODZ),
@@ -93,8 +93,7 @@ namespace AS
                 new MySqlParameter("@nr_kolrok", txtNrKol.Text.Trim() + "/" + txtNrRok.Text.Trim()),
                 new MySqlParameter("@data", dtpData.Value.Date),
                 new MySqlParameter("@sygn", txtSygn.Text.Trim()),
-                new MySqlParameter("@opis", txtOpis.Text.Trim()),
-                new MySqlParameter("@opis_doc", "") };
+                new MySqlParameter("@opis", txtOpis.Text.Trim()) };
 
             if (ID > 0)
             {
@@ -103,7 +102,8 @@ namespace AS
             }
             else
             {
-                DBConnMySQL.Insert("INSERT INTO dokumenty SET " + q, p);
+                // dok_opis_doc (NOT NULL) is not edited here; a new row gets it empty.
+                DBConnMySQL.Insert("INSERT INTO dokumenty SET dok_opis_doc='', " + q, p);
                 ID = DBConnMySQL.SelectInt("SELECT MAX(dok_id) FROM dokumenty");
                 LOG_ID = Logi.NowyWniosekDokument(ID, POZ_ID, POZ_RODZ, Logi.PobierzNrWniosku(POZ_ID));
             }
