@@ -10,9 +10,9 @@ if ! mysqladmin ping -h127.0.0.1 -uas -pas >/dev/null 2>&1; then
     GRANT ALL ON *.* TO 'as'@'localhost'; GRANT ALL ON *.* TO 'as'@'127.0.0.1'; FLUSH PRIVILEGES;"
 fi
 if [ -z "${DISPLAY:-}" ]; then
-  Xvfb :0 -screen 0 1600x1000x24 >/dev/null 2>&1 &
+  [ -S /tmp/.X11-unix/X0 ] || (Xvfb :0 -screen 0 1600x1000x24 >/dev/null 2>&1 &)
   export DISPLAY=:0
-  sleep 1
+  for i in $(seq 20); do [ -S /tmp/.X11-unix/X0 ] && break; sleep 0.5; done
 fi
 dotnet build AS.csproj -c Release -nologo -v q
 cd bin/Release/net48

@@ -464,6 +464,10 @@ namespace AS
             {
                 (control as Form).BackColor = Kol.Forma;
                 (control as Form).ForeColor = Kol.WindowTxt;
+                // Under Mono a message box shown over a dialog stays owned by it; a dialog closed but never disposed
+                // would then be laid out by the finalizers (its fonts and images already gone) and take the
+                // program down. A closed form lets its message boxes go.
+                (control as Form).FormClosed += delegate { foreach (Form o in (control as Form).OwnedForms) o.Owner = null; };
 
                 // The decorative strips are skipped when the form's Tag contains "|bez_wiz|". They
                 // are added after the foreach over Controls has ended, because adding controls

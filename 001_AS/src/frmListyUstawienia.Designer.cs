@@ -99,7 +99,7 @@ namespace AS
             labTytuly.Name = "labTytuly";
             labTytuly.Size = new Size(630, 46);
             labTytuly.Text = "Pola: [nr] numer wniosku, [data] data wniosku, [faktury] numery faktur, [nr_listy] numer listy, " +
-                "[wn] wnioskodawca, [adr] adres wnioskodawcy.\nZnak | dzieli tytuł na wiersze przelewu.";
+                "[wn] wnioskodawca, [adr] adres wnioskodawcy.\nZnak | dzieli tytuł na wiersze przelewu: 4 części (MultiCash), 3 (VideoTEL).";
 
             gbZleceniodawca.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             gbZleceniodawca.Controls.Add(labZle1);

@@ -395,6 +395,7 @@ namespace AS.Tests
         {
             f.txtWnImie.Text = "Jan";
             f.txtWnNazwisko.Text = nazwisko;
+            f.txtWnPesel.Text = "";
             P<RadioButton>(f, "radWnPlecM").Checked = true;
             P<RadioButton>(f, "radWnStanW").Checked = true;
             f.txtWnUlica.Text = "Długa";
