@@ -281,7 +281,7 @@ namespace AS
 				{
 					rekordow_w_tabeli = 0;
 					rekordow = DBConnMySQL.SelectInt("SELECT COUNT(*) FROM " + CytujNazwe(tabele[i, 0].ToString()));
-					labKopiaPostep.Text = "Postęp - Tabela 1 z " + procent_tabelek + ": 0%";
+					labKopiaPostep.Text = "Postęp - Tabela " + (i+1) + " z " + procent_tabelek + ": 0%";
 					pbKopia.Value = 0;
 					pbKopia.Maximum = rekordow;
 
