@@ -386,6 +386,24 @@ namespace AS.Tests
             Assert.Equal("1", Skalar("SELECT ust_wartosc FROM ustawienia WHERE ust_nazwa='po_kopii'"));
         }
 
+        // The per-table progress names the table being copied, also when it has no rows (the last one here is empty).
+        [Fact]
+        public void KopiaPokazujeNumerKopiowanejTabeli()
+        {
+            string katalog = Path.Combine(Path.GetTempPath(), "as_test_admin_kopie");
+            Directory.CreateDirectory(katalog);
+            Opcje.ZapiszKmp("KatalogKopiaBazy", katalog.Replace("\\", "|"));
+            var f = new frmKopia();
+            f.Show();
+            using (new Okna(DialogResult.Yes)) Klik(f, "btnOK_Click");
+            string postep = Pole<Label>(f, "labKopiaPostep").Text;
+            f.Dispose();
+            Directory.Delete(katalog, true);
+
+            long tabel = Convert.ToInt64(Skalar("SELECT COUNT(*) FROM information_schema.tables WHERE table_schema='" + baza + "'"));
+            Assert.StartsWith("Postęp - Tabela " + tabel + " z " + tabel + ":", postep);
+        }
+
         // ---- repair, logs, SQL console ----------------------------------------------------------------------
 
         [Fact]

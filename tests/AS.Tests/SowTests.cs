@@ -41,7 +41,7 @@ namespace AS.Tests
             SlownikiStale.Wypelnij();
 
             // The sample data of the stand-in: A1 applications 101 and 102 of March 2025, 103 of April 2025.
-            string katalog = TestDb.KatalogProgramu;
+            string katalog = Directory.GetCurrentDirectory();
             while (!File.Exists(Path.Combine(katalog, "stubs", "SowSerwis", "dane.json"))) katalog = Path.GetDirectoryName(katalog);
             dane = Dane.Wczytaj(Path.Combine(katalog, "stubs", "SowSerwis", "dane.json"));
             serwer = new Serwer(dane);
