@@ -179,6 +179,7 @@ namespace AS
             // Assigning Text raises TextChanged again; this settles only once the formatter
             // returns its input unchanged.
             this.txtRachunek.Text = FormatujDane.NrKonta(this.txtRachunek.Text, true);
+            this.txtRachunek.SelectionStart = this.txtRachunek.Text.Length;
         }
 
         private void cmnuWnioskodawca_Click(object sender, EventArgs e)

@@ -61,7 +61,7 @@ namespace SkanerWIA
                     // released.
                     if (first)
                     {
-                        image = (ItemClass)System.Runtime.InteropServices.Marshal.CreateWrapperOfType(item, typeof(ItemClass));
+                        image = item as ItemClass ?? (ItemClass)System.Runtime.InteropServices.Marshal.CreateWrapperOfType(item, typeof(ItemClass));
                         string fileName = Path.GetTempFileName();
 
                         Cursor.Current = Cursors.WaitCursor;
@@ -75,7 +75,7 @@ namespace SkanerWIA
 
                             // Every enumerated item is released here, including the one the first
                             // wrapper was made from.
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(item);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(item)) System.Runtime.InteropServices.Marshal.ReleaseComObject(item);
                 }
                 
             }
@@ -88,11 +88,11 @@ namespace SkanerWIA
                 {
                     // Releases run in reverse order of creation and also after the early returns
                     // and the catch.
-                    if(image!=null) System.Runtime.InteropServices.Marshal.ReleaseComObject(image);
-                    if(items!=null) System.Runtime.InteropServices.Marshal.ReleaseComObject(items);
-                    if(scanner != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(scanner);
-                    if(devices!=null) System.Runtime.InteropServices.Marshal.ReleaseComObject(devices);
-                    if(mgr!=null) System.Runtime.InteropServices.Marshal.ReleaseComObject(mgr);
+                    if(image!=null && System.Runtime.InteropServices.Marshal.IsComObject(image)) System.Runtime.InteropServices.Marshal.ReleaseComObject(image);
+                    if(items!=null && System.Runtime.InteropServices.Marshal.IsComObject(items)) System.Runtime.InteropServices.Marshal.ReleaseComObject(items);
+                    if(scanner != null && System.Runtime.InteropServices.Marshal.IsComObject(scanner)) System.Runtime.InteropServices.Marshal.ReleaseComObject(scanner);
+                    if(devices!=null && System.Runtime.InteropServices.Marshal.IsComObject(devices)) System.Runtime.InteropServices.Marshal.ReleaseComObject(devices);
+                    if(mgr!=null && System.Runtime.InteropServices.Marshal.IsComObject(mgr)) System.Runtime.InteropServices.Marshal.ReleaseComObject(mgr);
 
                 }
 

@@ -1,13 +1,13 @@
 // Stand-in for WIALib, the Windows Image Acquisition 1.0 scripting interop (a COM library of Windows,
 // not served here). It replaces only what 003_SkanerWIA/src/SkanerWIA5.cs calls: WiaClass (constructor,
 // Devices, Create), CollectionClass (Count, foreach), ItemClass (GetItemsFromUI, Transfer), WiaFlag and
-// WiaIntent. There is no WIA service and no scanner device on this machine, so creating the WIA manager
-// fails the way it does on Windows when the WIA class is not registered (COMException 0x80040154);
-// SkanerWIA5.Skanuj then returns null with its error message. It must throw in the constructor: a managed
-// object that got created would reach Marshal.ReleaseComObject in Skanuj's finally, which refuses non-COM
-// objects.
+// WiaIntent. There is no scanner device on this machine: the stand-in offers one device, whose scan
+// (GetItemsFromUI, Transfer) hands back a blank white A4 page at 100 dpi written as a bitmap file, so the
+// scan path runs to the stored attachment. The objects are plain managed objects, not COM wrappers:
+// SkanerWIA5 releases only objects for which Marshal.IsComObject is true.
 using System.Collections;
-using System.Runtime.InteropServices;
+using System.Drawing;
+using System.Drawing.Imaging;
 
 namespace WIALib
 {
@@ -23,27 +23,27 @@ namespace WIALib
 
     public class WiaClass
     {
-        public WiaClass()
-        {
-            throw new COMException("Usługa pozyskiwania obrazów (WIA) nie jest dostępna na tym komputerze.", unchecked((int)0x80040154)) { Source = "WIALib" };
-        }
-
-        /// <summary>The devices WIA knows; there are none.</summary>
+        /// <summary>The devices WIA knows: the one stand-in scanner.</summary>
         public object Devices
         {
-            get { return new CollectionClass(); }
+            get { return new CollectionClass(new ItemClass()); }
         }
 
-        /// <summary>Connects to a device; with no device there is nothing to connect to.</summary>
+        /// <summary>Connects to a device (the selection dialog has one device to offer).</summary>
         public object Create(ref object Device)
         {
-            throw new COMException("Nie znaleziono urządzenia WIA.", unchecked((int)0x80210015)) { Source = "WIALib" };
+            return new ItemClass();
         }
     }
 
     public class CollectionClass : IEnumerable
     {
         private readonly ArrayList elementy = new ArrayList();
+
+        public CollectionClass(params object[] el)
+        {
+            elementy.AddRange(el);
+        }
 
         public int Count
         {
@@ -58,14 +58,20 @@ namespace WIALib
 
     public class ItemClass
     {
+        /// <summary>The scanned items: one page.</summary>
         public object GetItemsFromUI(WiaFlag Flags, WiaIntent Intent)
         {
-            throw new COMException("Nie znaleziono urządzenia WIA.", unchecked((int)0x80210015)) { Source = "WIALib" };
+            return new CollectionClass(new ItemClass());
         }
 
+        /// <summary>Writes the scanned page (blank white A4, 100 dpi) to Filename as a bitmap.</summary>
         public void Transfer(string Filename, bool AsyncTransfer)
         {
-            throw new COMException("Nie znaleziono urządzenia WIA.", unchecked((int)0x80210015)) { Source = "WIALib" };
+            using (Bitmap b = new Bitmap(827, 1169))
+            {
+                using (Graphics g = Graphics.FromImage(b)) g.Clear(Color.White);
+                b.Save(Filename, ImageFormat.Bmp);
+            }
         }
     }
 }

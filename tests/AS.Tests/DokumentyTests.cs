@@ -273,25 +273,19 @@ namespace AS.Tests
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM pliki")));
         }
 
-        // With no scanner (no WIA here) the scan reports the error and stores nothing.
+        // A scan through the WIA stand-in (one blank page) is stored as the attachment skan.jpg with its description.
         [Fact]
-        public void SkanBezSkaneraPokazujeBladINicNieZapisuje()
+        public void SkanZapisujeStroneJakoZalacznik()
         {
             var f = NowyDokument();
             var pl = P<global::Pliki.Pliki>(f, "pliki");
             var o = new Okna();
-            bool okWlaczony = true;
-            using (o.Gdy("Skanuj", s =>
-            {
-                if (o.Komunikaty.Count == 0) return false;
-                okWlaczony = P<Button>(s, "btnOK").Enabled;
-                Wywolaj(s, "btnAnuluj_Click");
-                return true;
-            }))
+            using (o.Gdy("Skanuj", s => { Wywolaj(s, "btnOK_Click"); return true; }).Gdy("Opis", OpisPliku("skan strony")))
                 Wywolaj(pl, "btnSkanuj_Click");
-            Assert.StartsWith("Wystąpił błąd.", o.Komunikaty.Single());
-            Assert.False(okWlaczony);
-            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM pliki")));
+            Assert.Empty(o.Komunikaty);
+            Assert.Equal(1, P<DataGridView>(pl, "dgPliki").RowCount);
+            Assert.Equal("skan.jpg", Convert.ToString(Sql("SELECT pli_plik FROM pliki WHERE pli_opis='skan strony' AND pli_rodz='dokument'")));
+            Assert.True(Convert.ToInt64(Sql("SELECT pli_rozmiar FROM pliki")) > 0);
         }
 
         // A financial document with a refund: the document pays for the application's only item, the refund is
