@@ -1,88 +1,20 @@
-using System.Drawing;
-using DevExpress.Utils;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.UI;
 
 namespace AS
 {
     /// <summary>
     /// Module II funding history of one person (frmWnioski, "Hist. dof."): band "Naglowek" with the
     /// title label "labTytul", then one line per row of a DataTable with the columns lp, data, nr,
-    /// sem, rok, forma, status, razem.
+    /// sem, rok, forma, status, razem. Laid out as the payouts report (repRaportWyplaty), portrait.
     /// </summary>
-    public class repRaportWniM2Pesel : XtraReport
+    public class repRaportWniM2Pesel : repRaportWyplaty
     {
-        private ReportHeaderBand Naglowek;
-        private XRLabel labTytul;
-        private PageHeaderBand Kolumny;
-        private XRTable tabKolumny;
-        private DetailBand Detail;
-        private XRTable dane;
-
         public repRaportWniM2Pesel()
+            : base(new string[] { "Lp.", "Data", "Numer", "Semestr", "Rok", "Forma / szkoła", "Status", "Kwota" },
+                   new double[] { 0.5, 0.8, 1.1, 0.8, 0.6, 2.4, 2.2, 0.9 },
+                   new TextAlignment[] { TextAlignment.TopCenter, TextAlignment.TopCenter, TextAlignment.TopCenter, TextAlignment.TopCenter,
+                                         TextAlignment.TopCenter, TextAlignment.TopLeft, TextAlignment.TopLeft, TextAlignment.TopRight }, false)
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            string[] nag = { "Lp.", "Data", "Numer", "Semestr", "Rok", "Forma / szkoła", "Status", "Kwota" };
-            double[] waga = { 0.5, 0.8, 1.1, 0.8, 0.6, 2.4, 2.2, 0.9 };
-            TextAlignment[] wyr = { TextAlignment.TopCenter, TextAlignment.TopCenter, TextAlignment.TopCenter, TextAlignment.TopCenter,
-                                    TextAlignment.TopCenter, TextAlignment.TopLeft, TextAlignment.TopLeft, TextAlignment.TopRight };
-
-            this.Naglowek = new ReportHeaderBand();
-            this.labTytul = new XRLabel();
-            this.Kolumny = new PageHeaderBand();
-            this.tabKolumny = new XRTable();
-            this.Detail = new DetailBand();
-            this.dane = new XRTable();
-            XRTableRow wierszKolumny = new XRTableRow();
-            XRTableRow wierszDane = new XRTableRow();
-
-            this.labTytul.Name = "labTytul";
-            this.labTytul.Font = new Font("Arial", 12F, FontStyle.Bold);
-            this.labTytul.LocationFloat = new PointFloat(0F, 0F);
-            this.labTytul.SizeF = new SizeF(0F, 25F);
-            this.labTytul.TextAlignment = TextAlignment.MiddleCenter;
-
-            this.Naglowek.Name = "Naglowek";
-            this.Naglowek.HeightF = 40F;
-            this.Naglowek.Controls.Add(this.labTytul);
-
-            for (int i = 0; i < nag.Length; i++)
-            {
-                XRTableCell k = new XRTableCell();
-                k.Text = nag[i];
-                k.Weight = waga[i];
-                wierszKolumny.Cells.Add(k);
-                XRTableCell d = new XRTableCell();
-                d.Weight = waga[i];
-                d.TextAlignment = wyr[i];
-                d.Multiline = true;
-                wierszDane.Cells.Add(d);
-            }
-
-            this.tabKolumny.Name = "tabKolumny";
-            this.tabKolumny.Font = new Font("Arial", 8F, FontStyle.Bold);
-            this.tabKolumny.BackColor = Color.Gainsboro;
-            this.tabKolumny.Borders = BorderSide.All;
-            this.tabKolumny.TextAlignment = TextAlignment.MiddleCenter;
-            this.tabKolumny.LocationFloat = new PointFloat(0F, 0F);
-            this.tabKolumny.Rows.Add(wierszKolumny);
-            this.Kolumny.Name = "Kolumny";
-            this.Kolumny.Controls.Add(this.tabKolumny);
-
-            this.dane.Name = "dane";
-            this.dane.Font = new Font("Arial", 8F);
-            this.dane.Borders = BorderSide.All;
-            this.dane.LocationFloat = new PointFloat(0F, 0F);
-            this.dane.Rows.Add(wierszDane);
-            this.Detail.Name = "Detail";
-            this.Detail.Controls.Add(this.dane);
-
-            this.Bands.AddRange(new Band[] { this.Naglowek, this.Kolumny, this.Detail });
-            this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
         }
     }
 }

@@ -20,17 +20,21 @@ namespace AS
         private XRTable dane;
 
         public repRaportWyplaty()
+            : this(new string[] { "Lp.", "Lista", "Data wypłaty", "Wniosek", "Zadanie", "Wnioskodawca", "Odbiorca", "Nr faktury", "Kwota", "Koszt" },
+                   new double[] { 0.4, 0.7, 0.9, 1.0, 0.6, 1.8, 1.8, 1.2, 0.9, 0.7 },
+                   new TextAlignment[] { TextAlignment.TopCenter, TextAlignment.TopCenter, TextAlignment.TopCenter, TextAlignment.TopCenter, TextAlignment.TopCenter,
+                                         TextAlignment.TopLeft, TextAlignment.TopLeft, TextAlignment.TopLeft, TextAlignment.TopRight, TextAlignment.TopRight }, true)
         {
-            InitializeComponent();
         }
 
-        private void InitializeComponent()
+        // The same list layout with other columns (repRaportWniM2Pesel).
+        protected repRaportWyplaty(string[] nag, double[] waga, TextAlignment[] wyr, bool poziomo)
         {
-            string[] nag = { "Lp.", "Lista", "Data wypłaty", "Wniosek", "Zadanie", "Wnioskodawca", "Odbiorca", "Nr faktury", "Kwota", "Koszt" };
-            double[] waga = { 0.4, 0.7, 0.9, 1.0, 0.6, 1.8, 1.8, 1.2, 0.9, 0.7 };
-            TextAlignment[] wyr = { TextAlignment.TopCenter, TextAlignment.TopCenter, TextAlignment.TopCenter, TextAlignment.TopCenter, TextAlignment.TopCenter,
-                                    TextAlignment.TopLeft, TextAlignment.TopLeft, TextAlignment.TopLeft, TextAlignment.TopRight, TextAlignment.TopRight };
+            InitializeComponent(nag, waga, wyr, poziomo);
+        }
 
+        private void InitializeComponent(string[] nag, double[] waga, TextAlignment[] wyr, bool poziomo)
+        {
             this.Naglowek = new ReportHeaderBand();
             this.labTytul = new XRLabel();
             this.Kolumny = new PageHeaderBand();
@@ -82,7 +86,7 @@ namespace AS
             this.Detail.Controls.Add(this.dane);
 
             this.Bands.AddRange(new Band[] { this.Naglowek, this.Kolumny, this.Detail });
-            this.Landscape = true;
+            this.Landscape = poziomo;
             this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
         }
     }
