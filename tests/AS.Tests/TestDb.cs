@@ -1,5 +1,5 @@
 // Test databases on the MariaDB server named by AS_TEST_DB_SERVER/USER/PASS (default 127.0.0.1, as, as).
-// The schema is installed once per run by the program itself: AS.exe is started (under the DISPLAY the run gives)
+// The schema is installed anew each run (tests/run drops it) by the program itself: AS.exe is started (under the DISPLAY the run gives)
 // with a konfig_db.cfg that points at an empty database, and stopped once that database stands at version 71.
 // Every test class then gets its own copy of that database.
 using System;
