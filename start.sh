@@ -10,7 +10,8 @@ if ! mysqladmin ping -h127.0.0.1 -uas -pas >/dev/null 2>&1; then
     GRANT ALL ON *.* TO 'as'@'localhost'; GRANT ALL ON *.* TO 'as'@'127.0.0.1'; FLUSH PRIVILEGES;"
 fi
 if [ -z "${DISPLAY:-}" ]; then
-  [ -S /tmp/.X11-unix/X0 ] || (Xvfb :0 -screen 0 1600x1000x24 >/dev/null 2>&1 &)
+  # A socket or lock left by an Xvfb that no longer runs is removed first.
+  pgrep -f "^Xvfb :0( |$)" >/dev/null || { rm -f /tmp/.X0-lock /tmp/.X11-unix/X0; (Xvfb :0 -screen 0 1600x1000x24 >/dev/null 2>&1 &); }
   export DISPLAY=:0
   for i in $(seq 20); do [ -S /tmp/.X11-unix/X0 ] && break; sleep 0.5; done
 fi
