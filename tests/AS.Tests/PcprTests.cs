@@ -196,63 +196,6 @@ namespace AS.Tests
             return string.Join("\t", k);
         }
 
-        // Answers message boxes (collecting their texts; Yes when the text starts with one of the given words, otherwise
-        // No) and runs a script on each other dialog that opens while it is in use.
-        sealed class Okna : IDisposable
-        {
-            public readonly List<string> Komunikaty = new List<string>();
-            public Action<Form> Skrypt;
-            readonly string[] tak;
-            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 30 };
-            readonly HashSet<Form> obsluzone = new HashSet<Form>();
-            readonly List<Form> nowe = new List<Form>();
-            Exception blad;
-
-            public Okna(params string[] tak)
-            {
-                this.tak = tak;
-                foreach (Form f in Application.OpenForms) obsluzone.Add(f);
-                timer.Tick += Tick;
-                timer.Start();
-            }
-
-            void Tick(object sender, EventArgs e)
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Visible || obsluzone.Contains(f)) continue;
-                    obsluzone.Add(f);
-                    nowe.Add(f);
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        string t = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                        Komunikaty.Add(t);
-                        f.DialogResult = tak.Any(s => t.StartsWith(s)) ? DialogResult.Yes : DialogResult.No;
-                        return;
-                    }
-                    // The script runs in the dialog's own loop, so the message boxes it raises are answered by the
-                    // next ticks; a dialog the script leaves open is closed.
-                    if (Skrypt != null) f.BeginInvoke(new Action(() =>
-                    {
-                        try { Skrypt(f); }
-                        catch (Exception ex) { blad = ex; }
-                        if (!f.IsDisposed && f.Visible) f.Close();
-                    }));
-                    else if (f.Modal) f.DialogResult = DialogResult.Cancel;
-                    return;
-                }
-            }
-
-            public void Dispose()
-            {
-                timer.Stop();
-                timer.Dispose();
-                // The program drops its closed dialogs without disposing them; under Mono their finalizers can fail.
-                foreach (Form f in nowe) if (!f.IsDisposed) f.Dispose();
-                if (blad != null) throw new Exception("Skrypt okna", blad);
-            }
-        }
-
         // ---- one test per job ----
 
         // Settings → "Konfiguruj połączenie z bazą PCPR": the connection typed there is the one the import counts its

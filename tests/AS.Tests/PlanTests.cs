@@ -11,6 +11,7 @@ using System.Threading;
 using System.Windows.Forms;
 using MySql.Lib;
 using Xunit;
+using static AS.Tests.Dialogi;
 
 namespace AS.Tests
 {
@@ -58,45 +59,6 @@ namespace AS.Tests
             f.Show();
             if (naRok.HasValue) Pole<DateTimePicker>(f, "dtpRok").Value = new DateTime(naRok.Value, 1, 1);
             return f;
-        }
-
-        /// <summary>
-        /// Runs the action while a timer answers the modal windows it opens, in order: a message box by pressing the
-        /// button with the given caption ("Yes", "No", "OK"), a save dialog ("plik:path") by typing the path and saving.
-        /// Returns the texts of the message boxes shown.
-        /// </summary>
-        static List<string> Odpowiadaj(Action akcja, params string[] odpowiedzi)
-        {
-            List<string> teksty = new List<string>();
-            Queue<string> kolejka = new Queue<string>(odpowiedzi);
-            HashSet<Form> obsluzone = new HashSet<Form>();
-            using (System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 })
-            {
-                t.Tick += (s, e) =>
-                {
-                    foreach (Form okno in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!okno.Modal || obsluzone.Contains(okno)) continue;
-                        obsluzone.Add(okno);
-                        string odp = kolejka.Count > 0 ? kolejka.Dequeue() : "?";
-                        List<Control> kontrolki = okno.Controls.Cast<Control>().ToList();
-                        if (okno.GetType().Name == "MessageBoxForm")
-                            teksty.Add(string.Join(" ", okno.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                                .Where(p => p.FieldType == typeof(string)).Select(p => (string)p.GetValue(okno))));
-                        if (odp.StartsWith("plik:"))
-                        {
-                            kontrolki.First(c => c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown).Text = odp.Substring(5);
-                            odp = "Save";
-                        }
-                        Button b = kontrolki.OfType<Button>().FirstOrDefault(c => c.Text.Replace("&", "") == odp);
-                        if (b != null) b.PerformClick();
-                        else okno.Close();
-                    }
-                };
-                t.Start();
-                akcja();
-            }
-            return teksty;
         }
 
         static long Liczba(string baza, string sql) { return Convert.ToInt64(TestDb.Skalar(baza, sql)); }

@@ -92,67 +92,6 @@ namespace AS.Tests
                 if (g[kol, i].Value.ToString() == wartosc) g.CurrentCell = g[1, i];
         }
 
-        // Answers message boxes (collecting their texts; Yes when the text starts with one of the given words) and runs
-        // a script on each other dialog that opens while it is in use.
-        sealed class Okna : IDisposable
-        {
-            public readonly List<string> Komunikaty = new List<string>();
-            public readonly List<Form> Otwarte = new List<Form>();
-            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 30 };
-            readonly HashSet<Form> obsluzone = new HashSet<Form>();
-            readonly List<Form> nowe = new List<Form>();
-            readonly string[] tak;
-            public Action<Form> Skrypt;
-
-            public Okna(params string[] tak)
-            {
-                this.tak = tak;
-                foreach (Form f in Application.OpenForms) obsluzone.Add(f);
-                timer.Tick += Tick;
-                timer.Start();
-            }
-
-            void Tick(object sender, EventArgs e)
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Visible || obsluzone.Contains(f)) continue;
-                    obsluzone.Add(f);
-                    nowe.Add(f);
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        string t = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                        Komunikaty.Add(t);
-                        f.DialogResult = tak.Any(s => t.StartsWith(s)) ? DialogResult.Yes : DialogResult.No;
-                        return;
-                    }
-                    Otwarte.Add(f);
-                    // The script runs after this tick, in the dialog's own loop, so that the message boxes it
-                    // raises are answered by the next ticks; a dialog the script leaves open is closed.
-                    if (Skrypt != null) f.BeginInvoke(new Action(() =>
-                    {
-                        try { Skrypt(f); }
-                        catch (Exception ex) { Blad = ex; }
-                        if (!f.IsDisposed && f.Visible) f.Close();
-                    }));
-                    else if (f.Modal) f.DialogResult = DialogResult.Cancel;
-                    return;
-                }
-            }
-
-            Exception Blad;
-
-            public void Dispose()
-            {
-                timer.Stop();
-                timer.Dispose();
-                // The forms drop their closed dialogs without disposing them; Mono's finalizer of a form's drawing
-                // buffer can fail, so they are disposed here.
-                foreach (Form f in nowe) if (!f.IsDisposed) f.Dispose();
-                if (Blad != null) throw new Exception("Skrypt okna", Blad);
-            }
-        }
-
         // A record put straight into a table (the program's non-strict SQL mode fills the other columns).
         int Wstaw(string tabela, string klucz, string wartosci)
         {
