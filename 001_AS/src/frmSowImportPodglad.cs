@@ -25,7 +25,7 @@ namespace AS
             Grid.AddColumn(dgPola, "Wartość", "wartosc");
             dgPola.Columns[0].Width = 320;
             dgPola.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            if (WnsP == null || string.IsNullOrEmpty(WnsP.JsonData)) return;
+            if (string.IsNullOrEmpty(WnsP.JsonData)) return;
             foreach (JProperty p in JObject.Parse(WnsP.JsonData).Properties())
                 dgPola.Rows.Add(p.Name, p.Value.ToString());
             gb.Text = "Dane wniosku: " + dgPola.RowCount;
