@@ -131,26 +131,9 @@ namespace AS
             if (dgBraki.RowCount == 0) return;  // jeżeli brak wyników
 
             // sprawdzenie, czy istnieją uprawnienia do obsługi wybranego rodzaju wniosku
-            if ((Grid.String(dgBraki, "wni_rodz") == "A1" && !Uzytkownik.UPR_WNIOSKI_A1 && !Uzytkownik.UPR_WNIOSKI_A1_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "A2" && !Uzytkownik.UPR_WNIOSKI_A2 && !Uzytkownik.UPR_WNIOSKI_A2_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "A3" && !Uzytkownik.UPR_WNIOSKI_A3 && !Uzytkownik.UPR_WNIOSKI_A3_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "A4" && !Uzytkownik.UPR_WNIOSKI_A4 && !Uzytkownik.UPR_WNIOSKI_A4_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "B1" && !Uzytkownik.UPR_WNIOSKI_B1 && !Uzytkownik.UPR_WNIOSKI_B1_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "B2" && !Uzytkownik.UPR_WNIOSKI_B2 && !Uzytkownik.UPR_WNIOSKI_B2_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "B3" && !Uzytkownik.UPR_WNIOSKI_B3 && !Uzytkownik.UPR_WNIOSKI_B3_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "B4" && !Uzytkownik.UPR_WNIOSKI_B4 && !Uzytkownik.UPR_WNIOSKI_B4_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "B5" && !Uzytkownik.UPR_WNIOSKI_B5 && !Uzytkownik.UPR_WNIOSKI_B5_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "C1" && !Uzytkownik.UPR_WNIOSKI_C1 && !Uzytkownik.UPR_WNIOSKI_C1_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "C2" && !Uzytkownik.UPR_WNIOSKI_C2 && !Uzytkownik.UPR_WNIOSKI_C2_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "C3" && !Uzytkownik.UPR_WNIOSKI_C3 && !Uzytkownik.UPR_WNIOSKI_C3_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "C4" && !Uzytkownik.UPR_WNIOSKI_C4 && !Uzytkownik.UPR_WNIOSKI_C4_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "C5" && !Uzytkownik.UPR_WNIOSKI_C5 && !Uzytkownik.UPR_WNIOSKI_C5_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "D" && !Uzytkownik.UPR_WNIOSKI_D && !Uzytkownik.UPR_WNIOSKI_D_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "E" && !Uzytkownik.UPR_WNIOSKI_E && !Uzytkownik.UPR_WNIOSKI_E_PODGLAD)
-                || (Grid.String(dgBraki, "wni_rodz") == "M2" && !Uzytkownik.UPR_WNIOSKI_M2 && !Uzytkownik.UPR_WNIOSKI_M2_PODGLAD))
+            if (!frmWnioski.Uprawnienia(Grid.String(dgBraki, "wni_rodz"), true))
             {
-                // The check blocks a row only when its kind matches and the user has neither the
-                // edit nor the preview right.
+                // The user has neither the edit nor the preview right for the row's kind.
                 MessageBox.Show("Brak uprawnień dla wybranego zadania!", "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
