@@ -66,11 +66,14 @@ namespace AS
             labSuma.Text = "Kwota decyzji: " + KALK_KW.ToString("0.00");
         }
 
-        private string Kalkulacje()
+        /// <summary>
+        /// The listed records joined by '@', without row bez (-1: all rows).
+        /// </summary>
+        private string Kalkulacje(int bez = -1)
         {
             string k = "";
             for (int i = 0; i < dgKalkulacje.RowCount; i++)
-                k += (k == "" ? "" : "@") + dgKalkulacje["kalk", i].Value.ToString();
+                if (i != bez) k += (k == "" ? "" : "@") + dgKalkulacje["kalk", i].Value.ToString();
             return k;
         }
 
@@ -103,10 +106,7 @@ namespace AS
             f.POZ_RODZ = POZ_RODZ;
             f.K = k;
             // The record itself is left out of the duplicate test.
-            string reszta = "";
-            for (int j = 0; j < dgKalkulacje.RowCount; j++)
-                if (j != i) reszta += (reszta == "" ? "" : "@") + dgKalkulacje["kalk", j].Value.ToString();
-            f.KALK = reszta;
+            f.KALK = Kalkulacje(i);
             f.PODGLAD = PODGLAD;
             if (f.ShowDialog(this) == DialogResult.Yes)
             {
@@ -135,7 +135,6 @@ namespace AS
         private void frmDecyzjeKalkulacje_FormClosing(object sender, FormClosingEventArgs e)
         {
             KALK = Kalkulacje();
-            Suma();
         }
 
         private void dgKalkulacje_DoubleClick(object sender, EventArgs e)
