@@ -40,7 +40,8 @@ namespace AS
         {
             Interfejs.Zmien2(this);
             btnOK.Enabled = Uzytkownik.UPR_LISTY_UST;
-            cmbRodzaj.Items.AddRange(new object[] { "kasa", "konto", "karta przedpłacona", "przekaz pocztowy", "czek" });
+            cmbRodzaj.Items.AddRange(new object[] { LogiS.DokumentFin._RodzajWyplatyKasa, LogiS.DokumentFin._RodzajWyplatyKonto, LogiS.DokumentFin._RodzajWyplatyKarta,
+                LogiS.DokumentFin._RodzajWyplatyPrzekaz, LogiS.DokumentFin._RodzajWyplatyCzek });
             cmbRodzaj.SelectedIndex = 1;
             numRok.Value = DateTime.Today.Year;
             int konto = 0;
