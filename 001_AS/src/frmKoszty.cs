@@ -21,7 +21,7 @@ namespace AS
         /// </summary>
         public static string RodzajNazwa(int rodzaj)
         {
-            return rodzaj == 1 ? "Obsługa programu" : rodzaj == 2 ? "Promocja programu" : "Ewaluacja programu";
+            return rodzaj == 1 ? LogiS.Finansowe._ObslugaProgramu : rodzaj == 2 ? LogiS.Finansowe._PromocjaProgramu : LogiS.Finansowe._EwaluacjaProgramu;
         }
 
         private void frmKoszty_Activated(object sender, EventArgs e)
