@@ -55,7 +55,6 @@ namespace AS
             Grid.AddColumn(dgListy, "Dokumentów", "ilosc");
             Grid.AddColumn(dgListy, "Kwota", "kwota");
             Grid.AddColumnHidden(dgListy, "", "liw_tytul_rach");
-            Grid.AddColumnHidden(dgListy, "", "wyplata");
             dgListy.Columns[4].Width = 200;
             dgListy.Columns[5].Width = 200;
             dgListy.Columns[8].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -91,7 +90,7 @@ namespace AS
             dgListy.Rows.Clear();
             string[] pola;
             object[,] tab = DBConnMySQL.SelectTabCN("SELECT liw_id, liw_kolrok, DATE_FORMAT(liw_data,'%Y-%m-%d') AS liw_data, liw_rodzaj, liw_tytul, liw_tytul_rach, liw_status, " +
-                "IFNULL(CONCAT(lir_nazwa,' - ',lir_rodzaj),'') AS rachunek, IFNULL(CONCAT(lir_nazwa,' - ',lir_rodzaj),'') AS wyplata, " +
+                "IFNULL(CONCAT(lir_nazwa,' - ',lir_rodzaj),'') AS rachunek, " +
                 "(SELECT COUNT(*) FROM listy_wyplat_pozycje WHERE lip_liw_id=liw_id) AS ilosc, " +
                 "(SELECT IFNULL(SUM(dok_kwota),0) FROM listy_wyplat_pozycje, dokumenty_fin WHERE lip_dok_id=dok_id AND lip_liw_id=liw_id) AS kwota " +
                 "FROM listy_wyplat LEFT JOIN listy_rachunki ON lir_id=liw_lir_id ORDER BY liw_rok DESC, liw_kol DESC", out pola);
@@ -99,7 +98,7 @@ namespace AS
             {
                 for (int i = 0; i <= tab.GetUpperBound(0); i++)
                     tab[i, Grid.GetFldIndex("liw_kolrok", pola)] = tab[i, Grid.GetFldIndex("liw_kolrok", pola)].ToString().Replace("/", Ustawienia.SEPARATOR);
-                Grid.Fill(dgListy, tab, pola, -1, id, new string[] { "liw_id", "liw_kolrok", "liw_data", "liw_rodzaj", "rachunek", "liw_tytul", "liw_status", "ilosc", "kwota", "liw_tytul_rach", "wyplata" });
+                Grid.Fill(dgListy, tab, pola, -1, id, new string[] { "liw_id", "liw_kolrok", "liw_data", "liw_rodzaj", "rachunek", "liw_tytul", "liw_status", "ilosc", "kwota", "liw_tytul_rach" });
             }
             gbListy.Text = "Listy wypłat: " + dgListy.RowCount;
             WczytajPozycje();
@@ -191,7 +190,7 @@ namespace AS
             frmListyWyplatWczytaj f = new frmListyWyplatWczytaj();
             f.ID = id;
             f.RODZ = Grid.String(dgListy, "liw_rodzaj");
-            f.WYPLATA = Grid.String(dgListy, "wyplata");
+            f.WYPLATA = Grid.String(dgListy, "rachunek");
             f.KOSZT = chbKoszt.Checked;
             f.ShowDialog(this);
             f = null;
