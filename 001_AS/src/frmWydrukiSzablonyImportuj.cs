@@ -36,11 +36,6 @@ namespace AS
         public const string PLIK_AUTO = "wydruki_szablony.imp";
 
         /// <summary>
-        /// Availability codes, in the order of the wyd_wni_* columns.
-        /// </summary>
-        internal static readonly string[] DOSTEPNOSC = { "A1", "A2", "A3", "A4", "B1", "B2", "B3", "B4", "B5", "C1", "C2", "C3", "C4", "C5", "D", "E", "M2" };
-
-        /// <summary>
         /// One template read from the file.
         /// </summary>
         internal class Szablon
@@ -153,7 +148,7 @@ namespace AS
             p.Add(new MySqlParameter("@wyd_rodzaj", s.Rodzaj));
             string set = "wyd_nazwa=@wyd_nazwa, wyd_tresc=@wyd_tresc, wyd_rodzaj=@wyd_rodzaj";
             // A default template is offered only as a starting point, never to an application.
-            foreach (string d in DOSTEPNOSC)
+            foreach (string d in frmListyZadaniaDodaj.RODZAJE)
             {
                 set += ", wyd_wni_" + d.ToLower() + "=" + (s.Rodzaj > 0 && s.Dostepnosc.Contains(d) ? "1" : "0");
             }
@@ -232,7 +227,7 @@ namespace AS
                     {
                         string kod = k.Trim().ToUpper();
                         if (kod == "") continue;
-                        if (Array.IndexOf(DOSTEPNOSC, kod) >= 0) s.Dostepnosc.Add(kod);
+                        if (Array.IndexOf(frmListyZadaniaDodaj.RODZAJE, kod) >= 0) s.Dostepnosc.Add(kod);
                         else blad += ", nieznana dostępność '" + k.Trim() + "'";
                     }
                 }
