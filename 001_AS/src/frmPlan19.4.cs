@@ -274,7 +274,7 @@ namespace AS
             MessageBox.Show("Środki finansowe zostały skopiowane!", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Setting the main year to the target year last makes the form switch to the plan that
             // was just written, after the user has seen the message.
-            // A target beyond this screen's year range (2019 from the 2018 screen) is not shown here.
+            // A target beyond this screen's year range (2101) is not shown here.
             if (dtpRokKopiuj.Value <= dtpRok.MaxDate) dtpRok.Value = dtpRokKopiuj.Value;
         }
     }
