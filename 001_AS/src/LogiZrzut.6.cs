@@ -33,9 +33,8 @@ namespace AS
 
             // Modules: 1 full access, 2 preview only, 0 none.
             str += ZNAK_NAG + LogiS.Uzytkownik.ObslugiwaneModuly + "\n";
-            string[] moduly = { "A1", "A2", "A3", "A4", "B1", "B2", "B3", "B4", "B5", "C1", "C2", "C3", "C4", "C5", "D", "E", "M2" };
             string mod = "";
-            foreach (string m in moduly)
+            foreach (string m in frmListyZadaniaDodaj.RODZAJE)
             {
                 int u = Grid.Int(poz_wartosc, poz_opis, "uzt_upr_wnioski_" + m.ToLower());
                 if (u == 1) mod += m + ", ";

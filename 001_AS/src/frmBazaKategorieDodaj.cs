@@ -18,12 +18,6 @@ namespace AS
 
         public int ID = 0;
 
-        /// <summary>
-        /// Task codes stored in bak_obszar (char(2)); the application form lists a category as
-        /// "bak_obszar - bak_nazwa".
-        /// </summary>
-        private static readonly string[] OBSZARY = { "A1", "A2", "A3", "A4", "B1", "B2", "B3", "B4", "B5", "C1", "C2", "C3", "C4", "C5", "D", "E", "M2" };
-
         private void frmBazaKategorieDodaj_Activated(object sender, EventArgs e)
         {
             timer.Start();
@@ -50,14 +44,16 @@ namespace AS
         {
             Interfejs.Zmien2(this);
 
+            // bak_obszar (char(2)) holds a kind of application; the application form lists a
+            // category as "bak_obszar - bak_nazwa".
             cmbObszar.Items.Add("");
-            cmbObszar.Items.AddRange(OBSZARY);
+            cmbObszar.Items.AddRange(frmListyZadaniaDodaj.RODZAJE);
             cmbObszar.SelectedIndex = 0;
             if (ID > 0)
             {
                 string[] cols;
                 object[] row = DBConnMySQL.SelectRowCN("SELECT * FROM baza_kategorie WHERE bak_id=" + ID.ToString(), out cols);
-                cmbObszar.SelectedIndex = Array.IndexOf(OBSZARY, Grid.String(row, cols, "bak_obszar")) + 1;
+                cmbObszar.SelectedIndex = Array.IndexOf(frmListyZadaniaDodaj.RODZAJE, Grid.String(row, cols, "bak_obszar")) + 1;
                 txtNazwa.Text = Grid.String(row, cols, "bak_nazwa");
             }
         }
