@@ -79,11 +79,7 @@ namespace MySql.Lib
             }
         }
 
-        public static void Insert(string sql) { Wykonaj(sql); }
-
-        public static void Update(string sql) { Wykonaj(sql); }
-
-        // INSERT/UPDATE whose values come as parameters (@name in the SQL).
+        // INSERT/UPDATE whose values, if any, come as parameters (@name in the SQL).
         public static void Insert(string sql, params MySqlParameter[] p) { Wykonaj(sql, p); }
 
         public static void Update(string sql, params MySqlParameter[] p) { Wykonaj(sql, p); }
@@ -106,14 +102,7 @@ namespace MySql.Lib
             }
         }
 
-        internal static int Wykonaj(string sql)
-        {
-            using (var cn = Polacz())
-            using (var cmd = new MySqlCommand(sql, cn))
-                return cmd.ExecuteNonQuery();
-        }
-
-        internal static int Wykonaj(string sql, MySqlParameter[] p)
+        internal static int Wykonaj(string sql, params MySqlParameter[] p)
         {
             using (var cn = Polacz())
             using (var cmd = new MySqlCommand(sql, cn))
