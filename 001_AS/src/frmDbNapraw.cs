@@ -31,7 +31,7 @@ namespace AS
         /// Runs "polecenie TABLE" (CHECK, REPAIR or OPTIMIZE) on each table and returns one line
         /// per answer row: table, message type and text. bledy counts the rows of type "error".
         /// </summary>
-        public static List<string> Wykonaj(string polecenie, ProgressBar pb, out int bledy)
+        private List<string> Wykonaj(string polecenie, out int bledy)
         {
             List<string> wynik = new List<string>();
             bledy = 0;
@@ -39,11 +39,8 @@ namespace AS
             object[,] tabele = DBConnMySQL.SelectTabCN("SHOW TABLES", out naglowki);
             if (tabele == null) return wynik;
 
-            if (pb != null)
-            {
-                pb.Maximum = tabele.GetUpperBound(0) + 1;
-                pb.Value = 0;
-            }
+            pb.Maximum = tabele.GetUpperBound(0) + 1;
+            pb.Value = 0;
             for (int i = 0; i <= tabele.GetUpperBound(0); i++)
             {
                 string[] pola;
@@ -55,11 +52,8 @@ namespace AS
                         if (typ.ToLower() == "error") bledy++;
                         wynik.Add(tabele[i, 0] + ": " + typ + ": " + Grid.String(odp, pola, "Msg_text", w));
                     }
-                if (pb != null)
-                {
-                    pb.Value = i + 1;
-                    Application.DoEvents();
-                }
+                pb.Value = i + 1;
+                Application.DoEvents();
             }
             return wynik;
         }
@@ -75,7 +69,7 @@ namespace AS
             try
             {
                 int bledy;
-                List<string> wynik = Wykonaj(polecenie, pb, out bledy);
+                List<string> wynik = Wykonaj(polecenie, out bledy);
                 txtWynik.Lines = wynik.ToArray();
                 labStatus.Text = "Zakończono. Tabel: " + pb.Maximum + ", błędów: " + bledy + ".";
                 Logi.NowyOpis(Logi.Rodzaj.Systemowe, akcja, Logi.Rodzaj.SystemoweBazaNaprawa, "Tabel: " + pb.Maximum + ", błędów: " + bledy);

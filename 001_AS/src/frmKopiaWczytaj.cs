@@ -100,7 +100,7 @@ namespace AS
         /// <summary>
         /// Runs the statements of a backup against the current database, in batches.
         /// </summary>
-        public static void Wczytaj(string[] polecenia, ProgressBar pb)
+        private void Wczytaj(string[] polecenia)
         {
             StringBuilder sb = new StringBuilder();
             for (int i = 0; i < polecenia.Length; i++)
@@ -110,11 +110,8 @@ namespace AS
                 {
                     DBConnMySQL.Update(sb.ToString());
                     sb.Length = 0;
-                    if (pb != null)
-                    {
-                        pb.Value = i + 1;
-                        Application.DoEvents();
-                    }
+                    pb.Value = i + 1;
+                    Application.DoEvents();
                 }
             }
         }
@@ -155,7 +152,7 @@ namespace AS
                 labStatus.Text = "Aktualna operacja: Wczytywanie danych..."; Application.DoEvents();
                 pb.Maximum = polecenia.Length;
                 pb.Value = 0;
-                Wczytaj(polecenia, pb);
+                Wczytaj(polecenia);
 
                 // The restored tables replace the log too, so the restore is logged afterwards.
                 Logi.NowyOpis(Logi.Rodzaj.Systemowe, Logi.Akcja.KopiaWczytaj, Logi.Rodzaj.SystemoweBazaKopia, Path.GetFileName(txtPlik.Text));
