@@ -1,6 +1,4 @@
 using System.Data;
-using System.Drawing;
-using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
@@ -8,63 +6,15 @@ namespace AS
 {
     /// <summary>
     /// List of applications printed or exported from the reports by PESEL (frmRaportPesel) and of
-    /// Module II applications (frmRaportWniM2): band "Naglowek" with the title label "labTytul",
-    /// the column titles on every page and one line per row of the DataTable "tab" given to
-    /// Wypelnij (its column captions are the titles).
+    /// Module II applications (frmRaportWniM2): laid out as the payouts report (repRaportWyplaty),
+    /// landscape, with the columns of the DataTable "tab" given to Wypelnij (its column captions
+    /// are the titles).
     /// </summary>
-    public class repRaportWnioski : XtraReport
+    public class repRaportWnioski : repRaportWyplaty
     {
-        private ReportHeaderBand Naglowek;
-        private XRLabel labTytul;
-        private PageHeaderBand Kolumny;
-        private XRTable tabKolumny;
-        private DetailBand Detail;
-        private XRTable dane;
-
         public repRaportWnioski()
+            : base(new string[0], new double[0], new TextAlignment[0], true)
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.Naglowek = new ReportHeaderBand();
-            this.labTytul = new XRLabel();
-            this.Kolumny = new PageHeaderBand();
-            this.tabKolumny = new XRTable();
-            this.Detail = new DetailBand();
-            this.dane = new XRTable();
-
-            this.labTytul.Name = "labTytul";
-            this.labTytul.Font = new Font("Arial", 12F, FontStyle.Bold);
-            this.labTytul.LocationFloat = new PointFloat(0F, 0F);
-            this.labTytul.SizeF = new SizeF(0F, 25F);
-            this.labTytul.TextAlignment = TextAlignment.MiddleCenter;
-            this.Naglowek.Name = "Naglowek";
-            this.Naglowek.HeightF = 40F;
-            this.Naglowek.Controls.Add(this.labTytul);
-
-            this.tabKolumny.Name = "tabKolumny";
-            this.tabKolumny.Font = new Font("Arial", 8F, FontStyle.Bold);
-            this.tabKolumny.BackColor = Color.Gainsboro;
-            this.tabKolumny.Borders = BorderSide.All;
-            this.tabKolumny.TextAlignment = TextAlignment.MiddleCenter;
-            this.tabKolumny.LocationFloat = new PointFloat(0F, 0F);
-            this.tabKolumny.Rows.Add(new XRTableRow());
-            this.Kolumny.Name = "Kolumny";
-            this.Kolumny.Controls.Add(this.tabKolumny);
-
-            this.dane.Name = "dane";
-            this.dane.Font = new Font("Arial", 8F);
-            this.dane.Borders = BorderSide.All;
-            this.dane.LocationFloat = new PointFloat(0F, 0F);
-            this.dane.Rows.Add(new XRTableRow());
-            this.Detail.Name = "Detail";
-            this.Detail.Controls.Add(this.dane);
-
-            this.Bands.AddRange(new Band[] { this.Naglowek, this.Kolumny, this.Detail });
-            this.Landscape = true;
-            this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
         }
 
         /// <summary>

@@ -12,12 +12,12 @@ namespace AS
     /// </summary>
     public class repRaportWyplaty : XtraReport
     {
-        private ReportHeaderBand Naglowek;
-        private XRLabel labTytul;
+        protected ReportHeaderBand Naglowek;
+        protected XRLabel labTytul;
         private PageHeaderBand Kolumny;
-        private XRTable tabKolumny;
+        protected XRTable tabKolumny;
         private DetailBand Detail;
-        private XRTable dane;
+        protected XRTable dane;
 
         public repRaportWyplaty()
             : this(new string[] { "Lp.", "Lista", "Data wypłaty", "Wniosek", "Zadanie", "Wnioskodawca", "Odbiorca", "Nr faktury", "Kwota", "Koszt" },
@@ -27,7 +27,8 @@ namespace AS
         {
         }
 
-        // The same list layout with other columns (repRaportWniM2Pesel).
+        // The same list layout with other columns (repRaportWniM2Pesel), or with none, for reports that
+        // add their columns when filled (repRaportWnioski, repRejestrWnioskow).
         protected repRaportWyplaty(string[] nag, double[] waga, TextAlignment[] wyr, bool poziomo)
         {
             InitializeComponent(nag, waga, wyr, poziomo);

@@ -14,15 +14,9 @@ namespace AS
     /// column titles on every page and one line per application of the register's query. The
     /// "kwoty" variant lists the amounts with their totals at the end.
     /// </summary>
-    public class repRejestrWnioskow : XtraReport
+    public class repRejestrWnioskow : repRaportWnioski
     {
-        private ReportHeaderBand Naglowek;
-        private XRLabel labTytul;
         private XRLabel labOkres;
-        private PageHeaderBand Kolumny;
-        private XRTable tabKolumny;
-        private DetailBand Detail;
-        private XRTable dane;
         private ReportFooterBand Stopka;
         private XRTable suma;
 
@@ -31,49 +25,20 @@ namespace AS
             InitializeComponent();
         }
 
+        // The applications list's layout with the period under the title and the totals at the end.
         private void InitializeComponent()
         {
-            this.Naglowek = new ReportHeaderBand();
-            this.labTytul = new XRLabel();
             this.labOkres = new XRLabel();
-            this.Kolumny = new PageHeaderBand();
-            this.tabKolumny = new XRTable();
-            this.Detail = new DetailBand();
-            this.dane = new XRTable();
             this.Stopka = new ReportFooterBand();
             this.suma = new XRTable();
 
-            this.labTytul.Name = "labTytul";
-            this.labTytul.Font = new Font("Arial", 12F, FontStyle.Bold);
-            this.labTytul.LocationFloat = new PointFloat(0F, 0F);
-            this.labTytul.SizeF = new SizeF(0F, 25F);
-            this.labTytul.TextAlignment = TextAlignment.MiddleCenter;
             this.labOkres.Name = "labOkres";
             this.labOkres.Font = new Font("Arial", 9F);
             this.labOkres.LocationFloat = new PointFloat(0F, 25F);
             this.labOkres.SizeF = new SizeF(0F, 20F);
             this.labOkres.TextAlignment = TextAlignment.MiddleCenter;
-            this.Naglowek.Name = "Naglowek";
             this.Naglowek.HeightF = 55F;
-            this.Naglowek.Controls.AddRange(new XRControl[] { this.labTytul, this.labOkres });
-
-            this.tabKolumny.Name = "tabKolumny";
-            this.tabKolumny.Font = new Font("Arial", 8F, FontStyle.Bold);
-            this.tabKolumny.BackColor = Color.Gainsboro;
-            this.tabKolumny.Borders = BorderSide.All;
-            this.tabKolumny.TextAlignment = TextAlignment.MiddleCenter;
-            this.tabKolumny.LocationFloat = new PointFloat(0F, 0F);
-            this.tabKolumny.Rows.Add(new XRTableRow());
-            this.Kolumny.Name = "Kolumny";
-            this.Kolumny.Controls.Add(this.tabKolumny);
-
-            this.dane.Name = "dane";
-            this.dane.Font = new Font("Arial", 8F);
-            this.dane.Borders = BorderSide.All;
-            this.dane.LocationFloat = new PointFloat(0F, 0F);
-            this.dane.Rows.Add(new XRTableRow());
-            this.Detail.Name = "Detail";
-            this.Detail.Controls.Add(this.dane);
+            this.Naglowek.Controls.Add(this.labOkres);
 
             this.suma.Name = "suma";
             this.suma.Font = new Font("Arial", 8F, FontStyle.Bold);
@@ -82,8 +47,7 @@ namespace AS
             this.Stopka.Name = "Stopka";
             this.Stopka.Controls.Add(this.suma);
 
-            this.Bands.AddRange(new Band[] { this.Naglowek, this.Kolumny, this.Detail, this.Stopka });
-            this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
+            this.Bands.Add(this.Stopka);
         }
 
         /// <summary>
@@ -94,7 +58,6 @@ namespace AS
         {
             labTytul.Text = tytul;
             labOkres.Text = okres;
-            Landscape = true;
 
             string[] nag, pola;
             double[] waga;
