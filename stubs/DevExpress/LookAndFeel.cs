@@ -6,8 +6,5 @@ namespace DevExpress.LookAndFeel
 {
     public class DefaultLookAndFeel : Component
     {
-        public DefaultLookAndFeel() { }
-
-        public DefaultLookAndFeel(IContainer container) { container.Add(this); }
     }
 }

@@ -19,12 +19,9 @@ namespace DevExpress.XtraTab
 
     public enum TabOrientation { Horizontal }
 
+    // The handlers read the control's selected page, not the event's.
     public class TabPageChangedEventArgs : EventArgs
     {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-
-        public XtraTabPage PrevPage { get; private set; }
-        public XtraTabPage Page { get; private set; }
     }
 
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
@@ -106,9 +103,8 @@ namespace DevExpress.XtraTab
         {
             XtraTabPage page = SelectedTabPage;
             if (page == previous || quiet) return;
-            XtraTabPage prev = previous;
             previous = page;
-            if (SelectedPageChanged != null) SelectedPageChanged(this, new TabPageChangedEventArgs(prev, page));
+            if (SelectedPageChanged != null) SelectedPageChanged(this, new TabPageChangedEventArgs());
         }
 
         protected override void OnSelecting(TabControlCancelEventArgs e)

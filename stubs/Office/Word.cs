@@ -77,13 +77,9 @@ namespace Microsoft.Office.Interop.Word
         }
     }
 
-    public class Documents : IEnumerable
+    public class Documents
     {
         internal readonly System.Collections.Generic.List<Document> Otwarte = new System.Collections.Generic.List<Document>();
-
-        public int Count { get { return Otwarte.Count; } }
-
-        public IEnumerator GetEnumerator() { return Otwarte.GetEnumerator(); }
 
         // Only FileName is used; the other arguments of Word's Open are accepted and ignored.
         public Document Open(ref object FileName, ref object ConfirmConversions, ref object ReadOnly, ref object AddToRecentFiles,
@@ -173,8 +169,6 @@ namespace Microsoft.Office.Interop.Word
 
         internal StoryRanges(Document dokument) { this.dokument = dokument; }
 
-        public int Count { get { return 1; } }
-
         public IEnumerator GetEnumerator() { return new Range[] { new Range(dokument) }.GetEnumerator(); }
     }
 
@@ -183,8 +177,6 @@ namespace Microsoft.Office.Interop.Word
         private readonly Document dokument;
 
         internal Range(Document dokument) { this.dokument = dokument; }
-
-        public string Text { get { return dokument.Tekst; } }
 
         public Find Find { get { return new Find(dokument); } }
     }
