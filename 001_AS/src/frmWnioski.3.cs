@@ -22,12 +22,19 @@ namespace AS
                 MessageBox.Show("Brak uprawnień dla wybranego zadania!", "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
+            HistoriaM2(Grid.String(dgWnioski, "pesel"));
+        }
 
+        /// <summary>
+        /// The Module II history report of one applicant; the application form opens it too.
+        /// </summary>
+        internal static void HistoriaM2(string pesel)
+        {
             string[] flds;
             // The join gives one row per przedmioty_m2 entry, so one application can print as
             // several numbered rows. Rows are newest first, then grouped by application.
             object[,] tabdane = DBConnMySQL.SelectTabCN("SELECT *, CONCAT(wni_wn_imie,' ',wni_wn_nazwisko) AS nazwisko "
-                + "FROM wnioski, przedmioty_m2 WHERE wni_wn_pesel='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(Grid.String(dgWnioski, "pesel")) + "' "
+                + "FROM wnioski, przedmioty_m2 WHERE wni_wn_pesel='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(pesel) + "' "
                 + "AND wni_rodz='M2' AND wni_id=prz_poz_id ORDER BY wni_data DESC, wni_id, prz_id", out flds);
             // A null result means no rows were found. Row 0 is read later for the report title, so
             // this return must come first.

@@ -322,62 +322,12 @@ namespace AS
 
         private void btnHistoriaM2_Click(object sender, EventArgs e)
         {
-            string[] flds;
-            object[,] tabdane = DBConnMySQL.SelectTabCN("SELECT * FROM wnioski, przedmioty_m2 WHERE wni_wn_pesel='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtWnPesel.Text.Trim())
-                + "' AND wni_rodz='M2' AND wni_id=prz_poz_id ORDER BY wni_data DESC, wni_id, prz_id", out flds);
-            if (txtWnPesel.Text.Trim() == "" || tabdane == null)
+            if (txtWnPesel.Text.Trim() == "")
             {
                 MessageBox.Show("Nie znaleziono danych.", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-
-            string[] statDof = { "", "umowa rozwiązana bez zwrotu dofinansowania", "umowa wypowiadziana - do zwrotu dofinansowanie" };
-            string[] statWyp = { "", "rezygnacja przed wypłatą", "wypłata dofinansowania" };
-            string[] statUmo = { "", "rezygnacja przed zawarciem umowy", "zawarta umowa", "sporządzona umowa" };
-            string[] statDec = { "", "rezygnacja przed decyzją", "pozytywna decyzja, oczekuje na zawarcie umowy", "negatywna - brak środków", "negatywna - inna niż brak środków" };
-            string[] statWer = { "", "rezygnacja przed weryfikacją wniosku", "pozytywna weryfikacja formalna", "negatywna weryfikacja formalna" };
-            string[] statKom = { "", "wniosek kompletny", "wniosek niekompletny" };
-
-            System.Data.DataTable tab = new System.Data.DataTable("tab");
-            foreach (string k in new string[] { "lp", "data", "nr", "sem", "rok", "forma", "status", "razem" }) tab.Columns.Add(k);
-
-            for (int n = 0; n <= tabdane.GetUpperBound(0); n++)
-            {
-                // The latest stage reached gives the status and its date (same order as the register).
-                string dan = "", sta = "";
-                if (Grid.Date(tabdane, flds, "wni_dof_data73", n) != DateTime.MinValue) { sta = "egzekucja należności"; dan = Grid.Date(tabdane, flds, "wni_dof_data73", n).ToShortDateString(); }
-                else if (Grid.Date(tabdane, flds, "wni_dof_data72", n) != DateTime.MinValue) { sta = "postępowanie sądowe"; dan = Grid.Date(tabdane, flds, "wni_dof_data72", n).ToShortDateString(); }
-                else if (Grid.Int0(tabdane, flds, "wni_dof_status7", n) > 0) { sta = statDof[Grid.Int0(tabdane, flds, "wni_dof_status7", n)]; dan = Grid.Date(tabdane, flds, "wni_dof_data71", n).ToShortDateString(); }
-                else if (Grid.Date(tabdane, flds, "wni_dof_data62", n) != DateTime.MinValue) { sta = "umowa rozliczona"; dan = Grid.Date(tabdane, flds, "wni_dof_data62", n).ToShortDateString(); }
-                else if (Grid.Date(tabdane, flds, "wni_dof_data61", n) != DateTime.MinValue) { sta = "umowa w rozliczeniu"; dan = Grid.Date(tabdane, flds, "wni_dof_data61", n).ToShortDateString(); }
-                else if (Grid.Int0(tabdane, flds, "wni_dof_status5", n) > 0) { sta = statWyp[Grid.Int0(tabdane, flds, "wni_dof_status5", n)]; dan = Grid.Date(tabdane, flds, "wni_dof_data5", n).ToShortDateString(); }
-                else if (Grid.Int0(tabdane, flds, "wni_dof_status4", n) == 3) { sta = statUmo[3]; dan = Grid.Date(tabdane, flds, "wni_dof_data4s", n).ToShortDateString(); }
-                else if (Grid.Int0(tabdane, flds, "wni_dof_status4", n) > 0) { sta = statUmo[Grid.Int0(tabdane, flds, "wni_dof_status4", n)]; dan = Grid.Date(tabdane, flds, "wni_dof_data4", n).ToShortDateString(); }
-                else if (Grid.Int0(tabdane, flds, "wni_dof_status3", n) > 0) { sta = statDec[Grid.Int0(tabdane, flds, "wni_dof_status3", n)]; dan = Grid.Date(tabdane, flds, "wni_dof_data3", n).ToShortDateString(); }
-                else if (Grid.Int0(tabdane, flds, "wni_dof_status2", n) > 0) { sta = statWer[Grid.Int0(tabdane, flds, "wni_dof_status2", n)]; dan = Grid.Date(tabdane, flds, "wni_dof_data2", n).ToShortDateString(); }
-                else if (Grid.Int0(tabdane, flds, "wni_dof_status1", n) > 0) { sta = statKom[Grid.Int0(tabdane, flds, "wni_dof_status1", n)]; dan = Grid.Date(tabdane, flds, "wni_data", n).ToShortDateString(); }
-                if (sta != "") sta = sta.Substring(0, 1).ToUpper() + sta.Substring(1);
-
-                int forma = Grid.Int0(tabdane, flds, "prz_forma", n);
-                string ed = forma > 0 && forma <= SlownikiStale.FormyM2.Length ? SlownikiStale.FormyM2[forma - 1] : "";
-                double kwt = 0;
-                if (Grid.String(tabdane, flds, "wni_dof_kwota4", n) != "") kwt += Convert.ToDouble(Grid.String(tabdane, flds, "wni_dof_kwota4", n));
-                if (Grid.String(tabdane, flds, "wni_dof_kwotaA", n) != "") kwt += Convert.ToDouble(Grid.String(tabdane, flds, "wni_dof_kwotaA", n));
-
-                tab.Rows.Add((n + 1) + ".", Grid.Date(tabdane, flds, "wni_data", n).ToShortDateString().Replace("-", ".").Substring(2),
-                    (Grid.String(tabdane, flds, "wni_nr_prz", n) != "" ? Grid.String(tabdane, flds, "wni_nr_prz", n) + Ustawienia.SEPARATOR : "")
-                    + Grid.String(tabdane, flds, "wni_nr_kol", n) + Ustawienia.SEPARATOR + Grid.String(tabdane, flds, "wni_nr_rok", n),
-                    Grid.String(tabdane, flds, "prz_szk_semestr", n), Grid.String(tabdane, flds, "prz_szk_rok", n),
-                    ed + "\n" + Grid.String(tabdane, flds, "prz_szk_nazwa", n),
-                    (dan.Length > 2 ? dan.Replace("-", ".").Substring(2) : dan) + " - " + sta, kwt.ToString("0.00"));
-            }
-            repRaportWniM2Pesel rap = new repRaportWniM2Pesel();
-            ((DevExpress.XtraReports.UI.XRControl)rap.Bands["Naglowek"].Controls["labTytul"]).Text = Grid.String(tabdane, flds, "wni_wn_imie", 0)
-                + " " + Grid.String(tabdane, flds, "wni_wn_nazwisko", 0) + " [" + Grid.String(tabdane, flds, "wni_wn_pesel", 0) + "] - Historia - Moduł II";
-            rap.DataSource = tab;
-            rap.CreateDocument();
-            rap.PrintingSystem.Document.Name = Application.ProductName + " / Historia wnioskodawcy - Moduł II";
-            rap.ShowPreview();
+            frmWnioski.HistoriaM2(txtWnPesel.Text.Trim());
         }
 
         private void PokazWyplatyCzesciowe()
