@@ -32,7 +32,8 @@ namespace AS
             cmbPrzedmiot.Items.Add(new ValueDescriptionPair(0, ""));
             cmbPrzedmiot.SelectedIndex = 0;
             string[] n;
-            object[,] t = DBConnMySQL.SelectTabCN("SELECT * FROM przedmioty WHERE prz_poz_id=" + POZ_ID + " AND prz_poz_rodz='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(POZ_RODZ) + "' ORDER BY prz_id", out n);
+            object[,] t = DBConnMySQL.SelectTabCN("SELECT * FROM przedmioty WHERE prz_poz_id=@id AND prz_poz_rodz=@rodz ORDER BY prz_id", out n,
+                new MySql.Data.MySqlClient.MySqlParameter("@id", POZ_ID), new MySql.Data.MySqlClient.MySqlParameter("@rodz", POZ_RODZ));
             if (t != null)
                 for (int i = 0; i <= t.GetUpperBound(0); i++)
                 {

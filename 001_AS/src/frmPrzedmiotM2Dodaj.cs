@@ -124,8 +124,10 @@ namespace AS
 
         private int PoprzedniPrzedmiot()
         {
-            return DBConnMySQL.SelectInt("SELECT prz_id FROM przedmioty_m2, wnioski WHERE wni_id=prz_poz_id AND wni_rodz='M2' AND wni_wn_pesel='" +
-                MySqlHelper.EscapeString(PESEL) + "' AND prz_id!=" + ID + " ORDER BY wni_data DESC, prz_id DESC LIMIT 1");
+            string[] n;
+            object[] r = DBConnMySQL.SelectRowCN("SELECT prz_id FROM przedmioty_m2, wnioski WHERE wni_id=prz_poz_id AND wni_rodz='M2' AND wni_wn_pesel=@pesel " +
+                "AND prz_id!=@id ORDER BY wni_data DESC, prz_id DESC LIMIT 1", out n, new MySqlParameter("@pesel", PESEL), new MySqlParameter("@id", ID));
+            return r == null ? 0 : Convert.ToInt32(r[0]);
         }
 
         private void btnWstawSzkole_Click(object sender, EventArgs e)
