@@ -427,7 +427,7 @@ namespace AS
 			System.Buffer.BlockCopy(str.ToCharArray(), 0, bytes, 0, bytes.Length);
 			return bytes;
 		}
-		private static string GetString(byte[] bytes)
+		internal static string GetString(byte[] bytes)
 		{
 			char[] chars = new char[bytes.Length / sizeof(char)];
 			System.Buffer.BlockCopy(bytes, 0, chars, 0, bytes.Length);

@@ -66,12 +66,10 @@ namespace AS
             byte[] b = new byte[NAGLOWEK];
             using (FileStream fs = new FileStream(plik, FileMode.Open, FileAccess.Read))
                 if (fs.Read(b, 0, NAGLOWEK) != NAGLOWEK) throw new Exception("Plik jest za krótki.");
-            char[] znaki = new char[NAGLOWEK / sizeof(char)];
-            Buffer.BlockCopy(b, 0, znaki, 0, NAGLOWEK);
 
             string[] wynik = new string[4];
             string[] klucze = { "data", "utworzyl", "wersja", "wiersze" };
-            foreach (string pole in new string(znaki).Trim().Split('|'))
+            foreach (string pole in frmKopia.GetString(b).Trim().Split('|'))
             {
                 string[] kw = pole.Split('^');
                 int i = Array.IndexOf(klucze, kw[0]);
