@@ -11,7 +11,7 @@ if ! mysqladmin ping -h127.0.0.1 -uas -pas >/dev/null 2>&1; then
 fi
 if [ -z "${DISPLAY:-}" ]; then
   # A socket or lock left by an Xvfb that no longer runs is removed first.
-  pgrep -f "^Xvfb :0( |$)" >/dev/null || { rm -f /tmp/.X0-lock /tmp/.X11-unix/X0; (Xvfb :0 -screen 0 1600x1000x24 >/dev/null 2>&1 &); }
+  pgrep -f "^Xvfb :0( |$)" >/dev/null || { rm -f /tmp/.X0-lock /tmp/.X11-unix/X0; (Xvfb :0 -screen 0 1600x1000x24 -noreset >/dev/null 2>&1 &); }
   export DISPLAY=:0
   for i in $(seq 20); do [ -S /tmp/.X11-unix/X0 ] && break; sleep 0.5; done
 fi
