@@ -178,31 +178,36 @@ namespace AS
         }
 
         /// <summary>
-        /// Fills cmbKategorie ("obszar - nazwa", as the application form lists them). With id > 0 the
-        /// category of that item is chosen and the item selected; otherwise the category chosen so
-        /// far stays, or the first one.
+        /// Fills cmbKategorie. With id > 0 the category of that item is chosen and the item
+        /// selected; otherwise the category chosen so far stays, or the first one.
         /// </summary>
         private void WczytajKategorie(int id)
         {
             int bak = id > 0 ? DBConnMySQL.SelectInt("SELECT bas_bak_id FROM baza_sprzet WHERE bas_id=" + id) : Kategoria();
 
-            string[] lista;
-            object[,] t = DBConnMySQL.SelectTabCN("SELECT * FROM baza_kategorie ORDER BY bak_obszar, bak_nazwa", out lista);
-
             cmbKategorie.SelectedIndexChanged -= cmbKategorie_SelectedIndexChanged;
-            cmbKategorie.Items.Clear();
-            if (t != null)
-            {
-                for (int i = 0; i <= t.GetUpperBound(0); i++)
-                {
-                    cmbKategorie.Items.Add(new ValueDescriptionPair(Grid.Int(t, lista, "bak_id", i), Grid.String(t, lista, "bak_obszar", i) + " - " + Grid.String(t, lista, "bak_nazwa", i)));
-                    if (Grid.Int(t, lista, "bak_id", i) == bak) cmbKategorie.SelectedIndex = i;
-                }
-                if (cmbKategorie.SelectedIndex < 0) cmbKategorie.SelectedIndex = 0;
-            }
+            WypelnijKategorie(cmbKategorie, bak);
+            if (cmbKategorie.SelectedIndex < 0 && cmbKategorie.Items.Count > 0) cmbKategorie.SelectedIndex = 0;
             cmbKategorie.SelectedIndexChanged += cmbKategorie_SelectedIndexChanged;
 
             WczytajDane(dgSprzet, id);
+        }
+
+        /// <summary>
+        /// Fills a combo with the categories ("obszar - nazwa", as the application form lists them)
+        /// and selects bak; nothing is selected when bak is not among them.
+        /// </summary>
+        public static void WypelnijKategorie(ComboBox cmb, int bak)
+        {
+            cmb.Items.Clear();
+            string[] lista;
+            object[,] t = DBConnMySQL.SelectTabCN("SELECT * FROM baza_kategorie ORDER BY bak_obszar, bak_nazwa", out lista);
+            if (t == null) return;
+            for (int i = 0; i <= t.GetUpperBound(0); i++)
+            {
+                cmb.Items.Add(new ValueDescriptionPair(Grid.Int(t, lista, "bak_id", i), Grid.String(t, lista, "bak_obszar", i) + " - " + Grid.String(t, lista, "bak_nazwa", i)));
+                if (Grid.Int(t, lista, "bak_id", i) == bak) cmb.SelectedIndex = i;
+            }
         }
 
         private void WczytajDane(DataGridView dGrid, int id)

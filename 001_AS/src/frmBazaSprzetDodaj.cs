@@ -46,9 +46,9 @@ namespace AS
         {
             Interfejs.Zmien2(this);
 
-            string[] cols;
             if (ID > 0)
             {
+                string[] cols;
                 object[] row = DBConnMySQL.SelectRowCN("SELECT * FROM baza_sprzet WHERE bas_id=" + ID.ToString(), out cols);
                 BAK_ID = Grid.Int(row, cols, "bas_bak_id");
                 txtNazwa.Text = Grid.String(row, cols, "bas_nazwa").Replace("\n", Environment.NewLine);
@@ -58,13 +58,7 @@ namespace AS
                 txtLink.Text = Grid.String(row, cols, "bas_link");
             }
 
-            object[,] t = DBConnMySQL.SelectTabCN("SELECT * FROM baza_kategorie ORDER BY bak_obszar, bak_nazwa", out cols);
-            if (t != null)
-                for (int i = 0; i <= t.GetUpperBound(0); i++)
-                {
-                    cmbKategoria.Items.Add(new ValueDescriptionPair(Grid.Int(t, cols, "bak_id", i), Grid.String(t, cols, "bak_obszar", i) + " - " + Grid.String(t, cols, "bak_nazwa", i)));
-                    if (Grid.Int(t, cols, "bak_id", i) == BAK_ID) cmbKategoria.SelectedIndex = i;
-                }
+            frmBazaSprzet.WypelnijKategorie(cmbKategoria, BAK_ID);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
