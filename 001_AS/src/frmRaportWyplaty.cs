@@ -80,12 +80,12 @@ namespace AS
             if (t != null)
                 for (int i = 0; i <= t.GetUpperBound(0); i++)
                 {
-                    kwota += Convert.ToDouble(Grid.Kwota(t, n, "dok_kwota", i));
-                    koszt += Convert.ToDouble(Grid.Kwota(t, n, "lip_koszt", i));
+                    double k = Convert.ToDouble(Grid.Kwota(t, n, "dok_kwota", i)), ko = Convert.ToDouble(Grid.Kwota(t, n, "lip_koszt", i));
+                    kwota += k;
+                    koszt += ko;
                     dt.Rows.Add((i + 1) + ".", Grid.String(t, n, "liw_kolrok", i).Replace("/", Ustawienia.SEPARATOR), Grid.Date(t, n, "data", i).ToShortDateString(),
                         Grid.String(t, n, "wni_nr_kolrok", i).Replace("/", Ustawienia.SEPARATOR), Grid.String(t, n, "wni_rodz", i), Grid.String(t, n, "osoba", i),
-                        Grid.String(t, n, "dok_wyk_nazwa", i), Grid.String(t, n, "dok_fv", i),
-                        Convert.ToDouble(Grid.Kwota(t, n, "dok_kwota", i)).ToString("## ### ##0.00"), Convert.ToDouble(Grid.Kwota(t, n, "lip_koszt", i)).ToString("## ### ##0.00"));
+                        Grid.String(t, n, "dok_wyk_nazwa", i), Grid.String(t, n, "dok_fv", i), k.ToString("## ### ##0.00"), ko.ToString("## ### ##0.00"));
                 }
             dt.Rows.Add("", "", "", "", "", "", "", "RAZEM:", kwota.ToString("## ### ##0.00"), koszt.ToString("## ### ##0.00"));
             return dt;
