@@ -7,8 +7,7 @@ namespace AS
 {
     /// <summary>
     /// Adds (ID = 0) or edits one entry of slowniki; opened by frmSlowniki. KAT is the category
-    /// offered for a new entry and, after a save, the category of the saved one. Returns
-    /// DialogResult.Yes after a save.
+    /// offered for a new entry. Returns DialogResult.Yes after a save.
     /// </summary>
     public partial class frmSlownikiDodaj : Form
     {
@@ -93,9 +92,8 @@ namespace AS
 
         private void Zapisz()
         {
-            KAT = cmbKategoria.Text.Trim();
             MySqlParameter[] p = {
-                new MySqlParameter("@slo_kat", KAT),
+                new MySqlParameter("@slo_kat", cmbKategoria.Text.Trim()),
                 new MySqlParameter("@slo_opis", txtOpis.Text.Trim()),
                 new MySqlParameter("@slo_akt", chAktywna.Checked ? 1 : 0) };
             if (ID > 0) DBConnMySQL.Update("UPDATE slowniki SET slo_kat=@slo_kat, slo_opis=@slo_opis, slo_akt=@slo_akt WHERE slo_id=" + ID, p);
