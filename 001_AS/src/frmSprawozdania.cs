@@ -19,8 +19,8 @@ namespace AS
         private static readonly string[] ZADANIA = { "A1", "A2", "B1", "B2", "C1", "C2", "C3", "C4", "D", "M2" };
 
         /// <summary>What column 12 counts, in the order of the settings screen's list (spraw_zal1_kol16).</summary>
-        internal static readonly string[] KOL12 = { "decyzje + rezerwacje", "rezerwacje", "decyzje", "decyzje + rezerwacje + zapotrzebowanie",
-            "decyzje lub (rezerwacje + zapotrzebowanie <jeśli brak decyzji>)" };
+        internal static readonly string[] KOL12 = { LogiS.Opcje._Zal1Kol16dr, LogiS.Opcje._Zal1Kol16r, LogiS.Opcje._Zal1Kol16d,
+            LogiS.Opcje._Zal1Kol16drz, LogiS.Opcje._Zal1Kol16dlrz };
 
         private SaveFileDialog dlgSave = new SaveFileDialog();
 
