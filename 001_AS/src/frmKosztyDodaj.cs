@@ -46,7 +46,7 @@ namespace AS
             if (ID > 0)
             {
                 string[] pola;
-                object[] w = DBConnMySQL.SelectRowCN("SELECT * FROM koszty WHERE ksz_id=" + ID, out pola);
+                object[] w = DBConnMySQL.SelectRowCN("SELECT * FROM koszty WHERE ksz_id=@id", out pola, new MySqlParameter("@id", ID));
                 if (w == null) return;
                 cmbRodzaj.SelectedIndex = Grid.Int(w, pola, "ksz_rodzaj") - 1;
                 dtpData.Value = Grid.Date(w, pola, "ksz_data");

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using MySql.Data.MySqlClient;
 using MySql.Lib;
 
 namespace AS
@@ -91,13 +92,13 @@ namespace AS
             Dictionary<string, decimal> wnioskowane = new Dictionary<string, decimal>();
             Dictionary<string, decimal> plan = new Dictionary<string, decimal>();
             string[] pola;
-            object[,] tab = DBConnMySQL.SelectTabCN("SELECT wni_rodz, COUNT(*) AS ile, IFNULL(SUM(wni_prz_kwota),0) AS kwota FROM wnioski WHERE YEAR(wni_data_rok)=" + rok + " GROUP BY wni_rodz", out pola);
+            object[,] tab = DBConnMySQL.SelectTabCN("SELECT wni_rodz, COUNT(*) AS ile, IFNULL(SUM(wni_prz_kwota),0) AS kwota FROM wnioski WHERE YEAR(wni_data_rok)=@rok GROUP BY wni_rodz", out pola, new MySqlParameter("@rok", dtpRok.Value.Year));
             for (int i = 0; tab != null && i <= tab.GetUpperBound(0); i++)
             {
                 ile[tab[i, 0].ToString()] = Convert.ToInt32(tab[i, 1]);
                 wnioskowane[tab[i, 0].ToString()] = Convert.ToDecimal(tab[i, 2]);
             }
-            tab = DBConnMySQL.SelectTabCN("SELECT pla_rodzaj, pla_srodki FROM plan WHERE pla_rok=" + rok, out pola);
+            tab = DBConnMySQL.SelectTabCN("SELECT pla_rodzaj, pla_srodki FROM plan WHERE pla_rok=@rok", out pola, new MySqlParameter("@rok", dtpRok.Value.Year));
             for (int i = 0; tab != null && i <= tab.GetUpperBound(0); i++)
                 plan[tab[i, 0].ToString()] = Convert.ToDecimal(tab[i, 1]);
 

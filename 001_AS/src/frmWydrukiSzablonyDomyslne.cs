@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using MySql.Data.MySqlClient;
 using MySql.Lib;
 
 namespace AS
@@ -62,7 +63,7 @@ namespace AS
             if (dgSzablony.CurrentRow != null)
             {
                 string[] kolumny;
-                object[] dane = DBConnMySQL.SelectRowCN("SELECT wyd_tresc FROM wydruki_szablony WHERE wyd_id=" + Grid.Int(dgSzablony, "wyd_id"), out kolumny);
+                object[] dane = DBConnMySQL.SelectRowCN("SELECT wyd_tresc FROM wydruki_szablony WHERE wyd_id=@id", out kolumny, new MySqlParameter("@id", Grid.Int(dgSzablony, "wyd_id")));
                 if (dane != null) Conv.StrToMs(Grid.String(dane, kolumny, "wyd_tresc")).WriteTo(opcje.Dokument);
             }
             opcje.Tryb = Edytor.Opcje.Tryby.Dokument;

@@ -57,7 +57,7 @@ namespace AS
             if (ID > 0)
             {
                 string[] kolumny;
-                object[] dane = DBConnMySQL.SelectRowCN("SELECT * FROM wydruki_wzory WHERE wyd_id=" + ID.ToString(), out kolumny);
+                object[] dane = DBConnMySQL.SelectRowCN("SELECT * FROM wydruki_wzory WHERE wyd_id=@id", out kolumny, new MySqlParameter("@id", ID));
                 txtNazwa.Text = Grid.String(dane, kolumny, "wyd_nazwa");
                 MemoryStream dokument = Conv.StrToMs(Grid.String(dane, kolumny, "wyd_tresc"));
                 dokument.WriteTo(opcje.Dokument);
@@ -87,10 +87,11 @@ namespace AS
 
             MySqlParameter[] p = {
                 new MySqlParameter("@wyd_nazwa", txtNazwa.Text.Trim()),
-                new MySqlParameter("@wyd_tresc", Conv.MsToStr(ed.Czytaj())) };
+                new MySqlParameter("@wyd_tresc", Conv.MsToStr(ed.Czytaj())),
+                new MySqlParameter("@id", ID) };
             if (ID > 0)
             {
-                DBConnMySQL.Update("UPDATE wydruki_wzory SET wyd_nazwa=@wyd_nazwa, wyd_tresc=@wyd_tresc WHERE wyd_id=" + ID, p);
+                DBConnMySQL.Update("UPDATE wydruki_wzory SET wyd_nazwa=@wyd_nazwa, wyd_tresc=@wyd_tresc WHERE wyd_id=@id", p);
                 Logi.AktWydruk(LOG_ID, ID, Logi.Rodzaj.WydrukiWzory, txtNazwa.Text.Trim());
             }
             else
