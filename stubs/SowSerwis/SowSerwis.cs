@@ -70,7 +70,6 @@ namespace SowSerwis
         readonly HashSet<string> sesje = new HashSet<string>();
         readonly Dictionary<string, MethodInfo> operacje = new Dictionary<string, MethodInfo>();
         HttpListener sluchacz;
-        Thread watek;
 
         public Serwer(Dane dane)
         {
@@ -89,8 +88,7 @@ namespace SowSerwis
             sluchacz = new HttpListener();
             sluchacz.Prefixes.Add(adres);
             sluchacz.Start();
-            watek = new Thread(Obsluguj) { IsBackground = true };
-            watek.Start();
+            new Thread(Obsluguj) { IsBackground = true }.Start();
             return adres;
         }
 
