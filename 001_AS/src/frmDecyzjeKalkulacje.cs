@@ -51,7 +51,7 @@ namespace AS
         private void DodajWiersz(string k)
         {
             string[] T = k.Split('$');
-            string rodzaj = T[1] == "1" ? "opłata za naukę" : T[1] == "2" ? "przewód doktorski" : "koszty kształcenia";
+            string rodzaj = T[1] == "1" ? LogiS.Kalkulacje._OplataZaNauke : T[1] == "2" ? LogiS.Kalkulacje._PrzewodDoktorski : LogiS.Kalkulacje._KosztyKsztalcenia;
             object nazwa = DBConnMySQL.SelectFld("SELECT prz_szk_nazwa FROM przedmioty_m2 WHERE prz_id=" + Convert.ToInt32(T[0].Substring(3)));
             double kwota = Convert.ToDouble(T[2]), zw = Convert.ToDouble(T[3]);
             dgKalkulacje.Rows.Add(k, (nazwa == null ? "" : nazwa.ToString()) + " (" + rodzaj + ")", kwota.ToString("0.00"), zw.ToString("0.00"), (kwota + zw).ToString("0.00"));
