@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MySql.Data.MySqlClient;
 using MySql.Lib;
 
 namespace AS
@@ -76,8 +75,8 @@ namespace AS
             object[,] t = DBConnMySQL.SelectTabCN(
                 "SELECT wni_id, prz_data, wni_rodz, wni_nr_kolrok, prz_opis, prz_akt, " +
                 "IF(wni_dz_nazwisko!='', CONCAT(wni_dz_nazwisko,' ',wni_dz_imie), CONCAT(wni_wn_nazwisko,' ',wni_wn_imie)) AS wni " +
-                "FROM przypominacz, wnioski WHERE prz_poz_id=wni_id" + (chAktywne.Checked ? " AND prz_akt=@akt" : "") +
-                " ORDER BY prz_data, wni_id", out kol, new MySqlParameter("@akt", 1));
+                "FROM przypominacz, wnioski WHERE prz_poz_id=wni_id" + (chAktywne.Checked ? " AND prz_akt=1" : "") +
+                " ORDER BY prz_data, wni_id", out kol);
             if (t != null)
             {
                 for (int i = 0; i <= t.GetUpperBound(0); i++) t[i, 1] = Grid.Date(t, kol, "prz_data", i).ToShortDateString();
