@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using MySql.Lib;
@@ -79,7 +78,7 @@ namespace AS
             cmbPrzedmiot.Visible = !m2;
             if (m2)
             {
-                foreach (string rekord in (KALK ?? "").Split('@'))
+                foreach (string rekord in KALK.Split('@'))
                 {
                     string[] pola = rekord.Split('$');
                     if (pola.Length < 2 || !pola[0].StartsWith("ID:") || !SprawdzDane.IntOK(pola[0].Substring(3))) continue;
