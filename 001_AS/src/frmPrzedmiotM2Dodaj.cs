@@ -204,7 +204,6 @@ namespace AS
             else dr = MessageBox.Show("Dodać przedmiot wniosku?", "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dr != DialogResult.Yes) return;
 
-            Sumuj();
             List<MySqlParameter> p = new List<MySqlParameter>();
             string q = "";
             Action<string, object> pole = (kol, war) =>
