@@ -16,15 +16,11 @@ namespace AS.Tests
     public class AdminTests : IDisposable
     {
         readonly string baza;
-        readonly CultureInfo kulturaPrzed = Thread.CurrentThread.CurrentCulture;
+        readonly CultureInfo kulturaPrzed;
 
         public AdminTests()
         {
-            // The regional settings the program sets in Program.Main.
-            CultureInfo kultura = new CultureInfo("pl-PL");
-            kultura.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
-            kultura.DateTimeFormat.DateSeparator = "-";
-            Thread.CurrentThread.CurrentCulture = kultura;
+            kulturaPrzed = TestDb.KulturaProgramu();
 
             baza = TestDb.Nowa("as_test_admin");
             DaneProgramu.Zapisz(71, "AS", "tl_as", new string[1]);

@@ -10,6 +10,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static AS.Tests.Formy;
 
 namespace AS.Tests
 {
@@ -23,12 +24,7 @@ namespace AS.Tests
         public DokumentyTests()
         {
             baza = TestDb.Nowa("as_t_docs");
-            // As Program.Main: Polish culture with the short date yyyy-MM-dd.
-            kultura = Thread.CurrentThread.CurrentCulture;
-            CultureInfo pl = new CultureInfo("pl-PL");
-            pl.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
-            pl.DateTimeFormat.DateSeparator = "-";
-            Thread.CurrentThread.CurrentCulture = pl;
+            kultura = TestDb.KulturaProgramu();
             Uzytkownik.ID = 1;
             Uzytkownik.Login = "admin";
             Uzytkownik.Nazwa = "Administrator";
@@ -52,16 +48,6 @@ namespace AS.Tests
         }
 
         // ---- helpers ----
-
-        static T P<T>(object o, string nazwa)
-        {
-            return (T)o.GetType().GetField(nazwa, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void Wywolaj(object o, string metoda)
-        {
-            o.GetType().GetMethod(metoda, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
-        }
 
         object Sql(string sql)
         {

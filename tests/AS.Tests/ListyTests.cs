@@ -12,6 +12,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static AS.Tests.Formy;
 
 namespace AS.Tests
 {
@@ -25,12 +26,7 @@ namespace AS.Tests
         public ListyTests()
         {
             baza = TestDb.Nowa("as_t_listy");
-            // As Program.Main: Polish culture with the short date yyyy-MM-dd.
-            kultura = Thread.CurrentThread.CurrentCulture;
-            CultureInfo pl = new CultureInfo("pl-PL");
-            pl.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
-            pl.DateTimeFormat.DateSeparator = "-";
-            Thread.CurrentThread.CurrentCulture = pl;
+            kultura = TestDb.KulturaProgramu();
             Uzytkownik.ID = 1;
             Uzytkownik.Login = "admin";
             Uzytkownik.UPR_LISTY_DODAJ = true;
@@ -48,11 +44,6 @@ namespace AS.Tests
         }
 
         // ---- helpers ----
-
-        static T P<T>(object o, string nazwa)
-        {
-            return (T)o.GetType().GetField(nazwa, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
 
         static void Wywolaj(object o, string metoda, object nadawca = null)
         {

@@ -1,4 +1,5 @@
-// Dialog helpers shared by several test classes (others keep an Okna of their own, with other rules).
+// Dialog helpers shared by several test classes (others keep an Okna of their own, with other rules), and the
+// helpers that reach the forms' private members and grids.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -107,6 +108,42 @@ namespace AS.Tests
                 akcja();
             }
             return teksty;
+        }
+    }
+
+    static class Formy
+    {
+        public static T P<T>(object o, string nazwa)
+        {
+            return (T)o.GetType().GetField(nazwa, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        // Without arguments the method is called as an event handler, with (null, EventArgs.Empty).
+        public static object Wywolaj(object o, string metoda, params object[] arg)
+        {
+            return o.GetType().GetMethod(metoda, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(o, arg.Length > 0 ? arg : new object[] { null, EventArgs.Empty });
+        }
+
+        public static T Otworz<T>() where T : Form, new()
+        {
+            var f = new T();
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        public static List<string> Kolumna(DataGridView g, string kol)
+        {
+            var l = new List<string>();
+            for (int i = 0; i < g.RowCount; i++) l.Add(g[kol, i].Value.ToString());
+            return l;
+        }
+
+        public static void Wybierz(DataGridView g, string kol, string wartosc)
+        {
+            for (int i = 0; i < g.RowCount; i++)
+                if (g[kol, i].Value.ToString() == wartosc) g.CurrentCell = g[1, i];
         }
     }
 }

@@ -13,6 +13,7 @@ using System.Threading;
 using System.Windows.Forms;
 using MySql.Lib;
 using Xunit;
+using static AS.Tests.Formy;
 
 namespace AS.Tests
 {
@@ -20,16 +21,12 @@ namespace AS.Tests
     {
         static readonly string Zrodlo = "as_t_pcpr_src" + TestDb.Sufiks;
         readonly string baza;
-        readonly CultureInfo kultura = Thread.CurrentThread.CurrentCulture;
+        readonly CultureInfo kultura;
         readonly List<string> pliki = new List<string>();
 
         public PcprTests()
         {
-            // As Program.Main: Polish culture with the short date yyyy-MM-dd.
-            CultureInfo pl = new CultureInfo("pl-PL");
-            pl.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
-            pl.DateTimeFormat.DateSeparator = "-";
-            Thread.CurrentThread.CurrentCulture = pl;
+            kultura = TestDb.KulturaProgramu();
             baza = TestDb.Nowa("as_t_pcpr");
             Uzytkownik.ID = 1;
             Uzytkownik.Login = "admin";
@@ -121,11 +118,6 @@ namespace AS.Tests
 
         // ---- helpers ----
 
-        static T P<T>(object o, string nazwa)
-        {
-            return (T)o.GetType().GetField(nazwa, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         static void Wywolaj(object o, string metoda)
         {
             try
@@ -136,14 +128,6 @@ namespace AS.Tests
             {
                 throw e.InnerException;
             }
-        }
-
-        static T Otworz<T>() where T : Form, new()
-        {
-            var f = new T();
-            f.Show();
-            Application.DoEvents();
-            return f;
         }
 
         object Sql(string sql) { return TestDb.Skalar(baza, sql); }
@@ -255,8 +239,7 @@ namespace AS.Tests
 
             var r = Otworz<frmWnioskodawcy>();
             var g = P<DataGridView>(r, "dgWnioskodawcy");
-            var w = new List<string>();
-            for (int i = 0; i < g.RowCount; i++) w.Add(g["wni", i].Value.ToString());
+            var w = Kolumna(g, "wni");
             Assert.Equal(new[] { "Kowalski Jan", "Lis Zosia", "Nowak Anna" }, w.OrderBy(s => s));
         }
 

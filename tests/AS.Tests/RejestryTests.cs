@@ -3,16 +3,15 @@
 // dictionaries (frmSlowniki/frmSlownikiDodaj, read by Slownik). The forms are driven through their own handlers
 // (needs a display); message boxes are answered and dialogs filled by a timer that runs inside their modal loops.
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraTab;
 using DevExpress.XtraTab.ViewInfo;
 using MySql.Lib;
 using Xunit;
+using static AS.Tests.Formy;
 
 namespace AS.Tests
 {
@@ -24,12 +23,7 @@ namespace AS.Tests
         public RejestryTests()
         {
             baza = TestDb.Nowa("as_test_rejestry");
-            // As Program.Main: Polish culture with the short date yyyy-MM-dd.
-            kultura = Thread.CurrentThread.CurrentCulture;
-            CultureInfo pl = new CultureInfo("pl-PL");
-            pl.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
-            pl.DateTimeFormat.DateSeparator = "-";
-            Thread.CurrentThread.CurrentCulture = pl;
+            kultura = TestDb.KulturaProgramu();
             Uzytkownik.ID = 1;
             Uzytkownik.Login = "admin";
             Uzytkownik.Nazwa = "Administrator";
@@ -54,43 +48,11 @@ namespace AS.Tests
 
         // ---- helpers ----
 
-        static T P<T>(object o, string nazwa)
-        {
-            return (T)o.GetType().GetField(nazwa, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static object Wywolaj(object o, string metoda, params object[] arg)
-        {
-            MethodInfo m = o.GetType().GetMethod(metoda, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
-            return m.Invoke(o, m.GetParameters().Length == 0 ? null : arg.Length > 0 ? arg : new object[] { null, EventArgs.Empty });
-        }
-
         static void Tekst(Form f, string pole, string wartosc) { P<TextBox>(f, pole).Text = wartosc; }
         static void Zaznacz(Form f, string pole) { P<ButtonBase>(f, pole).GetType().GetProperty("Checked").SetValue(P<ButtonBase>(f, pole), true); }
 
         object Sql(string sql) { return TestDb.Skalar(baza, sql); }
         long Licz(string sql) { return Convert.ToInt64(Sql(sql)); }
-
-        static T Otworz<T>() where T : Form, new()
-        {
-            var f = new T();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        static List<string> Kolumna(DataGridView g, string kol)
-        {
-            var l = new List<string>();
-            for (int i = 0; i < g.RowCount; i++) l.Add(g[kol, i].Value.ToString());
-            return l;
-        }
-
-        static void Wybierz(DataGridView g, string kol, string wartosc)
-        {
-            for (int i = 0; i < g.RowCount; i++)
-                if (g[kol, i].Value.ToString() == wartosc) g.CurrentCell = g[1, i];
-        }
 
         // A record put straight into a table (the program's non-strict SQL mode fills the other columns).
         int Wstaw(string tabela, string klucz, string wartosci)

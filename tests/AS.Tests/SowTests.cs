@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using SowSerwis;
 using Xunit;
+using static AS.Tests.Formy;
 
 namespace AS.Tests
 {
@@ -28,11 +29,7 @@ namespace AS.Tests
         public SowTests()
         {
             baza = TestDb.Nowa("as_t_sow");
-            kultura = Thread.CurrentThread.CurrentCulture;
-            CultureInfo pl = new CultureInfo("pl-PL");
-            pl.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
-            pl.DateTimeFormat.DateSeparator = "-";
-            Thread.CurrentThread.CurrentCulture = pl;
+            kultura = TestDb.KulturaProgramu();
             Uzytkownik.ID = 1;
             Uzytkownik.Login = "admin";
             Uzytkownik.Nazwa = "Administrator";
@@ -62,17 +59,6 @@ namespace AS.Tests
         }
 
         // ---- helpers ----
-
-        static T P<T>(object o, string nazwa)
-        {
-            return (T)o.GetType().GetField(nazwa, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static object Wywolaj(object o, string metoda, params object[] argumenty)
-        {
-            return o.GetType().GetMethod(metoda, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(o, argumenty.Length > 0 ? argumenty : new object[] { null, EventArgs.Empty });
-        }
 
         object Sql(string sql)
         {

@@ -4,6 +4,7 @@
 // Every test class then gets its own copy of that database.
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Threading;
 using MySql.Data.MySqlClient;
@@ -25,6 +26,18 @@ namespace AS.Tests
         static bool gotowy;
 
         static string Env(string n, string d) { return Environment.GetEnvironmentVariable(n) ?? d; }
+
+        // The regional settings the program sets in Program.Main (pl-PL with the short date yyyy-MM-dd); returns the
+        // culture they replace.
+        public static CultureInfo KulturaProgramu()
+        {
+            CultureInfo przed = Thread.CurrentThread.CurrentCulture;
+            CultureInfo pl = new CultureInfo("pl-PL");
+            pl.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
+            pl.DateTimeFormat.DateSeparator = "-";
+            Thread.CurrentThread.CurrentCulture = pl;
+            return przed;
+        }
 
         public static string KatalogProgramu
         {

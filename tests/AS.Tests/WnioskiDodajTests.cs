@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static AS.Tests.Formy;
 
 namespace AS.Tests
 {
@@ -20,12 +21,7 @@ namespace AS.Tests
         public WnioskiDodajTests()
         {
             baza = TestDb.Nowa("as_test_wnioskidodaj");
-            // As Program.Main: Polish culture with the short date yyyy-MM-dd.
-            kultura = Thread.CurrentThread.CurrentCulture;
-            CultureInfo pl = new CultureInfo("pl-PL");
-            pl.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
-            pl.DateTimeFormat.DateSeparator = "-";
-            Thread.CurrentThread.CurrentCulture = pl;
+            kultura = TestDb.KulturaProgramu();
             Uzytkownik.ID = 1;
             Uzytkownik.Login = "admin";
             Uzytkownik.Nazwa = "Administrator";
@@ -46,16 +42,6 @@ namespace AS.Tests
         }
 
         // ---- helpers ----
-
-        static T P<T>(object o, string nazwa)
-        {
-            return (T)o.GetType().GetField(nazwa, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void Wywolaj(object o, string metoda)
-        {
-            o.GetType().GetMethod(metoda, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
-        }
 
         object Sql(string sql)
         {
@@ -320,7 +306,7 @@ namespace AS.Tests
                 Wywolaj(f, "btnWyplaty_Click");
             widziane.Add(lista);
 
-            string wyplaty = (string)f.GetType().GetField("WYPLATY", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            string wyplaty = P<string>(f, "WYPLATY");
             Assert.Equal("2030-01-15@50,50@@@@$2030-03-01@100,00@@@@", wyplaty);
             Assert.Contains(": 2\n", P<Button>(f, "btnWyplaty").Text);
             Assert.Contains("100,00", P<Button>(f, "btnWyplaty").Text);

@@ -14,6 +14,7 @@ using DevExpress.XtraTab.ViewInfo;
 using MySql.Data.MySqlClient;
 using MySql.Lib;
 using Xunit;
+using static AS.Tests.Formy;
 
 namespace AS.Tests
 {
@@ -27,12 +28,7 @@ namespace AS.Tests
         public WnioskiTests()
         {
             baza = TestDb.Nowa("as_test_wnioski");
-            // As Program.Main: Polish culture with the short date yyyy-MM-dd.
-            kultura = Thread.CurrentThread.CurrentCulture;
-            CultureInfo pl = new CultureInfo("pl-PL");
-            pl.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
-            pl.DateTimeFormat.DateSeparator = "-";
-            Thread.CurrentThread.CurrentCulture = pl;
+            kultura = TestDb.KulturaProgramu();
             Uzytkownik.ID = 1;
             Uzytkownik.Login = "admin";
             Uzytkownik.Nazwa = "Administrator";
@@ -58,17 +54,6 @@ namespace AS.Tests
         {
             foreach (FieldInfo f in typeof(Uzytkownik).GetFields().Where(x => x.Name.StartsWith("UPR_WNIOSKI_") && x.Name != "UPR_WNIOSKI_DODAJ" && x.Name != "UPR_WNIOSKI_USUN"))
                 f.SetValue(null, f.Name.EndsWith("_PODGLAD") ? podglad : pelne);
-        }
-
-        static T P<T>(object o, string nazwa)
-        {
-            return (T)o.GetType().GetField(nazwa, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void Wywolaj(object o, string metoda, params object[] arg)
-        {
-            o.GetType().GetMethod(metoda, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(o, arg.Length > 0 ? arg : new object[] { null, EventArgs.Empty });
         }
 
         object Sql(string sql)
@@ -104,19 +89,6 @@ namespace AS.Tests
         }
 
         static DataGridView Lista(frmWnioski f) { return P<DataGridView>(f, "dgWnioski"); }
-
-        static List<string> Kolumna(DataGridView g, string kol)
-        {
-            var l = new List<string>();
-            for (int i = 0; i < g.RowCount; i++) l.Add(g[kol, i].Value.ToString());
-            return l;
-        }
-
-        static void Wybierz(DataGridView g, string kol, string wartosc)
-        {
-            for (int i = 0; i < g.RowCount; i++)
-                if (g[kol, i].Value.ToString() == wartosc) g.CurrentCell = g[1, i];
-        }
 
         // Answers message boxes (collecting their texts; Yes when the text starts with one of the given words) and
         // runs a script on each other dialog that opens while it is in use (recording its type and Text).

@@ -12,6 +12,8 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static AS.Tests.Dialogi;
+using static AS.Tests.Formy;
 
 namespace AS.Tests
 {
@@ -25,11 +27,7 @@ namespace AS.Tests
         public WydrukiTests()
         {
             baza = TestDb.Nowa("as_t_wydruki");
-            kultura = Thread.CurrentThread.CurrentCulture;
-            CultureInfo pl = new CultureInfo("pl-PL");
-            pl.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
-            pl.DateTimeFormat.DateSeparator = "-";
-            Thread.CurrentThread.CurrentCulture = pl;
+            kultura = TestDb.KulturaProgramu();
             Uzytkownik.ID = 1;
             Uzytkownik.Login = "admin";
             Uzytkownik.UPR_WYDRUKI = true;
@@ -54,11 +52,6 @@ namespace AS.Tests
         }
 
         // ---- helpers ----
-
-        static T P<T>(object o, string nazwa)
-        {
-            return (T)o.GetType().GetField(nazwa, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
 
         static void Zdarzenie(object o, string nazwa)
         {
@@ -111,45 +104,6 @@ namespace AS.Tests
         static void Wybierz(ComboBox c, string poczatek)
         {
             c.SelectedIndex = Enumerable.Range(0, c.Items.Count).First(i => c.Items[i].ToString().StartsWith(poczatek));
-        }
-
-        /// <summary>
-        /// Runs the action while a timer answers the modal windows it opens, in order: a message box by the button with
-        /// the given caption, a file dialog ("plik:path") by typing the path. Returns the message box texts.
-        /// </summary>
-        static List<string> Odpowiadaj(Action akcja, params string[] odpowiedzi)
-        {
-            List<string> teksty = new List<string>();
-            Queue<string> kolejka = new Queue<string>(odpowiedzi);
-            HashSet<Form> obsluzone = new HashSet<Form>();
-            using (System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 })
-            {
-                t.Tick += (s, e) =>
-                {
-                    foreach (Form okno in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!okno.Modal || obsluzone.Contains(okno) || okno.GetType().Namespace == "AS") continue;
-                        obsluzone.Add(okno);
-                        widziane.Add(okno);
-                        string odp = kolejka.Count > 0 ? kolejka.Dequeue() : "?";
-                        List<Control> kontrolki = okno.Controls.Cast<Control>().ToList();
-                        if (okno.GetType().Name == "MessageBoxForm")
-                            teksty.Add(string.Join(" ", okno.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                                .Where(p => p.FieldType == typeof(string)).Select(p => (string)p.GetValue(okno))));
-                        if (odp.StartsWith("plik:"))
-                        {
-                            kontrolki.First(c => c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown).Text = odp.Substring(5);
-                            odp = kontrolki.OfType<Button>().Any(c => c.Text.Replace("&", "") == "Save") ? "Save" : "Open";
-                        }
-                        Button b = kontrolki.OfType<Button>().FirstOrDefault(c => c.Text.Replace("&", "") == odp);
-                        if (b != null) b.PerformClick();
-                        else okno.Close();
-                    }
-                };
-                t.Start();
-                akcja();
-            }
-            return teksty;
         }
 
         // ---- one test per job ----
