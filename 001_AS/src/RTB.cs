@@ -16,7 +16,7 @@ namespace AS
                 rtb.SelectedText += "\n";
             }
             rtb.SelectionColor = Interfejs.Kol.RtbHeader;
-            rtb.SelectionFont = new Font(rtb.SelectionFont.FontFamily, rtb.SelectionFont.Size, FontStyle.Regular);
+            rtb.SelectionFont = new Font(rtb.SelectionFont.FontFamily, rtb.Font.Size, FontStyle.Regular);
             rtb.SelectedText += Tekst + "\n";
         }
 
@@ -25,7 +25,7 @@ namespace AS
             rtb.SelectionIndent = 5;
             rtb.SelectionColor = Interfejs.Kol.RtbTxt;
             if(kolor.Length > 0) rtb.SelectionColor = kolor[0];
-            rtb.SelectionFont = new Font(rtb.SelectionFont.FontFamily, rtb.SelectionFont.Size, FontStyle.Bold);
+            rtb.SelectionFont = new Font(rtb.SelectionFont.FontFamily, rtb.Font.Size, FontStyle.Bold);
             rtb.SelectedText += Tekst + "\n";
         }
 
@@ -33,7 +33,7 @@ namespace AS
         {
             rtb.SelectionIndent = 5;
             rtb.SelectionColor = Interfejs.Kol.RtbTxt;
-            rtb.SelectionFont = new Font(rtb.SelectionFont.FontFamily, rtb.SelectionFont.Size, FontStyle.Regular);
+            rtb.SelectionFont = new Font(rtb.SelectionFont.FontFamily, rtb.Font.Size, FontStyle.Regular);
             rtb.SelectedText += Tekst + "\n";
         }
 
