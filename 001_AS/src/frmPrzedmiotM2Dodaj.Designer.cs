@@ -1179,15 +1179,15 @@ namespace AS
             // labDodProc
             // 
             this.labDodProc.AutoSize = true;
-            this.labDodProc.Location = new Point(790, 41);
+            this.labDodProc.Location = new Point(780, 20);
             this.labDodProc.Name = "labDodProc";
             this.labDodProc.Text = "Dodatki:";
             // 
             // txtDodProc
             // 
-            this.txtDodProc.Location = new Point(880, 38);
+            this.txtDodProc.Location = new Point(780, 38);
             this.txtDodProc.Name = "txtDodProc";
-            this.txtDodProc.Size = new Size(100, 20);
+            this.txtDodProc.Size = new Size(120, 20);
             this.txtDodProc.TextAlign = HorizontalAlignment.Right;
             this.txtDodProc.ReadOnly = true;
             this.txtDodProc.TabStop = false;
@@ -1195,15 +1195,15 @@ namespace AS
             // labRazem
             // 
             this.labRazem.AutoSize = true;
-            this.labRazem.Location = new Point(790, 65);
+            this.labRazem.Location = new Point(780, 68);
             this.labRazem.Name = "labRazem";
             this.labRazem.Text = "Kwota obliczona:";
             // 
             // txtRazem
             // 
-            this.txtRazem.Location = new Point(880, 62);
+            this.txtRazem.Location = new Point(780, 86);
             this.txtRazem.Name = "txtRazem";
-            this.txtRazem.Size = new Size(100, 20);
+            this.txtRazem.Size = new Size(120, 20);
             this.txtRazem.TextAlign = HorizontalAlignment.Right;
             this.txtRazem.ReadOnly = true;
             this.txtRazem.TabStop = false;
