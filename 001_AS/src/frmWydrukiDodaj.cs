@@ -2139,7 +2139,7 @@
           }
 
           oED.Tryb = Edytor.Opcje.Tryby.edytowanie_WORD;
-          oED.Format = Edytor.Opcje.Formaty.ascii;
+          oED.Format = Edytor.Opcje.Formaty.HTML;
           oED.Zmienne = zmienne;
           oED.Zamiana = zamiana;
           oED.AutoZamiana = true;
