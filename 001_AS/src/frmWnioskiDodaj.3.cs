@@ -290,7 +290,7 @@ namespace AS
                 // stored value.
                 RODZ = Grid.String(row, kol, "wni_rodz");
                 txtNrPrz.Text = Grid.String(row, kol, "wni_nr_prz");
-                txtNrKol.Text = Grid.String(row, kol, "wni_nr_kol");
+                txtNrKol.Text = SOW_NOWY ? "auto" : Grid.String(row, kol, "wni_nr_kol");
                 txtNrRok.Text = Grid.String(row, kol, "wni_nr_rok");
                 dtpData.Value = Grid.Date(row, kol, "wni_data");
                 // The year box is ticked when the year date falls in an earlier year than the

@@ -21,7 +21,7 @@ namespace AS
             // sprawdz dane wymagane
             string d = "";                                                              // numer
             if (ID == 0 && !SprawdzDane.IntOK(txtNrKol.Text) && txtNrKol.Text != "auto") d += "- Numer\n";
-            else if (ID > 0 && !SprawdzDane.IntOK(txtNrKol.Text)) d += "- Numer\n";
+            else if (ID > 0 && !SprawdzDane.IntOK(txtNrKol.Text) && !(SOW_NOWY && txtNrKol.Text == "auto")) d += "- Numer\n";
             else if (!SprawdzDane.IntOK(txtNrRok.Text)) d += "- Numer\n";
             else
             {
@@ -792,6 +792,7 @@ namespace AS
                     if (txtNrKol.Text == "auto")
                     {
                         txtNrKol.Text = nr.ToString();
+                        txtNrRok.Text = rok.ToString();
                         if (!NUM_OSOBNA_WN) DBConnMySQL.Update("UPDATE numeracja SET num_nr=" + (nr + 1) + " WHERE num_rodzaj='W'");
                         else
                         {

@@ -199,6 +199,46 @@ namespace AS.Tests
             Assert.Equal("Pobrano", dg[7, 0].FormattedValue);
         }
 
+        // Issue 17: an imported application is numbered on its first save as a new one ("auto"), not kept at 0.
+        [Fact]
+        public void ZaimportowaneWnioskiPoZapisieDostajaKolejneNumeryZNumeracji()
+        {
+            TestDb.Wykonaj(baza, "UPDATE numeracja SET num_nr=7 WHERE num_rodzaj='A1'");
+            var f = Pobierz(new DateTime(2025, 3, 1));
+            var dg = P<DataGridView>(f, "dgSow");
+            var numery = new List<string>();
+            foreach (int wiersz in new[] { 0, 1 })
+            {
+                dg.CurrentCell = dg[0, wiersz];
+                using (new Okna("Importować", "Zapisać", "Zamknąć").Gdy<frmWnioskiDodaj>(w =>
+                {
+                    numery.Add(w.txtNrKol.Text);
+                    w.BeginInvoke(new Action(() =>
+                    {
+                        // What the user completes before saving: the stand-in's data leave these invalid or empty.
+                        w.txtWnPesel.Text = "";
+                        w.txtRachunek.Text = "";
+                        P<CheckBox>(w, "chWnAdres").Checked = false;
+                        P<CheckBox>(w, "chPrzycz05").Checked = false;
+                        P<RadioButton>(w, "radGospS").Checked = true;
+                        P<ComboBox>(w, "cmbStatus1").SelectedIndex = 1;
+                        // Saved twice, with "Zapisz wniosek" and then OK: the second save keeps the number given.
+                        Wywolaj(w, "btnZapisz_Click");
+                        Wywolaj(w, "btnOK_Click");
+                        if (w.Visible) w.Close();
+                    }));
+                }))
+                    Wywolaj(f, "btnImportuj_Click");
+            }
+
+            string rok = Sql("SELECT num_rok FROM numeracja WHERE num_rodzaj='A1'").ToString();
+            Assert.Equal("7/" + rok, Sql("SELECT wni_nr_kolrok FROM wnioski WHERE wni_sow_id=101"));
+            Assert.Equal("8/" + rok, Sql("SELECT wni_nr_kolrok FROM wnioski WHERE wni_sow_id=102"));
+            Assert.Equal(9, Convert.ToInt32(Sql("SELECT num_nr FROM numeracja WHERE num_rodzaj='A1'")));
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM wnioski")));
+            Assert.Equal(new List<string> { "auto", "auto" }, numery);
+        }
+
         // ---- rules and error paths ----
 
         [Fact]
