@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.ServiceModel;
+using System.Threading;
 using System.Windows.Forms;
 using AS.soap;
 
@@ -32,6 +33,24 @@ namespace AS
             return klient;
         }
 
+        //+ Wywolaj
+        // Logowanie i jedna operacja usługi, bez kontekstu synchronizacji okien: pod Mono klient kończy
+        // wywołanie w krokach asynchronicznych, które z kontekstem okien czekałyby na wątek okna
+        // zajęty czekaniem na nie, i wywołanie kończyło się dopiero przekroczeniem czasu.
+        static T Wywolaj<T>(Func<servicePortTypeClient, T> operacja)
+        {
+            SynchronizationContext kontekst = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                servicePortTypeClient klient = Polacz();
+                T wynik = operacja(klient);
+                klient.Close();
+                return wynik;
+            }
+            finally { SynchronizationContext.SetSynchronizationContext(kontekst); }
+        }
+
         //+ SowPobierzListe
         // Wnioski z rejestru zadania (Wszystkie - wszystkie rejestry) złożone w okresie: miesiąc "yyyy-MM"
         // albo dzień (data krótka); wiersze w kolejności kolumn frmSowImport.
@@ -43,10 +62,8 @@ namespace AS
                 DateTime dt;
                 string filtr = DateTime.TryParseExact(okres, "yyyy-MM", CultureInfo.InvariantCulture, DateTimeStyles.None, out dt)
                     ? okres : Convert.ToDateTime(okres).ToString("yyyy-MM-dd");
-                servicePortTypeClient klient = Polacz();
                 Response odp;
-                ApplicationProcessListResult lista = klient.NSRGetApplicationProcessList(zadanie == "Wszystkie" ? "" : zadanie, new PaginationRequest(), out odp);
-                klient.Close();
+                ApplicationProcessListResult lista = Wywolaj(klient => klient.NSRGetApplicationProcessList(zadanie == "Wszystkie" ? "" : zadanie, new PaginationRequest(), out odp));
                 if (lista == null || lista.Data == null) return;
                 int lp = 0;
                 foreach (ApplicationProcess w in lista.Data)
@@ -69,11 +86,8 @@ namespace AS
         {
             try
             {
-                servicePortTypeClient klient = Polacz();
                 Response odp;
-                ApplicationData wniosek = klient.NSRGetApplication(applicationId, out odp);
-                klient.Close();
-                return wniosek;
+                return Wywolaj(klient => klient.NSRGetApplication(applicationId, out odp));
             }
             catch (Exception ex)
             {
@@ -87,10 +101,8 @@ namespace AS
         public static string SowPobierzPowiat(string districtCode, string provinceCode)
         {
             if (string.IsNullOrEmpty(districtCode) || string.IsNullOrEmpty(provinceCode)) return "";
-            servicePortTypeClient klient = Polacz();
             Response odp;
-            DistrictList lista = klient.NSRGetDistrictList(Convert.ToInt32(provinceCode), Convert.ToInt32(districtCode), out odp);
-            klient.Close();
+            DistrictList lista = Wywolaj(klient => klient.NSRGetDistrictList(Convert.ToInt32(provinceCode), Convert.ToInt32(districtCode), out odp));
             return lista != null && lista.Count > 0 ? lista[0].Name : "";
         }
 
@@ -99,10 +111,8 @@ namespace AS
         public static string SowPobierzWojewodztwo(string provinceCode)
         {
             if (string.IsNullOrEmpty(provinceCode)) return "";
-            servicePortTypeClient klient = Polacz();
             Response odp;
-            ProvinceList lista = klient.NSRGetProvinceList(Convert.ToInt32(provinceCode), out odp);
-            klient.Close();
+            ProvinceList lista = Wywolaj(klient => klient.NSRGetProvinceList(Convert.ToInt32(provinceCode), out odp));
             return lista != null && lista.Count > 0 && lista[0].Name != null ? lista[0].Name.ToLower() : "";
         }
     }
