@@ -59,7 +59,7 @@ namespace AS
             //==================================
             if (SQL.Length > 50) SQL = SQL.Substring(1);
             SQL = SQL + Convert.ToChar(e.KeyValue);
-            if (SQL.ToUpper().EndsWith("POKAZOKNOSQL"+DateTime.Now.Day+DateTime.Now.Hour))
+            if (Uzytkownik.Admin && SQL.ToUpper().EndsWith("POKAZOKNOSQL"+DateTime.Now.Day+DateTime.Now.Hour))
             {
               frmSql f = new frmSql();
               f.ShowDialog(this);

@@ -5,7 +5,7 @@ using MySql.Lib;
 namespace AS
 {
     /// <summary>
-    /// The hidden SQL console (typing POKAZOKNOSQL + day + hour on the main window): runs the
+    /// The hidden SQL console (an administrator typing POKAZOKNOSQL + day + hour on the main window): runs the
     /// typed statement; a statement that returns rows shows them in the grid.
     /// </summary>
     public partial class frmSql : Form

@@ -466,6 +466,30 @@ namespace AS.Tests
             Assert.Equal("Adm", Skalar("SELECT uzt_nazwa FROM uzytkownicy WHERE uzt_id=1"));
         }
 
+        // The console opens from the main window on POKAZOKNOSQL + day + hour, for an administrator only.
+        [Fact]
+        public void KonsolaSqlOtwieraSieTylkoAdministratorowi()
+        {
+            var main = new frmMain();
+            int otwarte = 0;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is frmSql) { otwarte++; f.Close(); return; }
+            };
+            timer.Start();
+            foreach (bool admin in new[] { false, true })
+            {
+                Uzytkownik.Admin = admin;
+                foreach (char c in "POKAZOKNOSQL" + DateTime.Now.Day + DateTime.Now.Hour)
+                    Wywolaj(main, "frmMain_KeyUp", main, new KeyEventArgs((Keys)c));
+                Assert.Equal(admin ? 1 : 0, otwarte);
+            }
+            timer.Dispose();
+            main.Dispose();
+        }
+
         // ---- licence, about ------------------------------------------------------------------------------------
 
         [Fact]
