@@ -1,5 +1,5 @@
 // Stand-in for WIALib, the Windows Image Acquisition 1.0 scripting interop (a COM library of Windows,
-// not served here). It replaces only what 003_SkanerWIA/src/SkanerWIA5.cs calls: WiaClass (constructor,
+// not served here). It replaces only what SkanerWIA/SkanerWIA5.cs calls: WiaClass (constructor,
 // Devices, Create), CollectionClass (Count, foreach), ItemClass (GetItemsFromUI, Transfer), WiaFlag and
 // WiaIntent. There is no scanner device on this machine: the stand-in offers one device, whose scan
 // (GetItemsFromUI, Transfer) hands back a blank white A4 page at 100 dpi written as a bitmap file, so the

@@ -1,8 +1,8 @@
 namespace Pliki.Properties
 {
     /// <summary>
-    /// The images 002_Pliki's Interfejs puts on its buttons. Pliki is built into AS.exe, so they
-    /// are AS's own images (one copy, in 001_AS/src/Properties/Resources.resx); the icons are the
+    /// The images Pliki's Interfejs puts on its buttons. Pliki is built into AS.exe, so they
+    /// are AS's own images (one copy, in AS/Properties/Resources.resx); the icons are the
     /// ones AS names with the "55" suffix.
     /// </summary>
     internal static class Resources
