@@ -1,4 +1,4 @@
-// Area "admin" (issue 11): settings and their configuration dialogs, numbering, users, backup and restore, database
+// Settings and their configuration dialogs, numbering, users, backup and restore, database
 // repair, the log viewer, the SQL console, licence registration, the about box. The forms are driven through their own
 // handlers; message boxes are answered by Okna (a timer that runs inside the message box's modal loop).
 using System;

@@ -1,4 +1,4 @@
-// Area 1 (core): database installation and upgrade, login, licence state.
+// Core: database installation and upgrade, login, licence state.
 using System;
 using System.Globalization;
 using System.Reflection;

@@ -1,4 +1,4 @@
-// Issue 6: an application's documents with attached files (002_Pliki), the scanner (003_SkanerWIA) and the
+// An application's documents with attached files (Pliki), the scanner (SkanerWIA) and the
 // financial documents with their refunds. The forms are driven through their own handlers (needs a display);
 // message boxes, file dialogs and sub-dialogs are answered by a timer that runs inside their modal loops.
 using System;

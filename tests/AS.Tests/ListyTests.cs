@@ -1,4 +1,4 @@
-// Issue 9: payment lists and bank transfer files. The dictionaries (frmListyKonta/Rachunki/Zadania with their *Dodaj
+// Payment lists and bank transfer files. The dictionaries (frmListyKonta/Rachunki/Zadania with their *Dodaj
 // forms), the list settings (frmListyUstawienia), the lists themselves (frmListyWyplat, frmListyWyplatDodaj, the
 // document loader frmListyWyplatWczytaj), the transfer file (frmListyWyplatGeneruj, MultiCash and VideoTEL) and the
 // payouts report (frmRaportWyplaty). The forms are driven through their own handlers (a display is needed); message

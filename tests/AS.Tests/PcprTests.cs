@@ -1,4 +1,4 @@
-// Area "PCPR" (issue 13): the connection to the PCPR program's database (set in the settings), the import of applicants
+// The connection to the PCPR program's database (set in the settings), the import of applicants
 // from that database (main menu) and from a tab-separated text file, the import of its applications into wnioski_pcpr,
 // the list of imported applications (frmWnioskiPcpr) and the saved import reports. The PCPR database is a second
 // database on the test server, made here with the tables and columns the import code reads. The forms are driven

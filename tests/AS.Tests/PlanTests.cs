@@ -1,4 +1,4 @@
-// Area 4 (plan): the financial plan screens frmPlan (to 2018) and frmPlan19 (2019 on), requested amounts against the
+// The financial plan screens frmPlan (to 2018) and frmPlan19 (2019 on), requested amounts against the
 // plan (frmPlanWnioskowane), programme costs (frmKoszty/frmKosztyDodaj). The forms are created (a display is needed)
 // and driven through their own handlers; their message boxes and the save dialog are answered by a timer.
 using System;

@@ -1,4 +1,4 @@
-// Area 10 (reports): the statements screen frmSprawozdania with "Załącznik nr 1" (repZalacznik1_2018), the report by
+// Reports: the statements screen frmSprawozdania with "Załącznik nr 1" (repZalacznik1_2018), the report by
 // PESEL (frmRaportPesel) and the Module II applications report (frmRaportWniM2). The forms are created (a display is
 // needed) and driven through their own handlers; their message boxes and the save dialog are answered by a timer.
 using System;

@@ -1,4 +1,4 @@
-// Area 6, SOW import (issue 14): the list, preview and import of applications from SOW, driven through frmSowImport
+// SOW import: the list, preview and import of applications from SOW, driven through frmSowImport
 // and the class Sow (needs a display) against the stand-in SOW service (stubs/SowSerwis) started here on a free
 // loopback port with the sample data stubs/SowSerwis/dane.json. Message boxes and sub-dialogs are answered by a timer
 // that runs inside their modal loops.
@@ -199,7 +199,7 @@ namespace AS.Tests
             Assert.Equal("Pobrano", dg[7, 0].FormattedValue);
         }
 
-        // Issue 17: an imported application is numbered on its first save as a new one ("auto"), not kept at 0.
+        // An imported application is numbered on its first save as a new one ("auto"), not kept at 0.
         [Fact]
         public void ZaimportowaneWnioskiPoZapisieDostajaKolejneNumeryZNumeracji()
         {

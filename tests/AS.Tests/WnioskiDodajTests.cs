@@ -1,4 +1,4 @@
-// Area 2: the application form (frmWnioskiDodaj) and its sub-forms. The forms are driven through their own
+// The application form (frmWnioskiDodaj) and its sub-forms. The forms are driven through their own
 // handlers (needs a display); message boxes and sub-dialogs are answered by a timer that runs inside their modal
 // loops.
 using System;

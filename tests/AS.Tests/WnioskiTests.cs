@@ -1,4 +1,4 @@
-// Area 3: the applications register (frmWnioski) and what it opens (print, history, Module II history, reminders,
+// The applications register (frmWnioski) and what it opens (print, history, Module II history, reminders,
 // missing data). The forms are driven through their own handlers (needs a display); message boxes and dialogs are
 // answered by a timer that runs inside their modal loops.
 using System;

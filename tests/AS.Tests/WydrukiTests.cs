@@ -1,4 +1,4 @@
-// Issue 12: printouts and templates – editor templates (frmWydrukiSzablony, …Dodaj, …Domyslne, …Importuj), Word
+// Printouts and templates – editor templates (frmWydrukiSzablony, …Dodaj, …Domyslne, …Importuj), Word
 // templates (frmWydrukiSzablonyPliki, …PlikiDodaj), print patterns (frmWydrukiWzory, …WzoryDodaj) and an
 // application's printouts (frmWydrukiDodaj: editor copy, preview, the Word file). The forms are driven through their
 // own handlers (needs a display); message boxes and file dialogs are answered by a timer inside their modal loops.
