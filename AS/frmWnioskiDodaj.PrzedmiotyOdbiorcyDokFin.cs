@@ -195,8 +195,7 @@ namespace AS
             frm.Text = "Dodaj odbiorcę";
             if (frm.ShowDialog(this) == DialogResult.Yes)
             {
-                string odbiorca = frm.ODBIORCA;
-                string[] odb = odbiorca.Split(new string[] { "$$" }, StringSplitOptions.None);
+                string[] odb = frm.ODBIORCA.Split(new string[] { "$$" }, StringSplitOptions.None);
                 dgOdbiorcy.Rows.Add(odb[0], odb[1], odb[2], odb[3], odb[4], odb[5], odb[6]);
             }
             frm = null;
@@ -223,8 +222,7 @@ namespace AS
             frm.Text = "Edytuj odbiorcę";
             if (frm.ShowDialog(this) == DialogResult.Yes)
             {
-                string odbiorca = frm.ODBIORCA;
-                string[] odb = odbiorca.Split(new string[] { "$$" }, StringSplitOptions.None);
+                string[] odb = frm.ODBIORCA.Split(new string[] { "$$" }, StringSplitOptions.None);
                 dgOdbiorcy[0, i].Value = odb[0];
                 dgOdbiorcy[1, i].Value = odb[1];
                 dgOdbiorcy[2, i].Value = odb[2];
@@ -285,8 +283,7 @@ namespace AS
                 string[] tabOdb = ODBIORCY.Split(new string[] { "@@" }, StringSplitOptions.None);
                 for (int i = 0; i < tabOdb.Length; i++)
                 {
-                    string o = tabOdb[i];
-                    string[] dOdb = o.Split(new string[] { "$$" }, StringSplitOptions.None);
+                    string[] dOdb = tabOdb[i].Split(new string[] { "$$" }, StringSplitOptions.None);
                     dGrid.Rows.Add(dOdb[0], dOdb[1], dOdb[2], dOdb[3], dOdb[4], dOdb[5], dOdb[6]);
                 }
 

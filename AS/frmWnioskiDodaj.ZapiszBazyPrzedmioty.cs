@@ -22,11 +22,7 @@ namespace AS
                     return;
             }
 
-            string najczesciejZadane = "";
-            string formatyUmow = "";
-            bool[] przerwaOczywista = new bool[1];
-
-            this.Zapisz(najczesciejZadane, formatyUmow, przerwaOczywista);
+            this.Zapisz("", "", new bool[1]);
         }
 
         private void btnLogi_Click(object sender, EventArgs e)

@@ -180,8 +180,7 @@ namespace AS
             // Both '^' and '$' act as entry separators. The first field is the year, and each
             // later entry is "month@…@amount". Each entry needs at least three '@' fields, and the
             // year and month must be integers. HARMONOGRAM must not be null here.
-            string harmonogram = this.HARMONOGRAM.Replace('^', '$');
-            string[] hMiesiace = harmonogram.Split(new char[] { '$' });
+            string[] hMiesiace = this.HARMONOGRAM.Replace('^', '$').Split(new char[] { '$' });
 
             int rok = Convert.ToInt32(hMiesiace[0]);
             // Suggestions come only when the chosen month falls in the schedule's year.

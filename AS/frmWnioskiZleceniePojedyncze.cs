@@ -198,7 +198,7 @@ namespace AS
         {
             frmFirmy fir = new frmFirmy();
             // The company list opens at 80% of the screen size.
-            fir.Size = new Size(Convert.ToInt32((double)Ekran.Width * 0.80), Convert.ToInt32((double)Ekran.Height * 0.80));
+            fir.Size = new Size(Convert.ToInt32(Ekran.Width * 0.80), Convert.ToInt32(Ekran.Height * 0.80));
 
             fir.btnWstaw.Visible = true;
             fir.Text = fir.Text + " - Wstaw";
