@@ -178,8 +178,8 @@ namespace AS
             s = DBConnMySQL.SelectFld("SELECT num_nr FROM numeracja WHERE num_rodzaj='U'").ToString();
             NUM_OSOBNA_UM = s == "0";
 
-            // Everything up to the record load uses the RODZ passed in by the caller. Line 252
-            // reloads RODZ from the row but does not redo this layout, so the caller must pass the
+            // Everything up to the record load uses the RODZ passed in by the caller. The record
+            // load reloads RODZ from the row but does not redo this layout, so the caller must pass the
             // same kind.
             if (RODZ == "M2")
             {
@@ -268,7 +268,7 @@ namespace AS
             }
 
             // This prefills the next contract number from the shared or per-kind counter. A
-            // contract number already stored with the application overrides it at 545.
+            // contract number already stored with the application overrides it further down.
             if (NUM_OSOBNA_UM)
             {
                 txtStatusUmowaPrz.Text = DBConnMySQL.SelectFld("SELECT num_prz FROM numeracja WHERE num_rodzaj='U" + RODZ + "'").ToString();
@@ -537,7 +537,7 @@ namespace AS
                 }
 
                 // Education is loaded only when the applicant is not a ward. For wards the group
-                // is disabled at 897.
+                // is disabled near the end of this handler.
                 if (!tabDziecko.PageVisible)
                 {
                     cmbWyksztalcenie.SelectedIndex = Grid.Int(row, kol, "wni_wyksztalcenie");
@@ -580,7 +580,7 @@ namespace AS
                 if(!txtKwota.ReadOnly) txtKwota.Text = Grid.String(row, kol, "wni_prz_kwota");
 
                 // Each decision stage below is restored only when its column is non-empty, so
-                // empty columns keep the defaults set at 222 onwards.
+                // empty columns keep the defaults set above.
                 cmbStatus1.SelectedIndex = Grid.Int(row, kol, "wni_dof_status1");
 
                 cmbStatus2.SelectedIndex = Grid.Int(row, kol, "wni_dof_status2");
@@ -600,7 +600,7 @@ namespace AS
                 if (Grid.String(row, kol, "wni_dof_data3") != "")
                     dtpStatus3.Value = Grid.Date(row, kol, "wni_dof_data3");
                 // The checkbox is set before the value so the picker is enabled when the date
-                // arrives. 579 and 583 repeat the same pattern.
+                // arrives. Later optional dates repeat the same pattern.
                 if (Grid.String(row, kol, "wni_dof_data3z") != "")
                     dtpStatus3Z.Checked = true;
                 if (Grid.String(row, kol, "wni_dof_kwota3z") != "")
@@ -616,7 +616,7 @@ namespace AS
                     dtpStatus4.Value = Grid.Date(row, kol, "wni_dof_data4");
                 if (Grid.String(row, kol, "wni_dof_data4s") != "")
                     dtpStatus4S.Value = Grid.Date(row, kol, "wni_dof_data4s");
-                // The stored contract number wins over the counter prefill from 237.
+                // The stored contract number wins over the counter prefill above.
                 if (Grid.String(row, kol, "wni_dof_umowa_prz") != "")
                     txtStatusUmowaPrz.Text = Grid.String(row, kol, "wni_dof_umowa_prz");
                 if (Grid.String(row, kol, "wni_dof_umowa_kol") != "")

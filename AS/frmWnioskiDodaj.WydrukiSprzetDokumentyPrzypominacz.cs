@@ -552,7 +552,7 @@ namespace AS
         private void txtNrKol_Leave(object sender, EventArgs e)
         {
             // A new application shows "auto" in an empty number box, and the placeholder is
-            // cleared again on entry (line 539), so the real number never keeps "auto".
+            // cleared again on entry (txtNrKol_Enter), so the real number never keeps "auto".
             if (ID == 0 && txtNrKol.Text == "") txtNrKol.Text = "auto";
         }
 

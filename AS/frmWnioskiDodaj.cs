@@ -506,8 +506,7 @@ namespace AS
         public int BLAD_BRAK = 0;
 
         /// <summary>
-        /// ACTIVATE starts false and is set true on the first activation. It is never reset in the
-        /// code shown.
+        /// ACTIVATE starts false and is set true on the first activation. It is never reset.
         /// </summary>
         private bool ACTIVATE = false;
         private bool LOG_KOM = false;
@@ -616,8 +615,8 @@ namespace AS
 
         /// <summary>
         /// KeyPreview is switched off whenever the window loses focus. While inactive, the form
-        /// stops seeing key presses before its child controls do. Nothing shown here turns it back
-        /// on.
+        /// stops seeing key presses before its child controls do. timer_Tick turns it back on
+        /// after the next activation.
         /// </summary>
         private void frmWnioskiDodaj_Deactivate(object sender, EventArgs e)
         {
