@@ -20,10 +20,10 @@ namespace AS
         /// </summary>
         private double ObliczDostepneSrodki(bool zadanie = false)
         {
-            // tmp1 and tmp2 only time this method for the log text at the end. They have no part
+            // poczatek and koniec only time this method for the log text at the end. They have no part
             // in the amount.
-            DateTime tmp1 = DateTime.Now;
-            DateTime tmp2 = DateTime.Now;
+            DateTime poczatek = DateTime.Now;
+            DateTime koniec = DateTime.Now;
             string Rok;
             // The "previous year" checkbox only counts while it is visible. A hidden but checked
             // box leaves Rok at the date's own year. Example: date in 2020 with the box shown and
@@ -1188,10 +1188,10 @@ namespace AS
             }
             // Taking the end time here, after all queries, makes the logged figure cover the whole
             // database work of this call.
-            tmp2 = DateTime.Now;
+            koniec = DateTime.Now;
             // This appends to the window caption and never replaces it, so each call adds another
             // "(ms) " group. Example: a 352.6 ms call adds "(353) ".
-            if (POKAZ_LOGI == true) this.Text = this.Text + "(" + Math.Round((tmp2 - tmp1).TotalMilliseconds).ToString() + ") ";
+            if (POKAZ_LOGI == true) this.Text = this.Text + "(" + Math.Round((koniec - poczatek).TotalMilliseconds).ToString() + ") ";
             // This returns either the computed amount or the -0.0001 marker. Callers that display
             // it themselves must test for the marker before formatting, as the label code above
             // does.

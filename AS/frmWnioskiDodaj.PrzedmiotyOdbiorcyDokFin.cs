@@ -380,10 +380,10 @@ namespace AS
             if (dgDokumentyFinansowe.RowCount == 0)
                 return;
 
-            int tmp = 0;
-            tmp += DBConnMySQL.SelectInt("SELECT COUNT(*) FROM listy_wyplat_pozycje WHERE lip_dok_id=" + Grid.Int(dgDokumentyFinansowe, "dok_id"));
+            int ileNaListach = 0;
+            ileNaListach += DBConnMySQL.SelectInt("SELECT COUNT(*) FROM listy_wyplat_pozycje WHERE lip_dok_id=" + Grid.Int(dgDokumentyFinansowe, "dok_id"));
             
-            if (tmp > 0)
+            if (ileNaListach > 0)
             {
                 MessageBox.Show("Nie można usunąć dokumentu przypisanego do listy wypłat!", "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;

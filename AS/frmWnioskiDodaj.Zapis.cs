@@ -186,9 +186,9 @@ namespace AS
             // dostępne środki
             if (POKAZ_LOGI) Text = Text + DateTime.Now.ToLongTimeString() + " | ";
 
-            double min = ObliczDostepneSrodki(false);
-            bool isZadanie = min != -0.0001;
-            double srodki = min;
+            double dostepne = ObliczDostepneSrodki(false);
+            bool jestPlan = dostepne != -0.0001;
+            double srodki = dostepne;
             double srodki2 = 0;
             double zaklepane = ObliczZaklepaneSrodki();
 
@@ -196,15 +196,15 @@ namespace AS
             srodki /= 100;
             if (zaklepane - ZAKLEPANE > 0)                                                                                                              // tylko jeśli cos się zmieniło
             {
-                if (isZadanie && (zaklepane - ZAKLEPANE > srodki)) d += "- Kwoty dofinansowania - brak środków (dostępne: " + srodki.ToString("### ##0.00").Trim() + "; wymagane: " + (zaklepane - ZAKLEPANE).ToString("### ##0.00").Trim() + ")\n";
+                if (jestPlan && (zaklepane - ZAKLEPANE > srodki)) d += "- Kwoty dofinansowania - brak środków (dostępne: " + srodki.ToString("### ##0.00").Trim() + "; wymagane: " + (zaklepane - ZAKLEPANE).ToString("### ##0.00").Trim() + ")\n";
                 else
                 {
                     // sprawdź również moduły, jeśli zadanie OK
                         srodki2 = ObliczDostepneSrodki(true);
-                        isZadanie = srodki2 != -0.0001;
+                        jestPlan = srodki2 != -0.0001;
                         srodki2 = Convert.ToInt32(srodki2 * 100);
                         srodki2 /= 100;
-                        if (isZadanie && (zaklepane - ZAKLEPANE > srodki2)) MessageBox.Show("Przekroczony limit środków dla zadania\n(dostępne: " + srodki2.ToString("### ##0.00").Trim() + "; wymagane: " + (zaklepane - ZAKLEPANE).ToString("### ##0.00").Trim() + ").", "Ostrzeżenie", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        if (jestPlan && (zaklepane - ZAKLEPANE > srodki2)) MessageBox.Show("Przekroczony limit środków dla zadania\n(dostępne: " + srodki2.ToString("### ##0.00").Trim() + "; wymagane: " + (zaklepane - ZAKLEPANE).ToString("### ##0.00").Trim() + ").", "Ostrzeżenie", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
 
@@ -241,7 +241,7 @@ namespace AS
             else
             {
                 // sprawdź dostępne środki
-                srodki = min;
+                srodki = dostepne;
                 if (srodki == -0.0001) MessageBox.Show("Nie można sprawdzić dostępnych środków finansowych dla Modułu " + (RODZ == "M2" ? "II" : "I") + ". Brak danych w planie finansowym!", "Ostrzeżenie", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 if (POKAZ_LOGI) Text = Text + DateTime.Now.ToLongTimeString() + " | ";

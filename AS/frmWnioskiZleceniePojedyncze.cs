@@ -53,22 +53,22 @@ namespace AS
             if (tyt.Length > 3)
             {
                 string[] dane;
-                object[] zlecenie = DBConnMySQL.SelectRowCN("SELECT * FROM wnioski WHERE wni_id=" + POZ_ID.ToString(), out dane);
+                object[] wniosek = DBConnMySQL.SelectRowCN("SELECT * FROM wnioski WHERE wni_id=" + POZ_ID.ToString(), out dane);
 
-                tyt = tyt.Replace("[nr]", Grid.String(zlecenie, dane, "wni_nr_prz") + "/" + Grid.String(zlecenie, dane, "wni_nr_kolrok"));
-                tyt = tyt.Replace("[data]", Grid.Date(zlecenie, dane, "wni_data").ToShortDateString());
-                tyt = tyt.Replace("[wn]", Grid.String(zlecenie, dane, "wni_wn_nazwisko") + " " + Grid.String(zlecenie, dane, "wni_wn_imie"));
-                tyt = tyt.Replace("[adr]", Grid.String(zlecenie, dane, "wni_wn_miasto") + ", " + (Grid.String(zlecenie, dane, "wni_wn_ulica") + " " + Grid.String(zlecenie, dane, "wni_wn_dom") + " " + Grid.String(zlecenie, dane, "wni_wn_lokal")).Trim());
+                tyt = tyt.Replace("[nr]", Grid.String(wniosek, dane, "wni_nr_prz") + "/" + Grid.String(wniosek, dane, "wni_nr_kolrok"));
+                tyt = tyt.Replace("[data]", Grid.Date(wniosek, dane, "wni_data").ToShortDateString());
+                tyt = tyt.Replace("[wn]", Grid.String(wniosek, dane, "wni_wn_nazwisko") + " " + Grid.String(wniosek, dane, "wni_wn_imie"));
+                tyt = tyt.Replace("[adr]", Grid.String(wniosek, dane, "wni_wn_miasto") + ", " + (Grid.String(wniosek, dane, "wni_wn_ulica") + " " + Grid.String(wniosek, dane, "wni_wn_dom") + " " + Grid.String(wniosek, dane, "wni_wn_lokal")).Trim());
 
                 // The title is used only if it still splits into four parts. A '|' inside a
                 // substituted value changes the count and leaves the title fields empty.
-                string[] nrTyt = tyt.Split('|');
-                if (nrTyt.Length == 4)
+                string[] linieTytulu = tyt.Split('|');
+                if (linieTytulu.Length == 4)
                 {
-                    this.txtTyt1.Text = nrTyt[0];
-                    this.txtTyt2.Text = nrTyt[1];
-                    this.txtTyt3.Text = nrTyt[2];
-                    this.txtTyt4.Text = nrTyt[3];
+                    this.txtTyt1.Text = linieTytulu[0];
+                    this.txtTyt2.Text = linieTytulu[1];
+                    this.txtTyt3.Text = linieTytulu[2];
+                    this.txtTyt4.Text = linieTytulu[3];
                 }
             }
         }
@@ -115,12 +115,12 @@ namespace AS
 
                 if (zleceniodawca.Length > 4)
                 {
-                    string[] zdech = zleceniodawca.Split('|');
+                    string[] zleceniodawcaPola = zleceniodawca.Split('|');
 
                     // The ordering-party setting must split into exactly five parts: four name
                     // lines, then the account. Otherwise nothing is written and the dialog stays
                     // open without a message.
-                    if (zdech.Length == 5)
+                    if (zleceniodawcaPola.Length == 5)
                     {
                         string dane = "";
 
@@ -131,11 +131,11 @@ namespace AS
                         dane += (Convert.ToDouble(this.txtKwota.Text) * 100).ToString("0") + ",";
                         // Characters 3 to 10 of the ordering account from settings; the account
                         // needs at least 10 characters or Substring throws.
-                        dane += zdech[4].Substring(2, 8) + ",";
+                        dane += zleceniodawcaPola[4].Substring(2, 8) + ",";
                         dane += "0,";
-                        dane += "\"" + zdech[4] + "\",";
+                        dane += "\"" + zleceniodawcaPola[4] + "\",";
                         dane += "\"" + FormatujDane.NrKonta(this.txtRachunek.Text, false) + "\",";
-                        dane += "\"" + zdech[0] + "|" + zdech[1] + "|" + zdech[2] + "|" + zdech[3] + "\",";
+                        dane += "\"" + zleceniodawcaPola[0] + "|" + zleceniodawcaPola[1] + "|" + zleceniodawcaPola[2] + "|" + zleceniodawcaPola[3] + "\",";
                         dane += "\"" + this.txtOdb1.Text.Trim() + "|" + this.txtOdb2.Text.Trim() + "|" + this.txtOdb3.Text.Trim() + "|" + this.txtOdb4.Text.Trim() + "\",";
                         dane += "0,";
                         // Same eight-character slice, taken from the recipient account in its
@@ -149,12 +149,12 @@ namespace AS
 
                         // Any unrecognised encoding name in the settings falls back to UTF-8.
                         Encoding kodowanie = Encoding.GetEncoding(65001);
-                        string kodRob = Ustawienia.Wczytaj("pojedyncze_kodowanie", "UTF-8");
-                        if (kodRob == "UTF-8")               kodowanie = Encoding.GetEncoding(65001);
-                        if (kodRob == "ISO-8859-2/Latin2")   kodowanie = Encoding.GetEncoding(28592);
-                        if (kodRob == "Windows-1250/CP-1250")kodowanie = Encoding.GetEncoding(1250);
-                        if (kodRob == "Unicode")             kodowanie = Encoding.Unicode;                 
-                        if (kodRob == "CP-852") kodowanie = Encoding.GetEncoding(852);
+                        string nazwaKodowania = Ustawienia.Wczytaj("pojedyncze_kodowanie", "UTF-8");
+                        if (nazwaKodowania == "UTF-8")               kodowanie = Encoding.GetEncoding(65001);
+                        if (nazwaKodowania == "ISO-8859-2/Latin2")   kodowanie = Encoding.GetEncoding(28592);
+                        if (nazwaKodowania == "Windows-1250/CP-1250")kodowanie = Encoding.GetEncoding(1250);
+                        if (nazwaKodowania == "Unicode")             kodowanie = Encoding.Unicode;                 
+                        if (nazwaKodowania == "CP-852") kodowanie = Encoding.GetEncoding(852);
 
                         // Overwrites the chosen file with this single order.
                         File.WriteAllText(nazwaPliku, dane, kodowanie);
