@@ -7,7 +7,7 @@ namespace AS
     public partial class frmPlan : Form
     {
         /// <summary>
-        /// The frmPlan counterpart of frmPlan19.ObliczPozostale (Plan_4.xx.cs): for every row the
+        /// The frmPlan counterpart of frmPlan19.ObliczPozostale (frmPlan19.Pozostale.cs): for every row the
         /// remaining amount is the I tranche plus the switched-on additions minus the switched-on
         /// deductions; KO, KP and KE take only the II tranche and the payouts. Afterwards only the
         /// columns whose checkbox is ticked stay enabled.
