@@ -36,8 +36,8 @@ namespace AS
                 //ukryj etykiety w polach I
                 for (int i = 0; i < zadania.Length; i++)
                 {
-                    Control[] txt1I = this.Controls.Find("txt" + zadania[i] + "I", true);
-                    txt1I[0].Visible = false;
+                    Control[] poleI = this.Controls.Find("txt" + zadania[i] + "I", true);
+                    poleI[0].Visible = false;
                 }
 
                 // odśwież położenia etykiet i pól tekstowych
@@ -76,21 +76,21 @@ namespace AS
                 // visibility to decide whether to remember the designer positions.
                 labI.Visible = false;
                 // The gaps are measured from the already moved rows, so the lower blocks keep the
-                // same spacing as the module rows; e.g. B at 58 and I_A1 at 82 give iIZSumy = 24.
-                int iIZSumy = txt1I_A1.Location.Y - txt1B.Location.Y;
-                int iIZWybatki = txt1B_A2.Location.Y - txt1I_A1.Location.Y;
+                // same spacing as the module rows; e.g. B at 58 and I_A1 at 82 give odstepSumy = 24.
+                int odstepSumy = txt1I_A1.Location.Y - txt1B.Location.Y;
+                int odstepWierszy = txt1B_A2.Location.Y - txt1I_A1.Location.Y;
                 for (int i = 0; i < zadania.Length; i++)
                 {
                     Control[] m2 = this.Controls.Find("txt" + zadania[i] + "M2", true);
                     // M2 sits one gap below the last module row (B_D); KO, KP and KE follow below
                     // the tranche sum, each one row gap further down.
-                    m2[0].Location = new System.Drawing.Point(m2[0].Location.X, txt1B_D.Location.Y + iIZSumy);
+                    m2[0].Location = new System.Drawing.Point(m2[0].Location.X, txt1B_D.Location.Y + odstepSumy);
                     Control[] ko = this.Controls.Find("txt" + zadania[i] + "KO", true);
-                    ko[0].Location = new System.Drawing.Point(ko[0].Location.X, txtSuma1Tr.Location.Y + iIZSumy);
+                    ko[0].Location = new System.Drawing.Point(ko[0].Location.X, txtSuma1Tr.Location.Y + odstepSumy);
                     Control[] kp = this.Controls.Find("txt" + zadania[i] + "KP", true);
-                    kp[0].Location = new System.Drawing.Point(kp[0].Location.X, txtSuma1Tr.Location.Y + iIZSumy + iIZWybatki);
+                    kp[0].Location = new System.Drawing.Point(kp[0].Location.X, txtSuma1Tr.Location.Y + odstepSumy + odstepWierszy);
                     Control[] ke = this.Controls.Find("txt" + zadania[i] + "KE", true);
-                    ke[0].Location = new System.Drawing.Point(ke[0].Location.X, txtSuma1Tr.Location.Y + iIZSumy + (2 * iIZWybatki));
+                    ke[0].Location = new System.Drawing.Point(ke[0].Location.X, txtSuma1Tr.Location.Y + odstepSumy + (2 * odstepWierszy));
                 }
                 labM2.Location = new System.Drawing.Point(labM2.Location.X, txt1M2.Location.Y + 3);
                 labKO.Location = new System.Drawing.Point(labM2.Location.X, txt1KO.Location.Y + 3);
@@ -120,8 +120,8 @@ namespace AS
                 // wyświetl ponownie etykiety w polu I
                 for (int i = 0; i < zadania.Length; i++)
                 {
-                    Control[] txt1I = this.Controls.Find("txt" + zadania[i] + "I", true);
-                    txt1I[0].Visible = true;
+                    Control[] poleI = this.Controls.Find("txt" + zadania[i] + "I", true);
+                    poleI[0].Visible = true;
                 }
 
                 // spróbuj odnowić położenie etykiet i pól tekstowych - o ile je pamiętasz

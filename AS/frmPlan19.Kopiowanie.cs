@@ -14,54 +14,54 @@ namespace AS
                 return;
             // Every field is checked before stopping, so one message covers all bad entries
             // instead of reporting them one by one.
-            bool cos = true;
+            bool poprawne = true;
             // The M1, M2, KO, KP and KE fields on both sides must hold a valid number. The
             // lettered fields may be left empty, and only non-empty text in them is rejected.
-            if (!SprawdzDane.FloatOK(txt1M1.Text.Trim())) cos = false;
-            if (!SprawdzDane.FloatOK(txt1_A1.Text.Trim()) && txt1_A1.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_A2.Text.Trim()) && txt1_A2.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_A3.Text.Trim()) && txt1_A3.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_A4.Text.Trim()) && txt1_A4.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_B1.Text.Trim()) && txt1_B1.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_B2.Text.Trim()) && txt1_B2.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_B3.Text.Trim()) && txt1_B3.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_B4.Text.Trim()) && txt1_B4.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_B5.Text.Trim()) && txt1_B5.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_C1.Text.Trim()) && txt1_C1.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_C2.Text.Trim()) && txt1_C2.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_C3.Text.Trim()) && txt1_C3.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_C4.Text.Trim()) && txt1_C4.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_C5.Text.Trim()) && txt1_C5.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_D.Text.Trim()) && txt1_D.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1_E.Text.Trim()) && txt1_E.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2M1.Text.Trim())) cos = false;
-            if (!SprawdzDane.FloatOK(txt2_A1.Text.Trim()) && txt2_A1.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_A2.Text.Trim()) && txt2_A2.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_A3.Text.Trim()) && txt2_A3.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_A4.Text.Trim()) && txt2_A4.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_B1.Text.Trim()) && txt2_B1.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_B2.Text.Trim()) && txt2_B2.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_B3.Text.Trim()) && txt2_B3.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_B4.Text.Trim()) && txt2_B4.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_B5.Text.Trim()) && txt2_B5.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_C1.Text.Trim()) && txt2_C1.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_C2.Text.Trim()) && txt2_C2.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_C3.Text.Trim()) && txt2_C3.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_C4.Text.Trim()) && txt2_C4.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_C5.Text.Trim()) && txt2_C5.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_D.Text.Trim()) && txt2_D.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt2_E.Text.Trim()) && txt2_E.Text.Trim() != "") cos = false;
-            if (!SprawdzDane.FloatOK(txt1M2.Text.Trim())) cos = false;
-            if (!SprawdzDane.FloatOK(txt2M2.Text.Trim())) cos = false;
-            if (!SprawdzDane.FloatOK(txt1KO.Text.Trim())) cos = false;
-            if (!SprawdzDane.FloatOK(txt1KP.Text.Trim())) cos = false;
-            if (!SprawdzDane.FloatOK(txt1KE.Text.Trim())) cos = false;
-            if (!SprawdzDane.FloatOK(txt2KO.Text.Trim())) cos = false;
-            if (!SprawdzDane.FloatOK(txt2KP.Text.Trim())) cos = false;
-            if (!SprawdzDane.FloatOK(txt2KE.Text.Trim())) cos = false;
+            if (!SprawdzDane.FloatOK(txt1M1.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_A1.Text.Trim()) && txt1_A1.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_A2.Text.Trim()) && txt1_A2.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_A3.Text.Trim()) && txt1_A3.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_A4.Text.Trim()) && txt1_A4.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_B1.Text.Trim()) && txt1_B1.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_B2.Text.Trim()) && txt1_B2.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_B3.Text.Trim()) && txt1_B3.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_B4.Text.Trim()) && txt1_B4.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_B5.Text.Trim()) && txt1_B5.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_C1.Text.Trim()) && txt1_C1.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_C2.Text.Trim()) && txt1_C2.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_C3.Text.Trim()) && txt1_C3.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_C4.Text.Trim()) && txt1_C4.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_C5.Text.Trim()) && txt1_C5.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_D.Text.Trim()) && txt1_D.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_E.Text.Trim()) && txt1_E.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2M1.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_A1.Text.Trim()) && txt2_A1.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_A2.Text.Trim()) && txt2_A2.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_A3.Text.Trim()) && txt2_A3.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_A4.Text.Trim()) && txt2_A4.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_B1.Text.Trim()) && txt2_B1.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_B2.Text.Trim()) && txt2_B2.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_B3.Text.Trim()) && txt2_B3.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_B4.Text.Trim()) && txt2_B4.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_B5.Text.Trim()) && txt2_B5.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_C1.Text.Trim()) && txt2_C1.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_C2.Text.Trim()) && txt2_C2.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_C3.Text.Trim()) && txt2_C3.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_C4.Text.Trim()) && txt2_C4.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_C5.Text.Trim()) && txt2_C5.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_D.Text.Trim()) && txt2_D.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_E.Text.Trim()) && txt2_E.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1M2.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2M2.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1KO.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1KP.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1KE.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2KO.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2KP.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2KE.Text.Trim())) poprawne = false;
             // When any field is wrong, nothing is written to the database and focus goes back to
             // the first required field.
-            if (!cos)
+            if (!poprawne)
             {
                 MessageBox.Show("Nie można kontynuować!\n\nNiektóre pola nie zostały prawidłowo wypełnione.", "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 txt1M1.Focus();
@@ -112,11 +112,11 @@ namespace AS
             // The target year counts as existing when the query for any plan row of that year
             // returns something. A null result is taken as "no plan", and it picks the insert
             // branch; anything else picks the update branch.
-            var wynik1 = DBConnMySQL.SelectFld("SELECT pla_srodki FROM plan WHERE pla_rok=" + dtpRokKopiuj.Value.Year);
+            var istniejacy = DBConnMySQL.SelectFld("SELECT pla_srodki FROM plan WHERE pla_rok=" + dtpRokKopiuj.Value.Year);
             // The year text is built once and used in every statement below, so all rows go to the
             // same year.
             string rok = dtpRokKopiuj.Value.Year.ToString();
-            if(wynik1 == null)
+            if(istniejacy == null)
             {
                 // Creating a new year asks a plain question with Yes as the default button, since
                 // no existing data is lost.

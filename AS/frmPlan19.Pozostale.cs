@@ -318,24 +318,24 @@ namespace AS
             if (chWyp.Checked && SprawdzDane.FloatOK(txtWypKE.Text)) razem -= Convert.ToDouble(txtWypKE.Text);
             txtPozKE.Text = razem.ToString("0.00");
             // Ustawienie, które pola są włączone na podstawie wybranych pozycji CheckBox
-            string[] przedr = { "M1", "_A1", "_A2", "_A3", "_A4", "_B1", "_B2", "_B3", "_B4", "_B5",
+            string[] wiersze = { "M1", "_A1", "_A2", "_A3", "_A4", "_B1", "_B2", "_B3", "_B4", "_B5",
                                 "_D", "_E", "_C1", "_C2", "_C3", "_C4", "_C5", "M2", "KO", "KP", "KE" };
-            // The loop bound must equal the length of przedr, which has 21 entries. Every suffix
+            // The loop bound must equal the length of wiersze, which has 21 entries. Every suffix
             // in the array needs a matching TextBox for all nine prefixes, or Find(...)[0] throws.
             // That includes KO, KP and KE, even though their totals above read only the base,
             // chTr2 and chWyp fields. The order of suffixes here does not matter, because each
             // control is handled on its own.
             for (int i = 0; i < 21; i++)
             {
-                (this.Controls.Find("txt2" + przedr[i], true)[0] as TextBox).Enabled = chTr2.Checked;
-                (this.Controls.Find("txtRez" + przedr[i], true)[0] as TextBox).Enabled = chRez.Checked;
-                (this.Controls.Find("txtPrz" + przedr[i], true)[0] as TextBox).Enabled = chDec.Checked;
-                (this.Controls.Find("txtZwrP" + przedr[i], true)[0] as TextBox).Enabled = chZwD.Checked;
-                (this.Controls.Find("txtUmo" + przedr[i], true)[0] as TextBox).Enabled = chUmo.Checked;
-                (this.Controls.Find("txtWyp" + przedr[i], true)[0] as TextBox).Enabled = chWyp.Checked;
-                (this.Controls.Find("txtDoW" + przedr[i], true)[0] as TextBox).Enabled = chDoW.Checked;
-                (this.Controls.Find("txtZwrW" + przedr[i], true)[0] as TextBox).Enabled = chZwW.Checked;
-                (this.Controls.Find("txtZap" + przedr[i], true)[0] as TextBox).Enabled = chZap.Checked;
+                (this.Controls.Find("txt2" + wiersze[i], true)[0] as TextBox).Enabled = chTr2.Checked;
+                (this.Controls.Find("txtRez" + wiersze[i], true)[0] as TextBox).Enabled = chRez.Checked;
+                (this.Controls.Find("txtPrz" + wiersze[i], true)[0] as TextBox).Enabled = chDec.Checked;
+                (this.Controls.Find("txtZwrP" + wiersze[i], true)[0] as TextBox).Enabled = chZwD.Checked;
+                (this.Controls.Find("txtUmo" + wiersze[i], true)[0] as TextBox).Enabled = chUmo.Checked;
+                (this.Controls.Find("txtWyp" + wiersze[i], true)[0] as TextBox).Enabled = chWyp.Checked;
+                (this.Controls.Find("txtDoW" + wiersze[i], true)[0] as TextBox).Enabled = chDoW.Checked;
+                (this.Controls.Find("txtZwrW" + wiersze[i], true)[0] as TextBox).Enabled = chZwW.Checked;
+                (this.Controls.Find("txtZap" + wiersze[i], true)[0] as TextBox).Enabled = chZap.Checked;
             }
         }
     }

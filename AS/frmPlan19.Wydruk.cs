@@ -182,60 +182,60 @@ namespace AS
             // Cell positions in the report's "dane" row follow the column order of d: 0 nazwa, 1
             // i, 2 ii, 3 zap, and so on up to 11 poz. Adding, removing or reordering a column in d
             // means shifting the cell indexes below.
-            repPlanFinansowy2 dt = new repPlanFinansowy2();
-            (dt.Bands["Naglowek"].Controls["labTytul"]).Text = "Plan finansowy na rok " + dtpRok.Value.Year;
+            repPlanFinansowy2 plan = new repPlanFinansowy2();
+            (plan.Bands["Naglowek"].Controls["labTytul"]).Text = "Plan finansowy na rok " + dtpRok.Value.Year;
             // Unticked columns are only greyed out, not removed, and their values still print.
             // Cell 1 (i) and cell 11 (poz) have no checkbox and are never greyed.
             Color c = Color.Gray;
             if (!chTr2.Checked)
-                ((XRTable)dt.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[2].ForeColor = c;
+                ((XRTable)plan.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[2].ForeColor = c;
             if (!chRez.Checked)
-                ((XRTable)dt.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[3].ForeColor = c;
+                ((XRTable)plan.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[3].ForeColor = c;
             if (!chDec.Checked)
-                ((XRTable)dt.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[4].ForeColor = c;
+                ((XRTable)plan.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[4].ForeColor = c;
             if (!chZwD.Checked)
-                ((XRTable)dt.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[5].ForeColor = c;
+                ((XRTable)plan.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[5].ForeColor = c;
             if (!chUmo.Checked)
-                ((XRTable)dt.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[6].ForeColor = c;
+                ((XRTable)plan.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[6].ForeColor = c;
             if (!chWyp.Checked)
-                ((XRTable)dt.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[7].ForeColor = c;
+                ((XRTable)plan.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[7].ForeColor = c;
             if (!chDoW.Checked)
-                ((XRTable)dt.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[8].ForeColor = c;
+                ((XRTable)plan.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[8].ForeColor = c;
             if (!chZwW.Checked)
-                ((XRTable)dt.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[9].ForeColor = c;
+                ((XRTable)plan.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[9].ForeColor = c;
             if (!chZap.Checked)
-                ((XRTable)dt.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[10].ForeColor = c;
+                ((XRTable)plan.Report.Bands["Detail"].Controls["dane"]).Rows[0].Cells[10].ForeColor = c;
             // The data source is set before CreateDocument so that the document is built with the
             // rows of d.
-            dt.Report.DataSource = d;
-            dt.CreateDocument();
+            plan.Report.DataSource = d;
+            plan.CreateDocument();
             // When the spreadsheet option is unticked, the report goes to the preview. Otherwise
             // it goes to a file.
             if (!chbXls.Checked)
             {
                 // The document name is set before the preview because the preview uses it as the
                 // default name.
-                dt.PrintingSystem.Document.Name = Application.ProductName + " / Plan finansowy";
-                dt.ShowPreview();
+                plan.PrintingSystem.Document.Name = Application.ProductName + " / Plan finansowy";
+                plan.ShowPreview();
             }
             else
             {
-                string fs = "";
+                string filePath = "";
                 // When the save dialog is cancelled, nothing is exported and no message appears.
                 if (dlgSave.ShowDialog(this) == DialogResult.OK)
                 {
-                    fs = dlgSave.FileName;
-                    dt.ExportToXls(fs);
+                    filePath = dlgSave.FileName;
+                    plan.ExportToXls(filePath);
                     if (MessageBox.Show(
-                            "Plan finansowy został zapisany do pliku: " + fs + ".\n\n" +
+                            "Plan finansowy został zapisany do pliku: " + filePath + ".\n\n" +
                             "Czy chcesz go teraz otworzyć?", "Informacja", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                         DialogResult.Yes)
                     {
                         // The file is checked again before opening, because it may have been moved
                         // or deleted while the question box was open. Process.Start opens it with
                         // whatever program is registered for its extension.
-                        if (File.Exists(fs))
-                            System.Diagnostics.Process.Start(fs);
+                        if (File.Exists(filePath))
+                            System.Diagnostics.Process.Start(filePath);
                         else
                             MessageBox.Show("Pliku nie znaleziono!", "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }

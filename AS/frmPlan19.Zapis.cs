@@ -17,57 +17,57 @@ namespace AS
             // The handler returns at once while the button is disabled, even if it is called from
             // code rather than by a click.
             if (!btnOK.Enabled) return;
-            // k only ever goes from true to false. Every field is checked before the single error
+            // poprawne only ever goes from true to false. Every field is checked before the single error
             // message is shown, so one bad field does not stop the others from being checked.
-            Boolean k = true;
+            Boolean poprawne = true;
             // The M1, M2 and K fields have no exemption for empty text. They are accepted only if
             // FloatOK accepts them, so they are never replaced with zero below.
-            if (!SprawdzDane.FloatOK(txt1M1.Text.Trim())) k = false;
+            if (!SprawdzDane.FloatOK(txt1M1.Text.Trim())) poprawne = false;
             // The lettered A to E fields may be left empty. Empty text passes here and is turned
             // into "0" before saving.
-            if (!SprawdzDane.FloatOK(txt1_A1.Text.Trim()) && txt1_A1.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_A2.Text.Trim()) && txt1_A2.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_A3.Text.Trim()) && txt1_A3.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_A4.Text.Trim()) && txt1_A4.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_B1.Text.Trim()) && txt1_B1.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_B2.Text.Trim()) && txt1_B2.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_B3.Text.Trim()) && txt1_B3.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_B4.Text.Trim()) && txt1_B4.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_B5.Text.Trim()) && txt1_B5.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_C1.Text.Trim()) && txt1_C1.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_C2.Text.Trim()) && txt1_C2.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_C3.Text.Trim()) && txt1_C3.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_C4.Text.Trim()) && txt1_C4.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_C5.Text.Trim()) && txt1_C5.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_D.Text.Trim()) && txt1_D.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1_E.Text.Trim()) && txt1_E.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2M1.Text.Trim())) k = false;
-            if (!SprawdzDane.FloatOK(txt2_A1.Text.Trim()) && txt2_A1.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_A2.Text.Trim()) && txt2_A2.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_A3.Text.Trim()) && txt2_A3.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_A4.Text.Trim()) && txt2_A4.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_B1.Text.Trim()) && txt2_B1.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_B2.Text.Trim()) && txt2_B2.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_B3.Text.Trim()) && txt2_B3.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_B4.Text.Trim()) && txt2_B4.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_B5.Text.Trim()) && txt2_B5.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_C1.Text.Trim()) && txt2_C1.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_C2.Text.Trim()) && txt2_C2.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_C3.Text.Trim()) && txt2_C3.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_C4.Text.Trim()) && txt2_C4.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_C5.Text.Trim()) && txt2_C5.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_D.Text.Trim()) && txt2_D.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt2_E.Text.Trim()) && txt2_E.Text.Trim() != "") k = false;
-            if (!SprawdzDane.FloatOK(txt1M2.Text.Trim())) k = false;
-            if (!SprawdzDane.FloatOK(txt2M2.Text.Trim())) k = false;
-            if (!SprawdzDane.FloatOK(txt1KO.Text.Trim())) k = false;
-            if (!SprawdzDane.FloatOK(txt1KP.Text.Trim())) k = false;
-            if (!SprawdzDane.FloatOK(txt1KE.Text.Trim())) k = false;
-            if (!SprawdzDane.FloatOK(txt2KO.Text.Trim())) k = false;
-            if (!SprawdzDane.FloatOK(txt2KP.Text.Trim())) k = false;
-            if (!SprawdzDane.FloatOK(txt2KE.Text.Trim())) k = false;
+            if (!SprawdzDane.FloatOK(txt1_A1.Text.Trim()) && txt1_A1.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_A2.Text.Trim()) && txt1_A2.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_A3.Text.Trim()) && txt1_A3.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_A4.Text.Trim()) && txt1_A4.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_B1.Text.Trim()) && txt1_B1.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_B2.Text.Trim()) && txt1_B2.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_B3.Text.Trim()) && txt1_B3.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_B4.Text.Trim()) && txt1_B4.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_B5.Text.Trim()) && txt1_B5.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_C1.Text.Trim()) && txt1_C1.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_C2.Text.Trim()) && txt1_C2.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_C3.Text.Trim()) && txt1_C3.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_C4.Text.Trim()) && txt1_C4.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_C5.Text.Trim()) && txt1_C5.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_D.Text.Trim()) && txt1_D.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1_E.Text.Trim()) && txt1_E.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2M1.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_A1.Text.Trim()) && txt2_A1.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_A2.Text.Trim()) && txt2_A2.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_A3.Text.Trim()) && txt2_A3.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_A4.Text.Trim()) && txt2_A4.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_B1.Text.Trim()) && txt2_B1.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_B2.Text.Trim()) && txt2_B2.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_B3.Text.Trim()) && txt2_B3.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_B4.Text.Trim()) && txt2_B4.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_B5.Text.Trim()) && txt2_B5.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_C1.Text.Trim()) && txt2_C1.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_C2.Text.Trim()) && txt2_C2.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_C3.Text.Trim()) && txt2_C3.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_C4.Text.Trim()) && txt2_C4.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_C5.Text.Trim()) && txt2_C5.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_D.Text.Trim()) && txt2_D.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2_E.Text.Trim()) && txt2_E.Text.Trim() != "") poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1M2.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2M2.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1KO.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1KP.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt1KE.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2KO.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2KP.Text.Trim())) poprawne = false;
+            if (!SprawdzDane.FloatOK(txt2KE.Text.Trim())) poprawne = false;
             // If any field failed, nothing is written and no log entry is made.
-            if (!k)
+            if (!poprawne)
             {
                 MessageBox.Show("Nie można kontynuować!\n\nNiektóre pola nie zostały prawidłowo wypełnione.", "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // Focus goes back to the first amount on the form, not to the field that failed.
@@ -117,14 +117,14 @@ namespace AS
                 // Any single row for the year sends the whole save down the UPDATE path. An UPDATE
                 // for an item that has no row matches nothing and does not fail; the E, A3, A4,
                 // B3 to B5 and C5 items are inserted afterwards when their rows are missing.
-                Object obj = DBConnMySQL.SelectFld("SELECT pla_srodki FROM plan WHERE pla_rok=" + dtpRok.Value.Year);
+                Object istniejacy = DBConnMySQL.SelectFld("SELECT pla_srodki FROM plan WHERE pla_rok=" + dtpRok.Value.Year);
                 // r holds the year as text for building the statements. The SELECT above adds the
                 // same year directly to its string.
                 String r = dtpRok.Value.Year.ToString();
 
                 // No row for the year means it is a new plan, and every item, including 1E and 2E,
                 // is inserted here.
-                if (obj == null)
+                if (istniejacy == null)
                 {
                     // Each amount goes into the SQL text as a literal. A comma becomes a dot and
                     // spaces are dropped, so "1 234,50" is sent as 1234.50. Empty optional fields
@@ -244,13 +244,13 @@ namespace AS
                     // SUM over no rows gives NULL, so IFNULL turns a missing 1E row into the
                     // marker -9.999. The result is compared as text with "-9,999", so the test
                     // depends on the current culture writing the decimal separator as a comma.
-                    // Under a culture that uses a dot, the text never equals the marker and b
+                    // Under a culture that uses a dot, the text never equals the marker and jest1E
                     // stays true.
-                    Boolean b = DBConnMySQL.SelectFld("SELECT IFNULL(SUM(pla_srodki),-9.999) FROM plan WHERE pla_rok=" + r + " AND pla_rodzaj='1E'").ToString() != "-9,999";
+                    Boolean jest1E = DBConnMySQL.SelectFld("SELECT IFNULL(SUM(pla_srodki),-9.999) FROM plan WHERE pla_rok=" + r + " AND pla_rodzaj='1E'").ToString() != "-9,999";
                     // This covers a year whose rows were saved before the E items existed. Its
                     // UPDATE statements for 1E and 2E matched no row and changed nothing. Only the
                     // 1E row is checked, and when it is missing both E rows are inserted together.
-                    if (!b)
+                    if (!jest1E)
                     {
                         // These inserts reuse the zero-filled E fields, so an empty E field is
                         // saved as 0.
