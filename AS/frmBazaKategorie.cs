@@ -132,9 +132,7 @@ namespace AS
             string info = "";
             if (ile > 0) info = "\n\nUWAGA!\nZostanie usunięty także sprzęt przypisany do kategorii (pozycji: " + ile.ToString() + ")!";
 
-            DialogResult dr;
-            dr = MessageBox.Show("Usunąć kategorię '" + Grid.String(this.dgKategorie, "bak_nazwa") + "'?" + info, "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (dr == DialogResult.Yes)
+            if (MessageBox.Show("Usunąć kategorię '" + Grid.String(this.dgKategorie, "bak_nazwa") + "'?" + info, "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // *czyszczenie bazy sprzętu o podanej kategorii
                 MySql.Lib.DBConnMySQL.Delete("DELETE FROM baza_sprzet WHERE bas_bak_id=" + Grid.Int(this.dgKategorie, "bak_id"));
@@ -163,7 +161,7 @@ namespace AS
             if (this.dgKategorie.ColumnCount == 0) return; // *wyjście z metody W razie braku kolumn w dataGridView (Wyjątek: ArgumentException was unhandled)
             this.dgKategorie.Columns[1].Width = 80;
             // Column 0 is the hidden ID. For example, a grid 724 wide gives the name column 604.
-            this.dgKategorie.Columns[2].Width = Convert.ToInt32(this.dgKategorie.Width - 120);
+            this.dgKategorie.Columns[2].Width = this.dgKategorie.Width - 120;
         }
 
         private void WczytajDane(DataGridView dGrid, int id)
@@ -171,8 +169,8 @@ namespace AS
             // The grid is rebuilt from scratch. If the query returns null, the grid stays empty.
             // Callers pass 0 when there is no row to return to.
             dGrid.Rows.Clear();
-            string sel = "SELECT * FROM baza_kategorie"; string[] dbCols;
-            object[,] selTab = MySql.Lib.DBConnMySQL.SelectTabCN(sel, out dbCols);
+            string[] dbCols;
+            object[,] selTab = MySql.Lib.DBConnMySQL.SelectTabCN("SELECT * FROM baza_kategorie", out dbCols);
             if (selTab != null) Grid.Fill(dGrid, selTab, dbCols, 1, id, "bak_id", "bak_obszar", "bak_nazwa");
         }
 

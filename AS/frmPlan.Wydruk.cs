@@ -96,15 +96,15 @@ namespace AS
             // same whichever columns are chosen. Cell indexes 2 to 10 follow the table's column
             // order; cells 0, 1 and 11 are never greyed.
             Color noPrint = Color.Gray;
-            if (!chTr2.Checked) (((plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0] as DevExpress.XtraReports.UI.XRTableRow).Cells[2] as DevExpress.XtraReports.UI.XRTableCell).ForeColor = noPrint;
-            if (!chRez.Checked) (((plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0] as DevExpress.XtraReports.UI.XRTableRow).Cells[3] as DevExpress.XtraReports.UI.XRTableCell).ForeColor = noPrint;
-            if (!chDec.Checked) (((plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0] as DevExpress.XtraReports.UI.XRTableRow).Cells[4] as DevExpress.XtraReports.UI.XRTableCell).ForeColor = noPrint;
-            if (!chZwD.Checked) (((plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0] as DevExpress.XtraReports.UI.XRTableRow).Cells[5] as DevExpress.XtraReports.UI.XRTableCell).ForeColor = noPrint;
-            if (!chUmo.Checked) (((plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0] as DevExpress.XtraReports.UI.XRTableRow).Cells[6] as DevExpress.XtraReports.UI.XRTableCell).ForeColor = noPrint;
-            if (!chWyp.Checked) (((plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0] as DevExpress.XtraReports.UI.XRTableRow).Cells[7] as DevExpress.XtraReports.UI.XRTableCell).ForeColor = noPrint;
-            if (!chDoW.Checked) (((plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0] as DevExpress.XtraReports.UI.XRTableRow).Cells[8] as DevExpress.XtraReports.UI.XRTableCell).ForeColor = noPrint;
-            if (!chZwW.Checked) (((plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0] as DevExpress.XtraReports.UI.XRTableRow).Cells[9] as DevExpress.XtraReports.UI.XRTableCell).ForeColor = noPrint;
-            if (!chZap.Checked) (((plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0] as DevExpress.XtraReports.UI.XRTableRow).Cells[10] as DevExpress.XtraReports.UI.XRTableCell).ForeColor = noPrint;
+            if (!chTr2.Checked) (plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0].Cells[2].ForeColor = noPrint;
+            if (!chRez.Checked) (plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0].Cells[3].ForeColor = noPrint;
+            if (!chDec.Checked) (plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0].Cells[4].ForeColor = noPrint;
+            if (!chZwD.Checked) (plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0].Cells[5].ForeColor = noPrint;
+            if (!chUmo.Checked) (plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0].Cells[6].ForeColor = noPrint;
+            if (!chWyp.Checked) (plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0].Cells[7].ForeColor = noPrint;
+            if (!chDoW.Checked) (plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0].Cells[8].ForeColor = noPrint;
+            if (!chZwW.Checked) (plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0].Cells[9].ForeColor = noPrint;
+            if (!chZap.Checked) (plan.Report.Bands["Detail"].Controls["dane"] as DevExpress.XtraReports.UI.XRTable).Rows[0].Cells[10].ForeColor = noPrint;
             // The data source and greying must be set before CreateDocument, since the document is
             // built from the state at that point.
             plan.Report.DataSource = dt;
