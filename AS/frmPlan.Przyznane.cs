@@ -76,7 +76,7 @@ namespace AS
             if (dtpRok.Value.Year >= 2018)
             {
                 // This adds the C3 and C4 kwota8 sums onto the transfer total written just above,
-                // so it must run after line 42. Here status4 is tested with !=2, which also leaves
+                // so it must run after that query. Here status4 is tested with !=2, which also leaves
                 // out rows where status4 is NULL. The base transfer query above keeps those rows.
                 // The result is re-formatted with two decimals, for example 1200.5 + 300 gives
                 // "1500.50". From 2018 the C3 and C4 extras go into the B total.
@@ -87,7 +87,7 @@ namespace AS
                 txtPrzI.Text = (Convert.ToDouble(txtPrzI.Text) + Convert.ToDouble(DBConnMySQL.SelectFld("SELECT IFNULL(SUM(wni_dof_kwota8),0)    FROM wnioski WHERE YEAR(wni_data_rok)=" + r + " AND (wni_dof_status2=2 OR wni_dof_status2=3) AND wni_dof_status4!=2 AND (wni_rodz='C3' OR wni_rodz='C4')"))).ToString("0.00");
             }
             // The same kwota8 extra is added to the C3 field alone, on top of its base transfer
-            // from line 56. Its filter matches the group total, so the C3 and C4 fields together
+            // from the block above. Its filter matches the group total, so the C3 and C4 fields together
             // account for the extra added to the group.
             txtPrzI_C3.Text = (Convert.ToDouble(txtPrzI_C3.Text) + Convert.ToDouble(DBConnMySQL.SelectFld("SELECT IFNULL(SUM(wni_dof_kwota8),0) FROM wnioski WHERE YEAR(wni_data_rok)=" + r + " AND (wni_dof_status2=2 OR wni_dof_status2=3) AND wni_dof_status4!=2 AND (wni_rodz='C3')"))).ToString("0.00");
             txtPrzI_C4.Text = (Convert.ToDouble(txtPrzI_C4.Text) + Convert.ToDouble(DBConnMySQL.SelectFld("SELECT IFNULL(SUM(wni_dof_kwota8),0) FROM wnioski WHERE YEAR(wni_data_rok)=" + r + " AND (wni_dof_status2=2 OR wni_dof_status2=3) AND wni_dof_status4!=2 AND (wni_rodz='C4')"))).ToString("0.00");
@@ -144,7 +144,7 @@ namespace AS
             if (dtpRok.Value.Year >= 2018)
             {
                 // This adds the kwotaA amounts with statusA 1 or 2 onto the remission total from
-                // line 96, so it must run after it. No status4 or status5 condition applies here,
+                // the block above, so it must run after it. No status4 or status5 condition applies here,
                 // so an application can count in both sums when both sets of conditions hold.
                 txtUmoB.Text = (Convert.ToDouble(txtUmoB.Text) + Convert.ToDouble(DBConnMySQL.SelectFld("SELECT IFNULL(SUM(wni_dof_kwotaA),0) FROM wnioski WHERE YEAR(wni_data_rok)=" + r + " AND (wni_dof_statusA=1 OR wni_dof_statusA=2) AND (wni_rodz!='M2')"))).ToString("0.00");
             }
@@ -194,7 +194,7 @@ namespace AS
             {
                 // kwotaA with statusA 3 is added to payouts, while statusA 1 or 2 was added to
                 // remissions. The same kwotaA therefore lands in only one of the two, depending on
-                // statusA. This must run after line 138 because it reads txtWypB back.
+                // statusA. This must run after the base payout block because it reads txtWypB back.
                 txtWypB.Text = (Convert.ToDouble(txtWypB.Text) + Convert.ToDouble(DBConnMySQL.SelectFld("SELECT IFNULL(SUM(wni_dof_kwotaA),0) FROM wnioski WHERE YEAR(wni_data_rok)=" + r + " AND wni_dof_statusA=3 AND (wni_rodz!='M2')"))).ToString("0.00");
             }
             else
@@ -203,7 +203,7 @@ namespace AS
                 txtWypI.Text = (Convert.ToDouble(txtWypI.Text) + Convert.ToDouble(DBConnMySQL.SelectFld("SELECT IFNULL(SUM(wni_dof_kwotaA),0) FROM wnioski WHERE YEAR(wni_data_rok)=" + r + " AND wni_dof_statusA=3 AND (wni_rodz='A1' OR wni_rodz='B1' OR wni_rodz='C1' OR wni_rodz='C2' OR wni_rodz='C3' OR wni_rodz='C4')"))).ToString("0.00");
             }
             // Each per-type payout field, including M2, gets its matching statusA 3 extra after
-            // its base payout from lines 145 to 154.
+            // its base payout from the base payout block.
             txtWypB_A2.Text = (Convert.ToDouble(txtWypB_A2.Text) + Convert.ToDouble(DBConnMySQL.SelectFld("SELECT IFNULL(SUM(wni_dof_kwotaA),0) FROM wnioski WHERE YEAR(wni_data_rok)=" + r + " AND wni_dof_statusA=3 AND (wni_rodz='A2')"))).ToString("0.00");
             txtWypB_B2.Text = (Convert.ToDouble(txtWypB_B2.Text) + Convert.ToDouble(DBConnMySQL.SelectFld("SELECT IFNULL(SUM(wni_dof_kwotaA),0) FROM wnioski WHERE YEAR(wni_data_rok)=" + r + " AND wni_dof_statusA=3 AND (wni_rodz='B2')"))).ToString("0.00");
             txtWypB_D.Text = (Convert.ToDouble(txtWypB_D.Text) + Convert.ToDouble(DBConnMySQL.SelectFld("SELECT IFNULL(SUM(wni_dof_kwotaA),0) FROM wnioski WHERE YEAR(wni_data_rok)=" + r + " AND wni_dof_statusA=3 AND (wni_rodz='D')"))).ToString("0.00");
@@ -218,9 +218,9 @@ namespace AS
             //+ wypłaty C3 a C4
             if (dtpRok.Value.Year >= 2018)
             {
-                // This is a third addition to the payout total, after lines 138 and 159. It adds
-                // kwota9 for C3 and C4 where status2 is 2 or 3. Unlike the transfer extra at line
-                // 63, there is no status4 condition here. Each pass re-formats the text to two
+                // This is a third addition to the payout total, after the two blocks above. It adds
+                // kwota9 for C3 and C4 where status2 is 2 or 3. Unlike the kwota8 transfer extra
+                // ("+ C3 + C4"), there is no status4 condition here. Each pass re-formats the text to two
                 // decimals, so the running value is rounded to cents between additions.
                 txtWypB.Text = (Convert.ToDouble(txtWypB.Text) + Convert.ToDouble(DBConnMySQL.SelectFld("SELECT IFNULL(SUM(wni_dof_kwota9),0) FROM wnioski WHERE YEAR(wni_data_rok)=" + r + " AND (wni_dof_status2=2 OR wni_dof_status2=3) AND (wni_rodz='C3' OR wni_rodz='C4')"))).ToString("0.00");
             }
