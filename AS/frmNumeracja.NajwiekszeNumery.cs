@@ -37,7 +37,7 @@ namespace AS
                     // Any result of 0 shows as "brak", so a stored number 0 looks the same as a
                     // year with no applications.
                     if (numer == "0") numer = "brak";
-                    numery += "Wspólna - " + numer.ToString() + "\n";
+                    numery += "Wspólna - " + numer + "\n";
                 }
                 else
                 {
@@ -50,7 +50,7 @@ namespace AS
                         // The guardian year box (the one ending in D) is ignored in this branch.
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='A1' AND wni_nr_rok=" + int.Parse(txtWnRokA1.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "A1 - " + numer.ToString() + "\n";
+                        numery += "A1 - " + numer + "\n";
                     }
                     else
                     {
@@ -60,19 +60,19 @@ namespace AS
                         // The two series can therefore be reported for different years.
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='A1' AND wni_nr_rok=" + int.Parse(txtWnRokA1.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "A1 bez op. - " + numer.ToString() + "\n";
+                        numery += "A1 bez op. - " + numer + "\n";
                         // A row whose wni_dz_nazwisko is NULL matches neither '' nor !='' in SQL,
                         // so such a row is counted in neither series here. It is counted only when
                         // a shared query without this condition is used.
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='A1' AND wni_nr_rok=" + int.Parse(txtWnRokA1D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "A1 z op. - " + numer.ToString() + "\n";
+                        numery += "A1 z op. - " + numer + "\n";
                     }
                     if (chWspA2.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='A2' AND wni_nr_rok=" + int.Parse(txtWnRokA2.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "A2 - " + numer.ToString() + "\n";
+                        numery += "A2 - " + numer + "\n";
                     }
                     else
                     {
@@ -81,190 +81,190 @@ namespace AS
                         // the same scheme with their own box names.
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='A2' AND wni_nr_rok=" + int.Parse(txtWnRokA2.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "A2 bez op. - " + numer.ToString() + "\n";
+                        numery += "A2 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='A2' AND wni_nr_rok=" + int.Parse(txtWnRokA2D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "A2 z op. - " + numer.ToString() + "\n";
+                        numery += "A2 z op. - " + numer + "\n";
                     }
                     if (chWspA3.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='A3' AND wni_nr_rok=" + int.Parse(txtWnRokA3.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "A3 - " + numer.ToString() + "\n";
+                        numery += "A3 - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='A3' AND wni_nr_rok=" + int.Parse(txtWnRokA3.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "A3 bez op. - " + numer.ToString() + "\n";
+                        numery += "A3 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='A3' AND wni_nr_rok=" + int.Parse(txtWnRokA3D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "A3 z op. - " + numer.ToString() + "\n";
+                        numery += "A3 z op. - " + numer + "\n";
                     }
                     if (chWspA4.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='A4' AND wni_nr_rok=" + int.Parse(txtWnRokA4.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "A4 - " + numer.ToString() + "\n";
+                        numery += "A4 - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='A4' AND wni_nr_rok=" + int.Parse(txtWnRokA4.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "A4 bez op. - " + numer.ToString() + "\n";
+                        numery += "A4 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='A4' AND wni_nr_rok=" + int.Parse(txtWnRokA4D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "A4 z op. - " + numer.ToString() + "\n";
+                        numery += "A4 z op. - " + numer + "\n";
                     }
                     if (chWspB1.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B1' AND wni_nr_rok=" + int.Parse(txtWnRokB1.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B1 - " + numer.ToString() + "\n";
+                        numery += "B1 - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B1' AND wni_nr_rok=" + int.Parse(txtWnRokB1.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B1 bez op. - " + numer.ToString() + "\n";
+                        numery += "B1 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B1' AND wni_nr_rok=" + int.Parse(txtWnRokB1D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B1 z op. - " + numer.ToString() + "\n";
+                        numery += "B1 z op. - " + numer + "\n";
                     }
                     if (chWspB2.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B2' AND wni_nr_rok=" + int.Parse(txtWnRokB2.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B2 - " + numer.ToString() + "\n";
+                        numery += "B2 - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B2' AND wni_nr_rok=" + int.Parse(txtWnRokB2.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B2 bez op. - " + numer.ToString() + "\n";
+                        numery += "B2 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B2' AND wni_nr_rok=" + int.Parse(txtWnRokB2D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B2 z op. - " + numer.ToString() + "\n";
+                        numery += "B2 z op. - " + numer + "\n";
                     }
                     if (chWspB3.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B3' AND wni_nr_rok=" + int.Parse(txtWnRokB3.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B3 - " + numer.ToString() + "\n";
+                        numery += "B3 - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B3' AND wni_nr_rok=" + int.Parse(txtWnRokB3.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B3 bez op. - " + numer.ToString() + "\n";
+                        numery += "B3 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B3' AND wni_nr_rok=" + int.Parse(txtWnRokB3D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B3 z op. - " + numer.ToString() + "\n";
+                        numery += "B3 z op. - " + numer + "\n";
                     }
                     if (chWspB4.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B4' AND wni_nr_rok=" + int.Parse(txtWnRokB4.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B4 - " + numer.ToString() + "\n";
+                        numery += "B4 - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B4' AND wni_nr_rok=" + int.Parse(txtWnRokB4.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B4 bez op. - " + numer.ToString() + "\n";
+                        numery += "B4 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B4' AND wni_nr_rok=" + int.Parse(txtWnRokB4D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B4 z op. - " + numer.ToString() + "\n";
+                        numery += "B4 z op. - " + numer + "\n";
                     }
                     if (chWspB5.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B5' AND wni_nr_rok=" + int.Parse(txtWnRokB5.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B5 - " + numer.ToString() + "\n";
+                        numery += "B5 - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B5' AND wni_nr_rok=" + int.Parse(txtWnRokB5.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B5 bez op. - " + numer.ToString() + "\n";
+                        numery += "B5 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='B5' AND wni_nr_rok=" + int.Parse(txtWnRokB5D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "B5 z op. - " + numer.ToString() + "\n";
+                        numery += "B5 z op. - " + numer + "\n";
                     }
                     if (chWspC1.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C1' AND wni_nr_rok=" + int.Parse(txtWnRokC1.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C1 - " + numer.ToString() + "\n";
+                        numery += "C1 - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C1' AND wni_nr_rok=" + int.Parse(txtWnRokC1.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C1 bez op. - " + numer.ToString() + "\n";
+                        numery += "C1 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C1' AND wni_nr_rok=" + int.Parse(txtWnRokC1D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C1 z op. - " + numer.ToString() + "\n";
+                        numery += "C1 z op. - " + numer + "\n";
                     }
                     if (chWspC2.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C2' AND wni_nr_rok=" + int.Parse(txtWnRokC2.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C2 - " + numer.ToString() + "\n";
+                        numery += "C2 - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C2' AND wni_nr_rok=" + int.Parse(txtWnRokC2.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C2 bez op. - " + numer.ToString() + "\n";
+                        numery += "C2 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C2' AND wni_nr_rok=" + int.Parse(txtWnRokC2D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C2 z op. - " + numer.ToString() + "\n";
+                        numery += "C2 z op. - " + numer + "\n";
                     }
                     if (chWspC3.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C3' AND wni_nr_rok=" + int.Parse(txtWnRokC3.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C3 - " + numer.ToString() + "\n";
+                        numery += "C3 - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C3' AND wni_nr_rok=" + int.Parse(txtWnRokC3.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C3 bez op. - " + numer.ToString() + "\n";
+                        numery += "C3 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C3' AND wni_nr_rok=" + int.Parse(txtWnRokC3D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C3 z op. - " + numer.ToString() + "\n";
+                        numery += "C3 z op. - " + numer + "\n";
                     }
                     if (chWspC4.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C4' AND wni_nr_rok=" + int.Parse(txtWnRokC4.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C4 - " + numer.ToString() + "\n";
+                        numery += "C4 - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C4' AND wni_nr_rok=" + int.Parse(txtWnRokC4.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C4 bez op. - " + numer.ToString() + "\n";
+                        numery += "C4 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C4' AND wni_nr_rok=" + int.Parse(txtWnRokC4D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C4 z op. - " + numer.ToString() + "\n";
+                        numery += "C4 z op. - " + numer + "\n";
                     }
                     if (chWspC5.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C5' AND wni_nr_rok=" + int.Parse(txtWnRokC5.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C5 - " + numer.ToString() + "\n";
+                        numery += "C5 - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C5' AND wni_nr_rok=" + int.Parse(txtWnRokC5.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C5 bez op. - " + numer.ToString() + "\n";
+                        numery += "C5 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='C5' AND wni_nr_rok=" + int.Parse(txtWnRokC5D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "C5 z op. - " + numer.ToString() + "\n";
+                        numery += "C5 z op. - " + numer + "\n";
                     }
                     if (chWspD.Checked)
                     {
@@ -272,34 +272,34 @@ namespace AS
                         // a doubled D: txtWnRokDD and txtWnRokED.
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='D' AND wni_nr_rok=" + int.Parse(txtWnRokD.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "D - " + numer.ToString() + "\n";
+                        numery += "D - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='D' AND wni_nr_rok=" + int.Parse(txtWnRokD.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "D bez op. - " + numer.ToString() + "\n";
+                        numery += "D bez op. - " + numer + "\n";
                         // This reads the year from txtWnRokDD, the guardian variant for type D,
                         // and not from txtWnRokD.
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='D' AND wni_nr_rok=" + int.Parse(txtWnRokDD.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "D z op. - " + numer.ToString() + "\n";
+                        numery += "D z op. - " + numer + "\n";
                     }
                     if (chWspE.Checked)
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='E' AND wni_nr_rok=" + int.Parse(txtWnRokE.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "E - " + numer.ToString() + "\n";
+                        numery += "E - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='E' AND wni_nr_rok=" + int.Parse(txtWnRokE.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "E bez op. - " + numer.ToString() + "\n";
+                        numery += "E bez op. - " + numer + "\n";
                         // This reads the year from txtWnRokED, the guardian variant for type E.
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='E' AND wni_nr_rok=" + int.Parse(txtWnRokED.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "E z op. - " + numer.ToString() + "\n";
+                        numery += "E z op. - " + numer + "\n";
                     }
                     // M2 comes last in the application list, and the agreement section keeps the
                     // same order.
@@ -307,16 +307,16 @@ namespace AS
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='M2' AND wni_nr_rok=" + int.Parse(txtWnRokM2.Text)).ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "M2 - " + numer.ToString() + "\n";
+                        numery += "M2 - " + numer + "\n";
                     }
                     else
                     {
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='M2' AND wni_nr_rok=" + int.Parse(txtWnRokM2.Text) + " AND wni_dz_nazwisko=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "M2 bez op. - " + numer.ToString() + "\n";
+                        numery += "M2 bez op. - " + numer + "\n";
                         numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_nr_kol),0) FROM wnioski WHERE wni_rodz='M2' AND wni_nr_rok=" + int.Parse(txtWnRokM2D.Text) + " AND wni_dz_nazwisko!=''").ToString();
                         if (numer == "0") numer = "brak";
-                        numery += "M2 z op. - " + numer.ToString() + "\n";
+                        numery += "M2 z op. - " + numer + "\n";
                     }
                 }
                 // Agreement numbers are never split by guardian, and the per-type chWsp checkboxes
@@ -334,7 +334,7 @@ namespace AS
                     // all gives 0, shown as "brak".
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_dof_umowa_rok=" + int.Parse(txtUmRok.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "Wspólna - " + numer.ToString() + "\n";
+                    numery += "Wspólna - " + numer + "\n";
                 }
                 else
                 {
@@ -343,55 +343,55 @@ namespace AS
                     // C1 to C5, D, E, M2.
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='A1' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokA1.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "A1 - " + numer.ToString() + "\n";
+                    numery += "A1 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='A2' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokA2.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "A2 - " + numer.ToString() + "\n";
+                    numery += "A2 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='A3' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokA3.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "A3 - " + numer.ToString() + "\n";
+                    numery += "A3 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='A4' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokA4.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "A4 - " + numer.ToString() + "\n";
+                    numery += "A4 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B1' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokB1.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "B1 - " + numer.ToString() + "\n";
+                    numery += "B1 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B2' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokB2.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "B2 - " + numer.ToString() + "\n";
+                    numery += "B2 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B3' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokB3.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "B3 - " + numer.ToString() + "\n";
+                    numery += "B3 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B4' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokB4.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "B4 - " + numer.ToString() + "\n";
+                    numery += "B4 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='B5' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokB5.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "B5 - " + numer.ToString() + "\n";
+                    numery += "B5 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C1' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokC1.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "C1 - " + numer.ToString() + "\n";
+                    numery += "C1 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C2' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokC2.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "C2 - " + numer.ToString() + "\n";
+                    numery += "C2 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C3' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokC3.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "C3 - " + numer.ToString() + "\n";
+                    numery += "C3 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C4' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokC4.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "C4 - " + numer.ToString() + "\n";
+                    numery += "C4 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='C5' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokC5.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "C5 - " + numer.ToString() + "\n";
+                    numery += "C5 - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='D' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokD.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "D - " + numer.ToString() + "\n";
+                    numery += "D - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='E' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokE.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "E - " + numer.ToString() + "\n";
+                    numery += "E - " + numer + "\n";
                     numer = DBConnMySQL.SelectFld("SELECT IFNULL(MAX(wni_dof_umowa_kol),0) FROM wnioski WHERE wni_rodz='M2' AND wni_dof_umowa_rok=" + int.Parse(txtUmRokM2.Text)).ToString();
                     if (numer == "0") numer = "brak";
-                    numery += "M2 - " + numer.ToString() + "\n";
+                    numery += "M2 - " + numer + "\n";
                 }
                 // The report is shown only when every query has finished. A partly built report is
                 // never displayed.
