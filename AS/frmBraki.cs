@@ -70,15 +70,15 @@ namespace AS
             // once per item or document that is missing data.
             dgBraki.Rows.Clear();
             string[] kol;
-            object[,] teryt;
+            object[,] wyniki;
 
             // sprawdzenie przedmiotów
             if (chPrzedmioty.Checked)
             {
                 // wni shows the dz person when that surname is non-empty, otherwise the wn person.
                 // opi then holds the wn person, or stays empty.
-                teryt = DBConnMySQL.SelectTabCN("SELECT *, IF(wni_dz_nazwisko!='', CONCAT(wni_dz_nazwisko,' ',wni_dz_imie), CONCAT(wni_wn_nazwisko,' ',wni_wn_imie)) AS wni, IF(wni_dz_nazwisko!='', CONCAT(wni_wn_nazwisko,' ',wni_wn_imie), '') AS opi, 'Przedmiot wniosku (czego dotyczy)' AS opis, 1 AS nr FROM przedmioty, wnioski WHERE prz_poz_id=wni_id AND prz_kat<=0 ORDER BY wni_data, wni_id", out kol);
-                if (teryt != null) Grid.FillAdd(dgBraki, teryt, kol, -1, 0, "wni_id", "wni_rodz", "wni_data", "wni_nr_kolrok", "wni", "opi", "opis", "nr");
+                wyniki = DBConnMySQL.SelectTabCN("SELECT *, IF(wni_dz_nazwisko!='', CONCAT(wni_dz_nazwisko,' ',wni_dz_imie), CONCAT(wni_wn_nazwisko,' ',wni_wn_imie)) AS wni, IF(wni_dz_nazwisko!='', CONCAT(wni_wn_nazwisko,' ',wni_wn_imie), '') AS opi, 'Przedmiot wniosku (czego dotyczy)' AS opis, 1 AS nr FROM przedmioty, wnioski WHERE prz_poz_id=wni_id AND prz_kat<=0 ORDER BY wni_data, wni_id", out kol);
+                if (wyniki != null) Grid.FillAdd(dgBraki, wyniki, kol, -1, 0, "wni_id", "wni_rodz", "wni_data", "wni_nr_kolrok", "wni", "opi", "opis", "nr");
             }
 
             // sprawdzenie kwoty dofinansowania
@@ -86,22 +86,22 @@ namespace AS
             {
                 // A row counts only when all three prices are NULL, so an amount of 0 counts as
                 // filled in.
-                teryt = DBConnMySQL.SelectTabCN("SELECT *, IF(wni_dz_nazwisko!='', CONCAT(wni_dz_nazwisko,' ',wni_dz_imie), CONCAT(wni_wn_nazwisko,' ',wni_wn_imie)) AS wni, IF(wni_dz_nazwisko!='', CONCAT(wni_wn_nazwisko,' ',wni_wn_imie), '') AS opi, 'Kwota dofinansowania (brak)' AS opis, 2 AS nr FROM przedmioty_m2, wnioski WHERE prz_poz_id=wni_id AND prz_cena1 IS NULL AND prz_cena2 IS NULL AND prz_cena3 IS NULL ORDER BY wni_data, wni_id", out kol);
-                if (teryt != null) Grid.FillAdd(dgBraki, teryt, kol, -1, 0, "wni_id", "wni_rodz", "wni_data", "wni_nr_kolrok", "wni", "opi", "opis", "nr");
+                wyniki = DBConnMySQL.SelectTabCN("SELECT *, IF(wni_dz_nazwisko!='', CONCAT(wni_dz_nazwisko,' ',wni_dz_imie), CONCAT(wni_wn_nazwisko,' ',wni_wn_imie)) AS wni, IF(wni_dz_nazwisko!='', CONCAT(wni_wn_nazwisko,' ',wni_wn_imie), '') AS opi, 'Kwota dofinansowania (brak)' AS opis, 2 AS nr FROM przedmioty_m2, wnioski WHERE prz_poz_id=wni_id AND prz_cena1 IS NULL AND prz_cena2 IS NULL AND prz_cena3 IS NULL ORDER BY wni_data, wni_id", out kol);
+                if (wyniki != null) Grid.FillAdd(dgBraki, wyniki, kol, -1, 0, "wni_id", "wni_rodz", "wni_data", "wni_nr_kolrok", "wni", "opi", "opis", "nr");
             }
 
             // sprawdzenie rodzaj pobieranej nauki
             if (chNauka.Checked)
             {
-                teryt = DBConnMySQL.SelectTabCN("SELECT *, IF(wni_dz_nazwisko!='', CONCAT(wni_dz_nazwisko,' ',wni_dz_imie), CONCAT(wni_wn_nazwisko,' ',wni_wn_imie)) AS wni, IF(wni_dz_nazwisko!='', CONCAT(wni_wn_nazwisko,' ',wni_wn_imie), '') AS opi, 'Rodzaj pobieranej nauki' AS opis, 3 AS nr FROM wnioski WHERE wni_szk_rodzaj<=0 ORDER BY wni_data, wni_id", out kol);
-                if (teryt != null) Grid.FillAdd(dgBraki, teryt, kol, -1, 0, "wni_id", "wni_rodz", "wni_data", "wni_nr_kolrok", "wni", "opi", "opis", "nr");
+                wyniki = DBConnMySQL.SelectTabCN("SELECT *, IF(wni_dz_nazwisko!='', CONCAT(wni_dz_nazwisko,' ',wni_dz_imie), CONCAT(wni_wn_nazwisko,' ',wni_wn_imie)) AS wni, IF(wni_dz_nazwisko!='', CONCAT(wni_wn_nazwisko,' ',wni_wn_imie), '') AS opi, 'Rodzaj pobieranej nauki' AS opis, 3 AS nr FROM wnioski WHERE wni_szk_rodzaj<=0 ORDER BY wni_data, wni_id", out kol);
+                if (wyniki != null) Grid.FillAdd(dgBraki, wyniki, kol, -1, 0, "wni_id", "wni_rodz", "wni_data", "wni_nr_kolrok", "wni", "opi", "opis", "nr");
             }
 
             // sprawdzenie dochodu
             if (chDochod.Checked)
             {
-                teryt = DBConnMySQL.SelectTabCN("SELECT *, IF(wni_dz_nazwisko!='', CONCAT(wni_dz_nazwisko,' ',wni_dz_imie), CONCAT(wni_wn_nazwisko,' ',wni_wn_imie)) AS wni, IF(wni_dz_nazwisko!='', CONCAT(wni_wn_nazwisko,' ',wni_wn_imie), '') AS opi, 'Dochód wnioskodawcy' AS opis, 4 AS nr FROM wnioski WHERE wni_dochod_netto IS NULL ORDER BY wni_data, wni_id", out kol);
-                if (teryt != null) Grid.FillAdd(dgBraki, teryt, kol, -1, 0, "wni_id", "wni_rodz", "wni_data", "wni_nr_kolrok", "wni", "opi", "opis", "nr");
+                wyniki = DBConnMySQL.SelectTabCN("SELECT *, IF(wni_dz_nazwisko!='', CONCAT(wni_dz_nazwisko,' ',wni_dz_imie), CONCAT(wni_wn_nazwisko,' ',wni_wn_imie)) AS wni, IF(wni_dz_nazwisko!='', CONCAT(wni_wn_nazwisko,' ',wni_wn_imie), '') AS opi, 'Dochód wnioskodawcy' AS opis, 4 AS nr FROM wnioski WHERE wni_dochod_netto IS NULL ORDER BY wni_data, wni_id", out kol);
+                if (wyniki != null) Grid.FillAdd(dgBraki, wyniki, kol, -1, 0, "wni_id", "wni_rodz", "wni_data", "wni_nr_kolrok", "wni", "opi", "opis", "nr");
             }
 
             // sprawdzenie dokumentów
@@ -109,14 +109,14 @@ namespace AS
             {
                 // A document is flagged when it has no linked item, or, for M2, when
                 // dok_kalkulacja is NULL or empty.
-                teryt = DBConnMySQL.SelectTabCN("SELECT *, IF(wni_dz_nazwisko!='', CONCAT(wni_dz_nazwisko,' ',wni_dz_imie), CONCAT(wni_wn_nazwisko,' ',wni_wn_imie)) AS wni, IF(wni_dz_nazwisko!='', CONCAT(wni_wn_nazwisko,' ',wni_wn_imie), '') AS opi, 'Dokument finansowy (czego dotyczy)' AS opis, 5 AS nr FROM dokumenty_fin, wnioski WHERE dok_poz_id=wni_id AND (dok_prz_id<=0 OR (dok_poz_rodz='M2' AND (dok_kalkulacja IS NULL OR dok_kalkulacja=''))) ORDER BY wni_data, wni_id", out kol);
-                if (teryt != null) Grid.FillAdd(dgBraki, teryt, kol, -1, 0, "wni_id", "wni_rodz", "wni_data", "wni_nr_kolrok", "wni", "opi", "opis", "nr");
+                wyniki = DBConnMySQL.SelectTabCN("SELECT *, IF(wni_dz_nazwisko!='', CONCAT(wni_dz_nazwisko,' ',wni_dz_imie), CONCAT(wni_wn_nazwisko,' ',wni_wn_imie)) AS wni, IF(wni_dz_nazwisko!='', CONCAT(wni_wn_nazwisko,' ',wni_wn_imie), '') AS opi, 'Dokument finansowy (czego dotyczy)' AS opis, 5 AS nr FROM dokumenty_fin, wnioski WHERE dok_poz_id=wni_id AND (dok_prz_id<=0 OR (dok_poz_rodz='M2' AND (dok_kalkulacja IS NULL OR dok_kalkulacja=''))) ORDER BY wni_data, wni_id", out kol);
+                if (wyniki != null) Grid.FillAdd(dgBraki, wyniki, kol, -1, 0, "wni_id", "wni_rodz", "wni_data", "wni_nr_kolrok", "wni", "opi", "opis", "nr");
             }
 
             if (chDokumentyRozl.Checked)
             {
-                teryt = DBConnMySQL.SelectTabCN("SELECT *, IF(wni_dz_nazwisko!='', CONCAT(wni_dz_nazwisko,' ',wni_dz_imie), CONCAT(wni_wn_nazwisko,' ',wni_wn_imie)) AS wni, IF(wni_dz_nazwisko!='', CONCAT(wni_wn_nazwisko,' ',wni_wn_imie), '') AS opi, 'Dokument finansowy (stan rozliczenia)' AS opis, 6 AS nr FROM dokumenty_fin, wnioski WHERE dok_poz_id=wni_id AND dok_rozliczenie<=0 ORDER BY wni_data, wni_id", out kol);
-                if (teryt != null) Grid.FillAdd(dgBraki, teryt, kol, -1, 0, "wni_id", "wni_rodz", "wni_data", "wni_nr_kolrok", "wni", "opi", "opis", "nr");
+                wyniki = DBConnMySQL.SelectTabCN("SELECT *, IF(wni_dz_nazwisko!='', CONCAT(wni_dz_nazwisko,' ',wni_dz_imie), CONCAT(wni_wn_nazwisko,' ',wni_wn_imie)) AS wni, IF(wni_dz_nazwisko!='', CONCAT(wni_wn_nazwisko,' ',wni_wn_imie), '') AS opi, 'Dokument finansowy (stan rozliczenia)' AS opis, 6 AS nr FROM dokumenty_fin, wnioski WHERE dok_poz_id=wni_id AND dok_rozliczenie<=0 ORDER BY wni_data, wni_id", out kol);
+                if (wyniki != null) Grid.FillAdd(dgBraki, wyniki, kol, -1, 0, "wni_id", "wni_rodz", "wni_data", "wni_nr_kolrok", "wni", "opi", "opis", "nr");
             }
 
             // One log entry is written for each search, even when nothing is found.
