@@ -124,8 +124,8 @@ namespace AS
                 if (Grid.Int(tabdane, flds, "prz_forma", n) == 11) ed = "staż zawodowy za granicą";
                 if (Grid.Int(tabdane, flds, "prz_forma", n) == 12) ed = "przepr. przewodu doktorskiego";
                 string sko = Grid.String(tabdane, flds, "prz_szk_nazwa", n);
-                string dlu = Grid.String(tabdane, flds, "prz_szk_rok", n);
-                string wym = Grid.String(tabdane, flds, "prz_szk_semestr", n);
+                string rok = Grid.String(tabdane, flds, "prz_szk_rok", n);
+                string sem = Grid.String(tabdane, flds, "prz_szk_semestr", n);
                 // Kwota:
                 double kwt = 0;
                 // The amount is the sum of wni_dof_kwota4 and wni_dof_kwotaA, with empty fields
@@ -140,7 +140,7 @@ namespace AS
                     (Grid.String(tabdane, flds, "wni_nr_prz", n) != "" ? Grid.String(tabdane, flds, "wni_nr_prz", n) + Ustawienia.SEPARATOR : "")
                     + Grid.String(tabdane, flds, "wni_nr_kol", n) + Ustawienia.SEPARATOR
                     + Grid.String(tabdane, flds, "wni_nr_rok", n),
-                    wym, dlu, ed + "\n" + sko, (dan.Length > 2 ? dan.Replace("-", ".").Substring(2) : dan) + " - " + sta,
+                    sem, rok, ed + "\n" + sko, (dan.Length > 2 ? dan.Replace("-", ".").Substring(2) : dan) + " - " + sta,
                     kwt.ToString("0.00")));
             }
             repRaportWniM2Pesel rap = new repRaportWniM2Pesel();
@@ -183,8 +183,8 @@ namespace AS
             if (e.ColumnIndex == 3) {
                 // This runs one query each time a cell in column 3 is formatted. Column 0 holds
                 // wni_id. A non-empty wni_zam_data marks the number with "* ".
-                string ksm = DBConnMySQL.SelectFld("SELECT wni_zam_data FROM wnioski WHERE wni_id='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(dgWnioski[0, e.RowIndex].Value.ToString()) + "'").ToString();
-                if (ksm != "") e.Value = "* " + e.Value;
+                string zamData = DBConnMySQL.SelectFld("SELECT wni_zam_data FROM wnioski WHERE wni_id='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(dgWnioski[0, e.RowIndex].Value.ToString()) + "'").ToString();
+                if (zamData != "") e.Value = "* " + e.Value;
             }
         }
 
