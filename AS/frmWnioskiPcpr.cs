@@ -295,10 +295,10 @@ namespace AS
 			this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Wnioski z programu PCPR";
-			this.Activated += new System.EventHandler(this.frmWnioski_Activated);
-			this.Deactivate += new System.EventHandler(this.frmWnioski_Deactivate);
-			this.Load += new System.EventHandler(this.frmWnioski_Load);
-			this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmWnioski_KeyUp);
+			this.Activated += new System.EventHandler(this.frmWnioskiPcpr_Activated);
+			this.Deactivate += new System.EventHandler(this.frmWnioskiPcpr_Deactivate);
+			this.Load += new System.EventHandler(this.frmWnioskiPcpr_Load);
+			this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmWnioskiPcpr_KeyUp);
 			this.pan.ResumeLayout(false);
 			this.gbWnioski.ResumeLayout(false);
 			this.gbWnioski.PerformLayout();
@@ -313,24 +313,24 @@ namespace AS
 		/// Keys released within 200 ms of returning to this form are ignored, so a key that closed
 		/// another window is not handled here again as Delete or Escape.
 		/// </summary>
-		void frmWnioski_Activated(object sender, System.EventArgs e)
+		void frmWnioskiPcpr_Activated(object sender, System.EventArgs e)
 		{
 			timer.Start();
 		}
 
-		void frmWnioski_Deactivate(object sender, System.EventArgs e)
+		void frmWnioskiPcpr_Deactivate(object sender, System.EventArgs e)
 		{
 			this.KeyPreview = false;
 		}
 
-		void frmWnioski_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+		void frmWnioskiPcpr_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			// Delete in a text box edits the text and must not delete a record.
 			if((e.KeyCode == System.Windows.Forms.Keys.Delete) && !this.ActiveControl.Name.StartsWith("txt")) btnUsun_Click(sender, null);
 			if(e.KeyCode == System.Windows.Forms.Keys.Escape) btnZamknij_Click(sender, null);
 		}
 
-		void frmWnioski_Load(object sender, System.EventArgs e)
+		void frmWnioskiPcpr_Load(object sender, System.EventArgs e)
 		{
 			Interfejs.Zmien2(this);
 			pan.BackColor = xtraTabPage6.BackColor;
