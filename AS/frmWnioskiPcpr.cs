@@ -463,11 +463,11 @@ namespace AS
 			}
 			if(opc != "") opc = " WHERE "+opc;
 
-			string[] a;
-			object[,] ob = DBConnMySQL.SelectTabCN(sql+opc, out a);
+			string[] kol;
+			object[,] ob = DBConnMySQL.SelectTabCN(sql+opc, out kol);
 			if(ob != null)
 			{
-				Grid.Fill(dGrid, ob, a, 3, id, "wni_id", "wni_rodzaj", "wni_nr", "wni_data", "wni_wn_pesel", "wni_dz_pesel");
+				Grid.Fill(dGrid, ob, kol, 3, id, "wni_id", "wni_rodzaj", "wni_nr", "wni_data", "wni_wn_pesel", "wni_dz_pesel");
 			}
 			else PokazSzczegoly(0);
 			
@@ -481,10 +481,10 @@ namespace AS
 			if(dgWnioski.RowCount == 0) return;
 			try
 			{
-				string[] a;
+				string[] kol;
 				// Any failure here leaves the details empty.
-				object[] ob = DBConnMySQL.SelectRowCN("SELECT * FROM wnioski_pcpr WHERE wni_id="+id, out a);
-				RTB.Pisz(rtb, Grid.String(ob, a, "wni_opis"));
+				object[] ob = DBConnMySQL.SelectRowCN("SELECT * FROM wnioski_pcpr WHERE wni_id="+id, out kol);
+				RTB.Pisz(rtb, Grid.String(ob, kol, "wni_opis"));
 			}
 			catch{}
 		}
