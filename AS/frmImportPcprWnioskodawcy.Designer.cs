@@ -184,7 +184,7 @@ namespace AS
       this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
       this.Text = "Import wnioskodawców z programu PCPR";
-      this.Load += new System.EventHandler(this.frmImportPcpr_Load);
+      this.Load += new System.EventHandler(this.frmImportPcprWnioskodawcy_Load);
       ((System.ComponentModel.ISupportInitialize)(this.tab)).EndInit();
       this.tab.ResumeLayout(false);
       this.tabDokument.ResumeLayout(false);

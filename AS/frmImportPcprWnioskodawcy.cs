@@ -27,7 +27,7 @@ namespace AS
       InitializeComponent();
     }
 
-    private void frmImportPcpr_Load(object sender, EventArgs e)
+    private void frmImportPcprWnioskodawcy_Load(object sender, EventArgs e)
     {
       Interfejs.Zmien2(this);
 
@@ -135,20 +135,20 @@ namespace AS
               "ORDER BY wns_id LIMIT " + (i - ilosc) + ",1", out kolumny);
           MySqlConfig.Zapisz(srv, usr, pas, dba);
 
-          int j;
+          int ilosc_w_bazie;
           if (i < ilosc)
             // 1-na tabela
-            j = DBConnMySQL.SelectInt("SELECT COUNT(*) FROM wnioskodawcy " +
+            ilosc_w_bazie = DBConnMySQL.SelectInt("SELECT COUNT(*) FROM wnioskodawcy " +
               "WHERE wni_wn_pesel='" + Grid.String(row, kolumny,
               "wns_pesel").Replace("'", "`") + "'");
           else
             // 2-ga tabela
-            j = DBConnMySQL.SelectInt("SELECT COUNT(*) FROM wnioskodawcy " +
+            ilosc_w_bazie = DBConnMySQL.SelectInt("SELECT COUNT(*) FROM wnioskodawcy " +
               "WHERE wni_dz_pesel='" + Grid.String(row, kolumny,
               "wns_pesel").Replace("'", "`") + "'");
 
           // jeśli nie istnieje już w bazie wnioskodawców: dodaj nowy rekord
-          if (j == 0)
+          if (ilosc_w_bazie == 0)
           {
 
             string nowy = "";

@@ -161,15 +161,15 @@ namespace AS
                                 sql = sql + "wni_wn_pesel='" + Esc(wiersz[2]) + "', ";
                                 sql = sql + "wni_wn_data_ur='" + SprawdzDane.PeselData(wiersz[2]).ToShortDateString() + "', ";
                                 sql = sql + "wni_wn_plec='" + Esc(SprawdzDane.PeselPlec(wiersz[2])) + "', ";
-                                int c;
-                                c = -1;
+                                int stanCyw;
+                                stanCyw = -1;
                                 // Marital status: "w" gives 0, "z" or "ż" gives 1, and anything
                                 // else, including empty, gives -1. The comparison is
                                 // case-insensitive.
-                                if (wiersz[5].ToLower() == "w") c = 0;
-                                if (wiersz[5].ToLower() == "z") c = 1;
-                                if (wiersz[5].ToLower() == "ż") c = 1;
-                                sql = sql + "wni_wn_stan_cyw=" + c + ", ";
+                                if (wiersz[5].ToLower() == "w") stanCyw = 0;
+                                if (wiersz[5].ToLower() == "z") stanCyw = 1;
+                                if (wiersz[5].ToLower() == "ż") stanCyw = 1;
+                                sql = sql + "wni_wn_stan_cyw=" + stanCyw + ", ";
                                 sql = sql + "wni_wn_do_seria='" + Esc(wiersz[6].Substring(0, Math.Min(wiersz[6].Length, 3))) + "', ";
                                 sql = sql + "wni_wn_do_nr='" + Esc(wiersz[7].Substring(0, Math.Min(wiersz[7].Length, 6))) + "', ";
                                 sql = sql + "wni_wn_do_wydany='" + Esc(wiersz[8].Substring(0, Math.Min(wiersz[8].Length, 100))) + "', ";
@@ -189,37 +189,37 @@ namespace AS
                                 sql = sql + "wni_wn_miasto='" + Esc(wiersz[18].Substring(0, Math.Min(wiersz[18].Length, 50))) + "', ";
                                 sql = sql + "wni_wn_gmina='" + Esc(wiersz[19].Substring(0, Math.Min(wiersz[19].Length, 50))) + "', ";
                                 sql = sql + "wni_wn_powiat='" + Esc(wiersz[20].Substring(0, Math.Min(wiersz[20].Length, 50))) + "', ";
-                                int j;
-                                j = 0;
+                                int wojew;
+                                wojew = 0;
                                 // Voivodeship names map to 1..16 in alphabetical order, and an
                                 // unrecognised or empty name gives 0. The two hyphenated names are
                                 // compared with spaces removed, so "kujawsko - pomorskie" also
                                 // matches.
-                                if (wiersz[21].ToLower() == "dolnośląskie") j = 1;
-                                if (wiersz[21].ToLower().Replace(" ", "") == "kujawsko-pomorskie") j = 2;
-                                if (wiersz[21].ToLower() == "lubelskie") j = 3;
-                                if (wiersz[21].ToLower() == "lubuskie") j = 4;
-                                if (wiersz[21].ToLower() == "łódzkie") j = 5;
-                                if (wiersz[21].ToLower() == "małopolskie") j = 6;
-                                if (wiersz[21].ToLower() == "mazowieckie") j = 7;
-                                if (wiersz[21].ToLower() == "opolskie") j = 8;
-                                if (wiersz[21].ToLower() == "podkarpackie") j = 9;
-                                if (wiersz[21].ToLower() == "podlaskie") j = 10;
-                                if (wiersz[21].ToLower() == "pomorskie") j = 11;
-                                if (wiersz[21].ToLower() == "śląskie") j = 12;
-                                if (wiersz[21].ToLower() == "świętokrzyskie") j = 13;
-                                if (wiersz[21].ToLower().Replace(" ", "") == "warmińsko-mazurskie") j = 14;
-                                if (wiersz[21].ToLower() == "wielkopolskie") j = 15;
-                                if (wiersz[21].ToLower() == "zachodniopomorskie") j = 16;
-                                sql = sql + "wni_wn_wojew=" + j + ", ";
-                                int o;
-                                o = -1;
+                                if (wiersz[21].ToLower() == "dolnośląskie") wojew = 1;
+                                if (wiersz[21].ToLower().Replace(" ", "") == "kujawsko-pomorskie") wojew = 2;
+                                if (wiersz[21].ToLower() == "lubelskie") wojew = 3;
+                                if (wiersz[21].ToLower() == "lubuskie") wojew = 4;
+                                if (wiersz[21].ToLower() == "łódzkie") wojew = 5;
+                                if (wiersz[21].ToLower() == "małopolskie") wojew = 6;
+                                if (wiersz[21].ToLower() == "mazowieckie") wojew = 7;
+                                if (wiersz[21].ToLower() == "opolskie") wojew = 8;
+                                if (wiersz[21].ToLower() == "podkarpackie") wojew = 9;
+                                if (wiersz[21].ToLower() == "podlaskie") wojew = 10;
+                                if (wiersz[21].ToLower() == "pomorskie") wojew = 11;
+                                if (wiersz[21].ToLower() == "śląskie") wojew = 12;
+                                if (wiersz[21].ToLower() == "świętokrzyskie") wojew = 13;
+                                if (wiersz[21].ToLower().Replace(" ", "") == "warmińsko-mazurskie") wojew = 14;
+                                if (wiersz[21].ToLower() == "wielkopolskie") wojew = 15;
+                                if (wiersz[21].ToLower() == "zachodniopomorskie") wojew = 16;
+                                sql = sql + "wni_wn_wojew=" + wojew + ", ";
+                                int obszar;
+                                obszar = -1;
                                 // Area code: "m" gives 0, "m5" gives 1, "w" gives 2, and anything
                                 // else gives -1.
-                                if (wiersz[22].ToLower() == "m") o = 0;
-                                if (wiersz[22].ToLower() == "m5") o = 1;
-                                if (wiersz[22].ToLower() == "w") o = 2;
-                                sql = sql + "wni_wn_obszar=" + o + ", ";
+                                if (wiersz[22].ToLower() == "m") obszar = 0;
+                                if (wiersz[22].ToLower() == "m5") obszar = 1;
+                                if (wiersz[22].ToLower() == "w") obszar = 2;
+                                sql = sql + "wni_wn_obszar=" + obszar + ", ";
                                 sql = sql + "wni_wn_ulica2='" + Esc(wiersz[23].Substring(0, Math.Min(wiersz[23].Length, 50))) + "', ";
                                 sql = sql + "wni_wn_dom2='" + Esc(wiersz[24].Substring(0, Math.Min(wiersz[24].Length, 10))) + "', ";
                                 sql = sql + "wni_wn_lokal2='" + Esc(wiersz[25].Substring(0, Math.Min(wiersz[25].Length, 10))) + "', ";
@@ -227,24 +227,24 @@ namespace AS
                                 sql = sql + "wni_wn_poczta2='" + Esc(wiersz[27].Substring(0, Math.Min(wiersz[27].Length, 50))) + "', ";
                                 sql = sql + "wni_wn_miasto2='" + Esc(wiersz[28].Substring(0, Math.Min(wiersz[28].Length, 50))) + "', ";
                                 sql = sql + "wni_wn_powiat2='" + Esc(wiersz[29].Substring(0, Math.Min(wiersz[29].Length, 50))) + "', ";
-                                j = 0;
-                                if (wiersz[30].ToLower() == "dolnośląskie") j = 1;
-                                if (wiersz[30].ToLower().Replace(" ", "") == "kujawsko-pomorskie") j = 2;
-                                if (wiersz[30].ToLower() == "lubelskie") j = 3;
-                                if (wiersz[30].ToLower() == "lubuskie") j = 4;
-                                if (wiersz[30].ToLower() == "łódzkie") j = 5;
-                                if (wiersz[30].ToLower() == "małopolskie") j = 6;
-                                if (wiersz[30].ToLower() == "mazowieckie") j = 7;
-                                if (wiersz[30].ToLower() == "opolskie") j = 8;
-                                if (wiersz[30].ToLower() == "podkarpackie") j = 9;
-                                if (wiersz[30].ToLower() == "podlaskie") j = 10;
-                                if (wiersz[30].ToLower() == "pomorskie") j = 11;
-                                if (wiersz[30].ToLower() == "śląskie") j = 12;
-                                if (wiersz[30].ToLower() == "świętokrzyskie") j = 13;
-                                if (wiersz[30].ToLower().Replace(" ", "") == "warmińsko-mazurskie") j = 14;
-                                if (wiersz[30].ToLower() == "wielkopolskie") j = 15;
-                                if (wiersz[30].ToLower() == "zachodniopomorskie") j = 16;
-                                sql = sql + "wni_wn_wojew2=" + j + ", ";
+                                wojew = 0;
+                                if (wiersz[30].ToLower() == "dolnośląskie") wojew = 1;
+                                if (wiersz[30].ToLower().Replace(" ", "") == "kujawsko-pomorskie") wojew = 2;
+                                if (wiersz[30].ToLower() == "lubelskie") wojew = 3;
+                                if (wiersz[30].ToLower() == "lubuskie") wojew = 4;
+                                if (wiersz[30].ToLower() == "łódzkie") wojew = 5;
+                                if (wiersz[30].ToLower() == "małopolskie") wojew = 6;
+                                if (wiersz[30].ToLower() == "mazowieckie") wojew = 7;
+                                if (wiersz[30].ToLower() == "opolskie") wojew = 8;
+                                if (wiersz[30].ToLower() == "podkarpackie") wojew = 9;
+                                if (wiersz[30].ToLower() == "podlaskie") wojew = 10;
+                                if (wiersz[30].ToLower() == "pomorskie") wojew = 11;
+                                if (wiersz[30].ToLower() == "śląskie") wojew = 12;
+                                if (wiersz[30].ToLower() == "świętokrzyskie") wojew = 13;
+                                if (wiersz[30].ToLower().Replace(" ", "") == "warmińsko-mazurskie") wojew = 14;
+                                if (wiersz[30].ToLower() == "wielkopolskie") wojew = 15;
+                                if (wiersz[30].ToLower() == "zachodniopomorskie") wojew = 16;
+                                sql = sql + "wni_wn_wojew2=" + wojew + ", ";
                                 // dane podopiecznego
                                 if (podopiecznyWD)
                                 {
@@ -252,12 +252,12 @@ namespace AS
                                     sql = sql + "wni_dz_nazwisko='" + Esc(wiersz[32].Substring(0, Math.Min(wiersz[32].Length, 50))) + "', ";
                                     sql = sql + "wni_dz_pesel='" + Esc(wiersz[33]) + "', ";
                                     sql = sql + "wni_dz_data_ur='" + SprawdzDane.PeselData(wiersz[33]) + "', ";
-                                    int k;
-                                    k = 0;
+                                    int pelnoletni;
+                                    pelnoletni = 0;
                                     // The adult flag is 1 only for "t"/"T" or "1", and 0
                                     // otherwise.
-                                    if (wiersz[35].ToLower() == "t" || wiersz[35] == "1") k = 1;
-                                    sql = sql + "wni_dz_pelnoletni=" + k + ", ";
+                                    if (wiersz[35].ToLower() == "t" || wiersz[35] == "1") pelnoletni = 1;
+                                    sql = sql + "wni_dz_pelnoletni=" + pelnoletni + ", ";
                                     sql = sql + "wni_dz_plec='" + Esc(SprawdzDane.PeselPlec(wiersz[33])) + "', ";
                                     sql = sql + "wni_dz_ulica='" + Esc(wiersz[37].Substring(0, Math.Min(wiersz[37].Length, 50))) + "', ";
                                     sql = sql + "wni_dz_dom='" + Esc(wiersz[38].Substring(0, Math.Min(wiersz[38].Length, 10))) + "', ";
@@ -267,37 +267,37 @@ namespace AS
                                     sql = sql + "wni_dz_miasto='" + Esc(wiersz[42].Substring(0, Math.Min(wiersz[42].Length, 50))) + "', ";
                                     sql = sql + "wni_dz_gmina='" + Esc(wiersz[43].Substring(0, Math.Min(wiersz[43].Length, 50))) + "', ";
                                     sql = sql + "wni_dz_powiat='" + Esc(wiersz[44].Substring(0, Math.Min(wiersz[44].Length, 50))) + "', ";
-                                    int l;
-                                    l = 0;
-                                    if (wiersz[45].ToLower() == "dolnośląskie") l = 1;
-                                    if (wiersz[45].ToLower().Replace(" ", "") == "kujawsko-pomorskie") l = 2;
-                                    if (wiersz[45].ToLower() == "lubelskie") l = 3;
-                                    if (wiersz[45].ToLower() == "lubuskie") l = 4;
-                                    if (wiersz[45].ToLower() == "łódzkie") l = 5;
-                                    if (wiersz[45].ToLower() == "małopolskie") l = 6;
-                                    if (wiersz[45].ToLower() == "mazowieckie") l = 7;
-                                    if (wiersz[45].ToLower() == "opolskie") l = 8;
-                                    if (wiersz[45].ToLower() == "podkarpackie") l = 9;
-                                    if (wiersz[45].ToLower() == "podlaskie") l = 10;
-                                    if (wiersz[45].ToLower() == "pomorskie") l = 11;
-                                    if (wiersz[45].ToLower() == "śląskie") l = 12;
-                                    if (wiersz[45].ToLower() == "świętokrzyskie") l = 13;
-                                    if (wiersz[45].ToLower().Replace(" ", "") == "warmińsko-mazurskie") l = 14;
-                                    if (wiersz[45].ToLower() == "wielkopolskie") l = 15;
-                                    if (wiersz[45].ToLower() == "zachodniopomorskie") l = 16;
-                                    sql = sql + "wni_dz_wojew=" + l + ", ";
-                                    int m;
-                                    m = -1;
-                                    if (wiersz[46].ToLower() == "m") m = 0;
-                                    if (wiersz[46].ToLower() == "m5") m = 1;
-                                    if (wiersz[46].ToLower() == "w") m = 2;
-                                    sql = sql + "wni_dz_obszar=" + m + ", ";
-                                    int n;
-                                    n = 0;
+                                    int wojewDz;
+                                    wojewDz = 0;
+                                    if (wiersz[45].ToLower() == "dolnośląskie") wojewDz = 1;
+                                    if (wiersz[45].ToLower().Replace(" ", "") == "kujawsko-pomorskie") wojewDz = 2;
+                                    if (wiersz[45].ToLower() == "lubelskie") wojewDz = 3;
+                                    if (wiersz[45].ToLower() == "lubuskie") wojewDz = 4;
+                                    if (wiersz[45].ToLower() == "łódzkie") wojewDz = 5;
+                                    if (wiersz[45].ToLower() == "małopolskie") wojewDz = 6;
+                                    if (wiersz[45].ToLower() == "mazowieckie") wojewDz = 7;
+                                    if (wiersz[45].ToLower() == "opolskie") wojewDz = 8;
+                                    if (wiersz[45].ToLower() == "podkarpackie") wojewDz = 9;
+                                    if (wiersz[45].ToLower() == "podlaskie") wojewDz = 10;
+                                    if (wiersz[45].ToLower() == "pomorskie") wojewDz = 11;
+                                    if (wiersz[45].ToLower() == "śląskie") wojewDz = 12;
+                                    if (wiersz[45].ToLower() == "świętokrzyskie") wojewDz = 13;
+                                    if (wiersz[45].ToLower().Replace(" ", "") == "warmińsko-mazurskie") wojewDz = 14;
+                                    if (wiersz[45].ToLower() == "wielkopolskie") wojewDz = 15;
+                                    if (wiersz[45].ToLower() == "zachodniopomorskie") wojewDz = 16;
+                                    sql = sql + "wni_dz_wojew=" + wojewDz + ", ";
+                                    int obszarDz;
+                                    obszarDz = -1;
+                                    if (wiersz[46].ToLower() == "m") obszarDz = 0;
+                                    if (wiersz[46].ToLower() == "m5") obszarDz = 1;
+                                    if (wiersz[46].ToLower() == "w") obszarDz = 2;
+                                    sql = sql + "wni_dz_obszar=" + obszarDz + ", ";
+                                    int opiekun;
+                                    opiekun = 0;
                                     // The dependant's opiekun flag is 1 only for "o"/"O", and 0
                                     // otherwise. Rows without a dependant store -1 here instead.
-                                    if (wiersz[47].ToLower() == "o") n = 1;
-                                    sql = sql + "wni_dz_opiekun=" + n + ", ";
+                                    if (wiersz[47].ToLower() == "o") opiekun = 1;
+                                    sql = sql + "wni_dz_opiekun=" + opiekun + ", ";
                                 }
                                 else
                                 {
