@@ -273,9 +273,9 @@ namespace AS
             {
                 if (zadanie == "A1")
                 {
-                    string LST;
-                    string LST_top;
-                    string LST_opis;
+                    string przyczynyParam;
+                    string kategoria;
+                    string opis;
                     //=== wnioski ===
                     string sql = "";
                     //pola identyfikacyjne
@@ -380,16 +380,16 @@ namespace AS
                     sql += "wni_przycz_10=" + (d.req_disability_type_10 == "1" ? "1" : "0") + ",";
                     sql += "wni_przycz_11=" + (d.req_disability_type_11 == "1" ? "1" : "0") + ",";
                     sql += "wni_przycz_12=" + (d.req_disability_type_12 == "1" ? "1" : "0") + ",";
-                    LST = "";
-                    LST += d.req_disability_type_04 == "1" && d.req_disability_type_04_01 == "1" ? "1" : "0";
-                    LST += d.req_disability_type_04 == "1" && d.req_disability_type_04_02 == "1" ? "1" : "0";
-                    LST += "00000"; //wni_przycz_04_01, wni_przycz_04_02, wni_przycz_04_03, wni_przycz_04_04, wni_przycz_04_05              
-                    LST += "0"; //wni_przycz_05_00
-                    LST += d.req_disability_type_05 == "1" && d.req_disability_type_05_01 == "1" ? "1" : "0";
-                    LST += "00"; //wni_przycz_05_02, wni_przycz_05_03
-                    LST += d.req_disability_type_03 == "1" && d.req_disability_type_03_01 == "1" ? "1" : "0";
-                    LST += "000"; //wni_przycz_03_02, wni_przycz_03_03, wni_przycz_03_04
-                    sql += "wni_przycz_param='" + LST + "',";
+                    przyczynyParam = "";
+                    przyczynyParam += d.req_disability_type_04 == "1" && d.req_disability_type_04_01 == "1" ? "1" : "0";
+                    przyczynyParam += d.req_disability_type_04 == "1" && d.req_disability_type_04_02 == "1" ? "1" : "0";
+                    przyczynyParam += "00000"; //wni_przycz_04_01, wni_przycz_04_02, wni_przycz_04_03, wni_przycz_04_04, wni_przycz_04_05              
+                    przyczynyParam += "0"; //wni_przycz_05_00
+                    przyczynyParam += d.req_disability_type_05 == "1" && d.req_disability_type_05_01 == "1" ? "1" : "0";
+                    przyczynyParam += "00"; //wni_przycz_05_02, wni_przycz_05_03
+                    przyczynyParam += d.req_disability_type_03 == "1" && d.req_disability_type_03_01 == "1" ? "1" : "0";
+                    przyczynyParam += "000"; //wni_przycz_03_02, wni_przycz_03_03, wni_przycz_03_04
+                    sql += "wni_przycz_param='" + przyczynyParam + "',";
                     //schorzenia
                     sql += "wni_opis_02=" + (d.req_disability_type_04 == "1" && (d.req_disability_type_04_01 == "1" || d.req_disability_type_04_02 == "1") ? "1" : "0") + ",";
                     sql += "wni_opis_021=" + (d.req_disability_type_04 == "1" && d.req_disability_type_04_01 == "1" ? "1" : "0") + ",";
@@ -465,20 +465,20 @@ namespace AS
                     }
                     else
                     {
-                        string LST1 = "0";
-                        if (d.req_education_institution_type == "1") LST1 = "2"; //Szkoła podstawowa                    
-                        if (d.req_education_institution_type == "2") LST1 = "3"; //Gimnazjum                    
-                        if (d.req_education_institution_type == "3") LST1 = "4"; //Szkoła specjalna przysposabiająca do pracy                    
-                        if (d.req_education_institution_type == "4") LST1 = "6"; //Szkoła policealna                    
-                        if (d.req_education_institution_type == "5") LST1 = "7"; //Szkoła artystyczna                    
-                        if (d.req_education_institution_type == "6") LST1 = "8"; //Szkoła średnia                    
-                        if (d.req_education_institution_type == "7") LST1 = "9"; //Szkoła wyższa                    
-                        if (d.req_education_institution_type == "8") LST1 = "10"; //Uzupełnienie wykształcenia (maturalne, wyższe)                    
-                        if (d.req_education_institution_type == "9") LST1 = "15";
-                        if (d.req_education_institution_type == "10") LST1 = "0"; //Brak formalnego wykształcenia                    
-                        if (d.req_education_institution_type == "11") LST1 = "14"; //Kursy                    
-                        if (d.req_education_institution_type == "12") LST1 = "19"; //Inna
-                        sql += "wni_szk_rodzaj=" + LST1 + ",";
+                        string rodzajSzkoly = "0";
+                        if (d.req_education_institution_type == "1") rodzajSzkoly = "2"; //Szkoła podstawowa                    
+                        if (d.req_education_institution_type == "2") rodzajSzkoly = "3"; //Gimnazjum                    
+                        if (d.req_education_institution_type == "3") rodzajSzkoly = "4"; //Szkoła specjalna przysposabiająca do pracy                    
+                        if (d.req_education_institution_type == "4") rodzajSzkoly = "6"; //Szkoła policealna                    
+                        if (d.req_education_institution_type == "5") rodzajSzkoly = "7"; //Szkoła artystyczna                    
+                        if (d.req_education_institution_type == "6") rodzajSzkoly = "8"; //Szkoła średnia                    
+                        if (d.req_education_institution_type == "7") rodzajSzkoly = "9"; //Szkoła wyższa                    
+                        if (d.req_education_institution_type == "8") rodzajSzkoly = "10"; //Uzupełnienie wykształcenia (maturalne, wyższe)                    
+                        if (d.req_education_institution_type == "9") rodzajSzkoly = "15";
+                        if (d.req_education_institution_type == "10") rodzajSzkoly = "0"; //Brak formalnego wykształcenia                    
+                        if (d.req_education_institution_type == "11") rodzajSzkoly = "14"; //Kursy                    
+                        if (d.req_education_institution_type == "12") rodzajSzkoly = "19"; //Inna
+                        sql += "wni_szk_rodzaj=" + rodzajSzkoly + ",";
                         sql += "wni_szk_rodzaj_inna='" + Esc(d.req_education_institution_type == "12" ? d.req_education_institution_type_other : "") + "',";
                         sql += "wni_szk_nazwa='" + Esc(d.req_education_institution_name) + "',";
                         sql += "wni_szk_ulica='" + Esc(d.req_education_institution_address_street) + "',";
@@ -514,75 +514,75 @@ namespace AS
                     pid = DBConnMySQL.SelectInt("SELECT MAX(wni_id) FROM wnioski WHERE wni_dod_nazwa='" + Esc(Uzytkownik.Nazwa) + "'");
                     //=== przedmioty dofinansowania ===                    
                     sql = "";
-                    LST_top = "";
-                    LST_opis = "";
+                    kategoria = "";
+                    opis = "";
                     if (d.req_subject_additional_straps == "1")
                     {
-                        LST_top = LST_top == "" ? "1" : "12";
-                        LST_opis += "dodatkowe pasy, uchwyty ułatwiające wsiadanie i wysiadanie - " + Convert.ToDouble(d.req_subject_additional_straps_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        kategoria = kategoria == "" ? "1" : "12";
+                        opis += "dodatkowe pasy, uchwyty ułatwiające wsiadanie i wysiadanie - " + Convert.ToDouble(d.req_subject_additional_straps_cost.ToString().Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_automatic_transmission == "1")
                     {
-                        LST_top = LST_top == "" ? "2" : "12";
-                        LST_opis += "automatyczna skrzynia biegów, sprzęgło automatyczne, ręczny sterownik sprzęgła - " + Convert.ToDouble(d.req_subject_automatic_transmission_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        kategoria = kategoria == "" ? "2" : "12";
+                        opis += "automatyczna skrzynia biegów, sprzęgło automatyczne, ręczny sterownik sprzęgła - " + Convert.ToDouble(d.req_subject_automatic_transmission_cost.ToString().Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_adjustable_chassis == "1")
                     {
-                        LST_top = LST_top == "" ? "3" : "12";
-                        LST_opis += "elektrohydrauliczne mechanizmy do obniżania i podnoszenia nadwozia - " + Convert.ToDouble(d.req_subject_adjustable_chassis_cost.ToString().Replace(".", ",")).ToString("0.00") + Environment.NewLine;
+                        kategoria = kategoria == "" ? "3" : "12";
+                        opis += "elektrohydrauliczne mechanizmy do obniżania i podnoszenia nadwozia - " + Convert.ToDouble(d.req_subject_adjustable_chassis_cost.ToString().Replace(".", ",")).ToString("0.00") + Environment.NewLine;
                     }
                     if (d.req_subject_special_seats == "1")
                     {
-                        LST_top = LST_top == "" ? "4" : "12";
-                        LST_opis += "specjalne siedzenia - " + Convert.ToDouble(d.req_subject_special_seats_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        kategoria = kategoria == "" ? "4" : "12";
+                        opis += "specjalne siedzenia - " + Convert.ToDouble(d.req_subject_special_seats_cost.ToString().Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_acceleration_rim == "1")
                     {
-                        LST_top = LST_top == "" ? "5" : "12";
-                        LST_opis += "elektroniczna obręcz przyspieszenia - " + Convert.ToDouble(d.req_subject_acceleration_rim_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        kategoria = kategoria == "" ? "5" : "12";
+                        opis += "elektroniczna obręcz przyspieszenia - " + Convert.ToDouble(d.req_subject_acceleration_rim_cost.ToString().Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_manual_gas_brake == "1")
                     {
-                        LST_top = LST_top == "" ? "6" : "12";
-                        LST_opis += "ręczny gaz-hamulec - " + Convert.ToDouble(d.req_subject_manual_gas_brake_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        kategoria = kategoria == "" ? "6" : "12";
+                        opis += "ręczny gaz-hamulec - " + Convert.ToDouble(d.req_subject_manual_gas_brake_cost.ToString().Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_pedal_extension == "1")
                     {
-                        LST_top = LST_top == "" ? "7" : "12";
-                        LST_opis += "przedłużenie pedałów - " + Convert.ToDouble(d.req_subject_pedal_extension_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        kategoria = kategoria == "" ? "7" : "12";
+                        opis += "przedłużenie pedałów - " + Convert.ToDouble(d.req_subject_pedal_extension_cost.ToString().Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_electronic_control == "1")
                     {
-                        LST_top = LST_top == "" ? "8" : "12";
-                        LST_opis += "sterowanie elektroniczne - " + Convert.ToDouble(d.req_subject_electronic_control_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        kategoria = kategoria == "" ? "8" : "12";
+                        opis += "sterowanie elektroniczne - " + Convert.ToDouble(d.req_subject_electronic_control_cost.ToString().Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_wheelchair_lift == "1")
                     {
-                        LST_top = LST_top == "" ? "9" : "12";
-                        LST_opis += "podnośnik lub najazd do wózka inwalidzkiego - " + Convert.ToDouble(d.req_subject_wheelchair_lift_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        kategoria = kategoria == "" ? "9" : "12";
+                        opis += "podnośnik lub najazd do wózka inwalidzkiego - " + Convert.ToDouble(d.req_subject_wheelchair_lift_cost.ToString().Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_levers_transfer == "1")
                     {
-                        LST_top = LST_top == "" ? "10" : "12";
-                        LST_opis += "przeniesienie dźwigni lub pedałów, przełączników - " + Convert.ToDouble(d.req_subject_levers_transfer_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        kategoria = kategoria == "" ? "10" : "12";
+                        opis += "przeniesienie dźwigni lub pedałów, przełączników - " + Convert.ToDouble(d.req_subject_levers_transfer_cost.ToString().Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_parking_aid_system == "1")
                     {
-                        LST_top = LST_top == "" ? "11" : "12";
-                        LST_opis += "system wspomagania parkowania - " + Convert.ToDouble(d.req_subject_parking_aid_system_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        kategoria = kategoria == "" ? "11" : "12";
+                        opis += "system wspomagania parkowania - " + Convert.ToDouble(d.req_subject_parking_aid_system_cost.ToString().Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_other_facilities == "1")
                     {
-                        LST_top = LST_top == "" ? "13" : "12";
-                        LST_opis += "inne: " + d.req_subject_other_facilities_description + " - " + Convert.ToDouble(d.req_subject_other_facilities_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        kategoria = kategoria == "" ? "13" : "12";
+                        opis += "inne: " + d.req_subject_other_facilities_description + " - " + Convert.ToDouble(d.req_subject_other_facilities_cost.ToString().Replace(".", ",")) + Environment.NewLine;
                     }
-                    if (LST_top == "") LST_top = "0";
+                    if (kategoria == "") kategoria = "0";
                     sql += "prz_poz_id=" + pid + ",";
                     sql += "prz_poz_rodz='A1',";
-                    sql += "prz_kat=" + LST_top + ",";
+                    sql += "prz_kat=" + kategoria + ",";
                     sql += "prz_kat2=0,";
                     sql += "prz_kat3='',";
-                    sql += "prz_opis='" + Esc(LST_opis) + "',";
+                    sql += "prz_opis='" + Esc(opis) + "',";
                     sql += "prz_cena='" + Esc(d.req_subject_facilities_total_cost) + "',";
                     sql += "prz_kwota='" + Esc(d.req_subject_requested_amount) + "'";                    
                     DBConnMySQL.Insert("INSERT INTO przedmioty SET " + sql);
