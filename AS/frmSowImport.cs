@@ -519,62 +519,62 @@ namespace AS
                     if (d.req_subject_additional_straps == "1")
                     {
                         kategoria = kategoria == "" ? "1" : "12";
-                        opis += "dodatkowe pasy, uchwyty ułatwiające wsiadanie i wysiadanie - " + Convert.ToDouble(d.req_subject_additional_straps_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        opis += "dodatkowe pasy, uchwyty ułatwiające wsiadanie i wysiadanie - " + Convert.ToDouble(d.req_subject_additional_straps_cost.Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_automatic_transmission == "1")
                     {
                         kategoria = kategoria == "" ? "2" : "12";
-                        opis += "automatyczna skrzynia biegów, sprzęgło automatyczne, ręczny sterownik sprzęgła - " + Convert.ToDouble(d.req_subject_automatic_transmission_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        opis += "automatyczna skrzynia biegów, sprzęgło automatyczne, ręczny sterownik sprzęgła - " + Convert.ToDouble(d.req_subject_automatic_transmission_cost.Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_adjustable_chassis == "1")
                     {
                         kategoria = kategoria == "" ? "3" : "12";
-                        opis += "elektrohydrauliczne mechanizmy do obniżania i podnoszenia nadwozia - " + Convert.ToDouble(d.req_subject_adjustable_chassis_cost.ToString().Replace(".", ",")).ToString("0.00") + Environment.NewLine;
+                        opis += "elektrohydrauliczne mechanizmy do obniżania i podnoszenia nadwozia - " + Convert.ToDouble(d.req_subject_adjustable_chassis_cost.Replace(".", ",")).ToString("0.00") + Environment.NewLine;
                     }
                     if (d.req_subject_special_seats == "1")
                     {
                         kategoria = kategoria == "" ? "4" : "12";
-                        opis += "specjalne siedzenia - " + Convert.ToDouble(d.req_subject_special_seats_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        opis += "specjalne siedzenia - " + Convert.ToDouble(d.req_subject_special_seats_cost.Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_acceleration_rim == "1")
                     {
                         kategoria = kategoria == "" ? "5" : "12";
-                        opis += "elektroniczna obręcz przyspieszenia - " + Convert.ToDouble(d.req_subject_acceleration_rim_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        opis += "elektroniczna obręcz przyspieszenia - " + Convert.ToDouble(d.req_subject_acceleration_rim_cost.Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_manual_gas_brake == "1")
                     {
                         kategoria = kategoria == "" ? "6" : "12";
-                        opis += "ręczny gaz-hamulec - " + Convert.ToDouble(d.req_subject_manual_gas_brake_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        opis += "ręczny gaz-hamulec - " + Convert.ToDouble(d.req_subject_manual_gas_brake_cost.Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_pedal_extension == "1")
                     {
                         kategoria = kategoria == "" ? "7" : "12";
-                        opis += "przedłużenie pedałów - " + Convert.ToDouble(d.req_subject_pedal_extension_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        opis += "przedłużenie pedałów - " + Convert.ToDouble(d.req_subject_pedal_extension_cost.Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_electronic_control == "1")
                     {
                         kategoria = kategoria == "" ? "8" : "12";
-                        opis += "sterowanie elektroniczne - " + Convert.ToDouble(d.req_subject_electronic_control_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        opis += "sterowanie elektroniczne - " + Convert.ToDouble(d.req_subject_electronic_control_cost.Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_wheelchair_lift == "1")
                     {
                         kategoria = kategoria == "" ? "9" : "12";
-                        opis += "podnośnik lub najazd do wózka inwalidzkiego - " + Convert.ToDouble(d.req_subject_wheelchair_lift_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        opis += "podnośnik lub najazd do wózka inwalidzkiego - " + Convert.ToDouble(d.req_subject_wheelchair_lift_cost.Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_levers_transfer == "1")
                     {
                         kategoria = kategoria == "" ? "10" : "12";
-                        opis += "przeniesienie dźwigni lub pedałów, przełączników - " + Convert.ToDouble(d.req_subject_levers_transfer_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        opis += "przeniesienie dźwigni lub pedałów, przełączników - " + Convert.ToDouble(d.req_subject_levers_transfer_cost.Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_parking_aid_system == "1")
                     {
                         kategoria = kategoria == "" ? "11" : "12";
-                        opis += "system wspomagania parkowania - " + Convert.ToDouble(d.req_subject_parking_aid_system_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        opis += "system wspomagania parkowania - " + Convert.ToDouble(d.req_subject_parking_aid_system_cost.Replace(".", ",")) + Environment.NewLine;
                     }
                     if (d.req_subject_other_facilities == "1")
                     {
                         kategoria = kategoria == "" ? "13" : "12";
-                        opis += "inne: " + d.req_subject_other_facilities_description + " - " + Convert.ToDouble(d.req_subject_other_facilities_cost.ToString().Replace(".", ",")) + Environment.NewLine;
+                        opis += "inne: " + d.req_subject_other_facilities_description + " - " + Convert.ToDouble(d.req_subject_other_facilities_cost.Replace(".", ",")) + Environment.NewLine;
                     }
                     if (kategoria == "") kategoria = "0";
                     sql += "prz_poz_id=" + pid + ",";
