@@ -52,8 +52,7 @@ namespace AS
       MySqlConfig.Zapisz(srv2, usr2, pas2, dba2);
       try
       {
-        string sql = "SELECT COUNT(*) FROM wnioskodawcy";
-        int i = DBConnMySQL.SelectInt(sql);
+        DBConnMySQL.SelectInt("SELECT COUNT(*) FROM wnioskodawcy");
       }
       catch (Exception ex)
       {

@@ -98,11 +98,10 @@ namespace AS
             lst.Items.Clear();
             for (int i = 0; i < wszystkieLinie.Length; i++) // plik
             {
-                string str = wszystkieLinie[i];
                 // Splitting with StringSplitOptions.None keeps empty fields, so blank columns
                 // still count. For example, "a\t\tb" gives 3 fields, which keeps the column
                 // positions used below fixed.
-                string[] wiersz = str.Split(new string[] { "\t" }, StringSplitOptions.None);
+                string[] wiersz = wszystkieLinie[i].Split(new string[] { "\t" }, StringSplitOptions.None);
                 // A row must have 31 columns (applicant only) or 48 columns (applicant plus
                 // dependant). Any other count is reported and counted as an error.
                 if (wiersz.Length != 31 && wiersz.Length != 48) // 31 - bez podopiecznego
