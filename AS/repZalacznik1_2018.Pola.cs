@@ -1,5 +1,5 @@
 // Fields, constructor and the last slice of the designer layout of "Załącznik nr 1" (2018 layout): InitializeComponent
-// (repZalacznik1_2018.designer.cs) and its Part2-Part6 create and lay out the bands, the 15 row tables and the header
+// (repZalacznik1_2018.Designer.cs) and its Part2-Part6 create and lay out the bands, the 15 row tables and the header
 // tables; Part7 lays out the header tables 2, 4, 5 and 15, the report header and footer and attaches the bands.
 // frmSprawozdania fills the cells by name (Bands["Detail"].Controls["wierszN"]) before CreateDocument.
 using System.Drawing;
