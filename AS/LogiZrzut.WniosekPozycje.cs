@@ -148,8 +148,8 @@ namespace AS
       if(Grid.String(row,cols,"dok_poz_rodz")=="M2")
       {
         string sqlM2=
-          ((object)MySql.Lib.DBConnMySQL.SelectFld(
-          "SELECT wni_dof_kalk FROM wnioski WHERE wni_id="+Grid.String(row,cols,"dok_poz_id"))).ToString();
+          MySql.Lib.DBConnMySQL.SelectFld(
+          "SELECT wni_dof_kalk FROM wnioski WHERE wni_id="+Grid.String(row,cols,"dok_poz_id")).ToString();
         string[] dataM2=sqlM2.Split('@');
         string[] dataDok=Grid.String(row,cols,"dok_kalkulacja").Split('@');
         for(int i=0;i<dataDok.Length;i++)
