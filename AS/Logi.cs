@@ -533,10 +533,10 @@ namespace AS
         {
             if (!AKTYWNE) return;
 
-            string upd = "INSERT INTO logi SET " + LOG_KOM + PobierzUzt() +
+            string ins = "INSERT INTO logi SET " + LOG_KOM + PobierzUzt() +
                 " log_data_s='" + DateTime.Now.ToShortDateString() + "', log_godz_s='" + DateTime.Now.ToLongTimeString() + "', " +
                 "log_rodz='" + Rodzaj.Koszty + "', log_akcja=" + Akcja.Usun + ", log_poz_id=" + poz_id + ", log_opis='" + Esc(nazwa) + "'";
-            MySql.Lib.DBConnMySQL.Insert(upd);
+            MySql.Lib.DBConnMySQL.Insert(ins);
         }
 
         // ---
@@ -662,10 +662,10 @@ namespace AS
         {
             if (!AKTYWNE) return;
 
-            string upd = "INSERT INTO logi SET " + LOG_KOM + PobierzUzt() +
+            string ins = "INSERT INTO logi SET " + LOG_KOM + PobierzUzt() +
                 " log_data_s='" + DateTime.Now.ToShortDateString() + "', log_godz_s='" + DateTime.Now.ToLongTimeString() + "', " +
                 "log_rodz='" + Rodzaj.Ustawienia + "', log_akcja=" + Akcja.Usun + ", log_poz_id=" + poz_id + ", log_poz_rodz='" + Rodzaj.UstawieniaUzytkownicy + "', log_opis='" + Esc(nazwa) + "'";
-            MySql.Lib.DBConnMySQL.Insert(upd);
+            MySql.Lib.DBConnMySQL.Insert(ins);
         }
 
         // ---
