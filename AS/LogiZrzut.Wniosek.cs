@@ -123,37 +123,37 @@ namespace AS
               Grid.String(pozycja, nazwy, "wni_wn_powiat2") + ", " + (Grid.Int(pozycja, nazwy, "wni_wn_wojew2") > 0 ? SlownikiStale.WojewodztwoSkrot[Grid.Int(pozycja, nazwy, "wni_wn_wojew2") - 1] : "") + "\n";
         }
         // Status prawny
-        string param = Grid.String(pozycja, nazwy, "wni_przycz_param"), stA, stG, stGw, stGo, stD, stDw, stL, stL2, stL_, stL3a, stL3b, stL6o, stL6s, stL6u, schp, stL10d, stL10p, stL12d, stL10b, stL12b;
+        string param = Grid.String(pozycja, nazwy, "wni_przycz_param"), niewidoma, gluchoniewidoma, jednaKonczynaG, obieKonczynyG, jednaKonczynaD, obieKonczynyD, inny, wozekSamodz, wozekNie, wozekElektrSamodz, wozekNiesamodz, dysfunkcjaRuchu10, dysfunkcjaRuchu12, wozek, glucha, opisObieKonczynyG, opisPrzemieszczanie, opisNiewidoma, opisSluchuTJM, opisGluchoniewidoma;
         // wni_przycz_param is read as a positional flag string, one character per option, with "1"
         // meaning set. Positions 0 to 14 are read, so it must be at least 15 characters long or
         // Substring throws. Each detail counts only when its parent cause flag (03, 04, 05, 10 or
         // 12) is also set, so a stray "1" under an unset cause is ignored.
-        stA = Grid.Int(pozycja, nazwy, "wni_przycz_04") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(0, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.OsobaNiewidoma : "";
-        stG = Grid.Int(pozycja, nazwy, "wni_przycz_04") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(1, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.OsobaGluchoniewidoma : "";
-        stGw = Grid.Int(pozycja, nazwy, "wni_przycz_05") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(2, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.JednaKonczynaG : "";
-        stGo = Grid.Int(pozycja, nazwy, "wni_przycz_05") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(3, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.ObieKonczynyG : "";
-        stD = Grid.Int(pozycja, nazwy, "wni_przycz_05") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(4, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.JednaKonczynaD : "";
-        stDw = Grid.Int(pozycja, nazwy, "wni_przycz_05") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(5, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.ObieKonczynyD : "";
-        stL = Grid.Int(pozycja, nazwy, "wni_przycz_05") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(6, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.Inny : "";
+        niewidoma = Grid.Int(pozycja, nazwy, "wni_przycz_04") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(0, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.OsobaNiewidoma : "";
+        gluchoniewidoma = Grid.Int(pozycja, nazwy, "wni_przycz_04") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(1, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.OsobaGluchoniewidoma : "";
+        jednaKonczynaG = Grid.Int(pozycja, nazwy, "wni_przycz_05") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(2, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.JednaKonczynaG : "";
+        obieKonczynyG = Grid.Int(pozycja, nazwy, "wni_przycz_05") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(3, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.ObieKonczynyG : "";
+        jednaKonczynaD = Grid.Int(pozycja, nazwy, "wni_przycz_05") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(4, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.JednaKonczynaD : "";
+        obieKonczynyD = Grid.Int(pozycja, nazwy, "wni_przycz_05") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(5, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.ObieKonczynyD : "";
+        inny = Grid.Int(pozycja, nazwy, "wni_przycz_05") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(6, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.Inny : "";
         // Positions 7 to 10 have no parent flag and no "/" prefix, because they are listed as
         // separate items in the bracketed group, not attached to a cause number.
-        stL_ = Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(7, 1) == "1" ? "" + LogiS.Niepelnosprawnosc.WozekInwalidzkiNie : "";
-        stL2 = Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(8, 1) == "1" ? "" + LogiS.Niepelnosprawnosc.WozekInwalidzkiSamodz : "";
-        stL3a = Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(9, 1) == "1" ? "" + LogiS.Niepelnosprawnosc.WozekInwalidzkiElektrSamodz : "";
-        stL3b = Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(10, 1) == "1" ? "" + LogiS.Niepelnosprawnosc.WozekInwalidzkiNiesamodz : "";
-        schp = Grid.Int(pozycja, nazwy, "wni_przycz_03") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(11, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.OsobaGlucha : "";
-        stL6o = Grid.Int(pozycja, nazwy, "wni_przycz_10") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(12, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduRuchu : "";
+        wozekNie = Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(7, 1) == "1" ? "" + LogiS.Niepelnosprawnosc.WozekInwalidzkiNie : "";
+        wozekSamodz = Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(8, 1) == "1" ? "" + LogiS.Niepelnosprawnosc.WozekInwalidzkiSamodz : "";
+        wozekElektrSamodz = Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(9, 1) == "1" ? "" + LogiS.Niepelnosprawnosc.WozekInwalidzkiElektrSamodz : "";
+        wozekNiesamodz = Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(10, 1) == "1" ? "" + LogiS.Niepelnosprawnosc.WozekInwalidzkiNiesamodz : "";
+        glucha = Grid.Int(pozycja, nazwy, "wni_przycz_03") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(11, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.OsobaGlucha : "";
+        dysfunkcjaRuchu10 = Grid.Int(pozycja, nazwy, "wni_przycz_10") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(12, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduRuchu : "";
         // Position 13 hangs under cause 12 but reuses the same motor-dysfunction label as position
         // 12 under cause 10.
-        stL6s = Grid.Int(pozycja, nazwy, "wni_przycz_12") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(13, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduRuchu : "";
-        stL6u = Grid.Int(pozycja, nazwy, "wni_przycz_10") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(14, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.WozekInwalidzki : "";
+        dysfunkcjaRuchu12 = Grid.Int(pozycja, nazwy, "wni_przycz_12") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(13, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduRuchu : "";
+        wozek = Grid.Int(pozycja, nazwy, "wni_przycz_10") == 1 && Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(14, 1) == "1" ? "/" + LogiS.Niepelnosprawnosc.WozekInwalidzki : "";
         // These detail strings come from the wni_opis sub-flags, not from the param string. Each
         // applies only when its parent wni_opis group is set.
-        stL10d = Grid.Int(pozycja, nazwy, "wni_opis_01") == 1 && Grid.Int(pozycja, nazwy, "wni_opis_011") == 1 ? "/" + LogiS.Niepelnosprawnosc.ObieKonczynyG : "";
-        stL12d = Grid.Int(pozycja, nazwy, "wni_opis_02") == 1 && Grid.Int(pozycja, nazwy, "wni_opis_021") == 1 ? "/" + LogiS.Niepelnosprawnosc.OsobaNiewidoma : "";
-        stL12b = Grid.Int(pozycja, nazwy, "wni_opis_02") == 1 && Grid.Int(pozycja, nazwy, "wni_opis_022") == 1 ? "/" + LogiS.Niepelnosprawnosc.OsobaGluchoniewidoma : "";
-        stL10p = Grid.Int(pozycja, nazwy, "wni_opis_01") == 1 && Grid.Int(pozycja, nazwy, "wni_opis_012") == 1 ? "/" + LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduRuchuPrzemieszczanie : "";
-        stL10b = Grid.Int(pozycja, nazwy, "wni_opis_07") == 1 && Grid.Int(pozycja, nazwy, "wni_opis_071") == 1 ? "/" + LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduSluchuTJM : "";
+        opisObieKonczynyG = Grid.Int(pozycja, nazwy, "wni_opis_01") == 1 && Grid.Int(pozycja, nazwy, "wni_opis_011") == 1 ? "/" + LogiS.Niepelnosprawnosc.ObieKonczynyG : "";
+        opisNiewidoma = Grid.Int(pozycja, nazwy, "wni_opis_02") == 1 && Grid.Int(pozycja, nazwy, "wni_opis_021") == 1 ? "/" + LogiS.Niepelnosprawnosc.OsobaNiewidoma : "";
+        opisGluchoniewidoma = Grid.Int(pozycja, nazwy, "wni_opis_02") == 1 && Grid.Int(pozycja, nazwy, "wni_opis_022") == 1 ? "/" + LogiS.Niepelnosprawnosc.OsobaGluchoniewidoma : "";
+        opisPrzemieszczanie = Grid.Int(pozycja, nazwy, "wni_opis_01") == 1 && Grid.Int(pozycja, nazwy, "wni_opis_012") == 1 ? "/" + LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduRuchuPrzemieszczanie : "";
+        opisSluchuTJM = Grid.Int(pozycja, nazwy, "wni_opis_07") == 1 && Grid.Int(pozycja, nazwy, "wni_opis_071") == 1 ? "/" + LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduSluchuTJM : "";
         // Cause numbers 01 to 12 are printed as two-digit codes, followed by any "/"-joined
         // details. For example, cause 05 with positions 2 and 4 set gives "05/<upper one>/<lower
         // one>".
@@ -164,12 +164,12 @@ namespace AS
           + (Grid.Int(pozycja, nazwy, "wni_niep_grupa") == 1 ? LogiS.Niepelnosprawnosc.Grupa1 + ", " : (Grid.Int(pozycja, nazwy, "wni_niep_grupa") == 2 ? LogiS.Niepelnosprawnosc.Grupa2 + ", " : (Grid.Int(pozycja, nazwy, "wni_niep_grupa") == 3 ? LogiS.Niepelnosprawnosc.Grupa3 + ", " : "")))
           + (Grid.Int(pozycja, nazwy, "wni_niep_16") == 1 ? LogiS.Niepelnosprawnosc.Do16roku + ", " : "") + // Niepełnosprawność w rozumieniu ustawy + 16 lat
           (Grid.Int(pozycja, nazwy, "wni_przycz_01") == 1 ? "01, " : "") + (Grid.Int(pozycja, nazwy, "wni_przycz_02") == 1 ? "02, " : "")
-            + (Grid.Int(pozycja, nazwy, "wni_przycz_03") == 1 ? "03" + schp + ", " : "") + (Grid.Int(pozycja, nazwy, "wni_przycz_04") == 1 ? "04" + stA + stG + ", " : "")
-            + (Grid.Int(pozycja, nazwy, "wni_przycz_05") == 1 ? "05" + stGw + stGo + stD + stDw + stL + ", " : "")
+            + (Grid.Int(pozycja, nazwy, "wni_przycz_03") == 1 ? "03" + glucha + ", " : "") + (Grid.Int(pozycja, nazwy, "wni_przycz_04") == 1 ? "04" + niewidoma + gluchoniewidoma + ", " : "")
+            + (Grid.Int(pozycja, nazwy, "wni_przycz_05") == 1 ? "05" + jednaKonczynaG + obieKonczynyG + jednaKonczynaD + obieKonczynyD + inny + ", " : "")
             + (Grid.Int(pozycja, nazwy, "wni_przycz_06") == 1 ? "06, " : "") + (Grid.Int(pozycja, nazwy, "wni_przycz_07") == 1 ? "07, " : "")
             + (Grid.Int(pozycja, nazwy, "wni_przycz_08") == 1 ? "08, " : "") + (Grid.Int(pozycja, nazwy, "wni_przycz_09") == 1 ? "09, " : "")
-            + (Grid.Int(pozycja, nazwy, "wni_przycz_10") == 1 ? "10" + stL6o + stL6u + ", " : "")
-            + (Grid.Int(pozycja, nazwy, "wni_przycz_11") == 1 ? "11, " : "") + (Grid.Int(pozycja, nazwy, "wni_przycz_12") == 1 ? "12" + stL6s + ", " : "");
+            + (Grid.Int(pozycja, nazwy, "wni_przycz_10") == 1 ? "10" + dysfunkcjaRuchu10 + wozek + ", " : "")
+            + (Grid.Int(pozycja, nazwy, "wni_przycz_11") == 1 ? "11, " : "") + (Grid.Int(pozycja, nazwy, "wni_przycz_12") == 1 ? "12" + dysfunkcjaRuchu12 + ", " : "");
         // The newline is added only when something was listed. If nothing was, the line stays open
         // and the bracket follows directly.
         if (txt.EndsWith(", ")) txt = txt.Substring(0, txt.Length - 2) + "\n";
@@ -177,14 +177,14 @@ namespace AS
         // the group is kept or removed.
         txt += "(";
         // Grupa przyczyny
-        txt += (Grid.Int(pozycja, nazwy, "wni_opis_01") == 1 ? LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduRuchu + stL10d + stL10p + ", " : "")
-          + (Grid.Int(pozycja, nazwy, "wni_opis_02") == 1 ? LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduWzroku + stL12d + stL12b + ", " : "")
+        txt += (Grid.Int(pozycja, nazwy, "wni_opis_01") == 1 ? LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduRuchu + opisObieKonczynyG + opisPrzemieszczanie + ", " : "")
+          + (Grid.Int(pozycja, nazwy, "wni_opis_02") == 1 ? LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduWzroku + opisNiewidoma + opisGluchoniewidoma + ", " : "")
           + (Grid.Int(pozycja, nazwy, "wni_opis_03") == 1 ? LogiS.Niepelnosprawnosc.AmputacjaKonczynG + ", " : "")
           + (Grid.Int(pozycja, nazwy, "wni_opis_04") == 1 ? LogiS.Niepelnosprawnosc.AmputacjaKonczynD + ", " : "")
           + (Grid.Int(pozycja, nazwy, "wni_opis_05") == 1 ? LogiS.Niepelnosprawnosc.DysfunkcjaWozekInwalidzki + ", " : "")
           + (Grid.Int(pozycja, nazwy, "wni_opis_06") == 1 ? LogiS.Niepelnosprawnosc.Komunikowanie + ", " : "")
-          + (Grid.Int(pozycja, nazwy, "wni_opis_07") == 1 ? LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduSluchu + stL10b + ", " : "")
-          + (stL_ != "" ? stL_ + ", " : "") + (stL2 != "" ? stL2 + ", " : "") + (stL3a != "" ? stL3a + ", " : "") + (stL3b != "" ? stL3b + ", " : "");
+          + (Grid.Int(pozycja, nazwy, "wni_opis_07") == 1 ? LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduSluchu + opisSluchuTJM + ", " : "")
+          + (wozekNie != "" ? wozekNie + ", " : "") + (wozekSamodz != "" ? wozekSamodz + ", " : "") + (wozekElektrSamodz != "" ? wozekElektrSamodz + ", " : "") + (wozekNiesamodz != "" ? wozekNiesamodz + ", " : "");
         // Nothing was listed in the group, so the lone "(" is removed.
         if (txt.EndsWith("(")) txt = txt.Substring(0, txt.Length - 1);
         // Something was listed: the final ", " is dropped, the group label is inserted after the
