@@ -78,7 +78,6 @@ namespace AS
             czesci = new object[] { str2, Grid.String(pozycja, nazwy, "wni_wn_pesel"), ", ", Grid.Date(pozycja, nazwy, "wni_wn_data_ur").ToShortDateString(), ", ", Grid.String(pozycja, nazwy, "wni_wn_plec"), (Grid.String(pozycja, nazwy, "wni_wn_data_zg") != "") ? (", " + LogiS.Zwroty.Zmarl + " " + Grid.Date(pozycja, nazwy, "wni_wn_data_zg").ToShortDateString()) : "", "\n" };
             str = string.Concat(czesci);
             str += ((Grid.Int(pozycja, nazwy, "wni_wn_stan_cyw") == 0) ? LogiS.Zwroty.StanCywilnyWolny : LogiS.Zwroty.StanCywilnyZonaty) + "\n";
-            string str63 = str;
             // The identity-document line is written only when at least one of its five fields is
             // filled; empty from or to dates read as DateTime.MinValue and print blank, leaving
             // "od , do " in place.
@@ -103,7 +102,7 @@ namespace AS
             {
                 fragment = "";
             }
-            str = str63 + fragment;
+            str += fragment;
             // Each present contact ends with ", "; the last separator is trimmed so the line ends
             // cleanly. The check runs on the whole accumulated text, but it only matches here
             // because at least one contact was appended.
@@ -193,7 +192,6 @@ namespace AS
             str += (Grid.Int(pozycja, nazwy, "wni_przycz_02") == 1) ? "02, " : "";
             str += (Grid.Int(pozycja, nazwy, "wni_przycz_03") == 1) ? ("03" + glucha + ", ") : "";
             str += (Grid.Int(pozycja, nazwy, "wni_przycz_04") == 1) ? ("04" + niewidoma + gluchoniewidoma + ", ") : "";
-            string str79 = str;
             if (Grid.Int(pozycja, nazwy, "wni_przycz_05") == 1)
             {
                 czesci = new object[11];
@@ -214,7 +212,7 @@ namespace AS
             {
                 fragment = "";
             }
-            str = str79 + fragment;
+            str += fragment;
             str += (Grid.Int(pozycja, nazwy, "wni_przycz_06") == 1) ? "06, " : "";
             str += (Grid.Int(pozycja, nazwy, "wni_przycz_07") == 1) ? "07, " : "";
             str += (Grid.Int(pozycja, nazwy, "wni_przycz_08") == 1) ? "08, " : "";
