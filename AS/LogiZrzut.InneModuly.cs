@@ -134,23 +134,21 @@ namespace AS
          */
         public static string Lista(int poz_id)
         {
-            // The names are swapped relative to the other methods. poz_rachunki receives the
-            // column names, and poz_opis holds the row values.
-            String[] poz_rachunki;
+            String[] poz_opis;
             // This is an inner join on liw_lir_id=lir_id. A list whose account row does not exist
             // is reported as not found, just like a missing list.
-            object[] poz_opis = DBConnMySQL.SelectRowCN("SELECT * FROM listy_wyplat, listy_rachunki WHERE liw_lir_id=lir_id AND liw_id=" + poz_id, out poz_rachunki);
+            object[] poz_wartosc = DBConnMySQL.SelectRowCN("SELECT * FROM listy_wyplat, listy_rachunki WHERE liw_lir_id=lir_id AND liw_id=" + poz_id, out poz_opis);
 
-            if (poz_opis == null) return "<Błąd - pozycji nie znaleziono>";
+            if (poz_wartosc == null) return "<Błąd - pozycji nie znaleziono>";
 
             String str = "";
             str += ZNAK_SEK + LogiS.Sekcja.LISTA_WYPLAT + "\n";
-            str += Grid.String(poz_opis, poz_rachunki, "liw_kolrok") + ", " + Grid.String(poz_opis, poz_rachunki, "liw_rodzaj")
+            str += Grid.String(poz_wartosc, poz_opis, "liw_kolrok") + ", " + Grid.String(poz_wartosc, poz_opis, "liw_rodzaj")
                  + "\n" +
-                     Grid.Date(poz_opis, poz_rachunki, "liw_data").ToShortDateString() + "\n" +
-                     Grid.String(poz_opis, poz_rachunki, "liw_tytul") + "\n" +
-                     Grid.String(poz_opis, poz_rachunki, "lir_rodzaj") + ", " + Grid.String(poz_opis, poz_rachunki, "lir_nazwa") + "\n" +
-                     Grid.String(poz_opis, poz_rachunki, "liw_status") + "\n";
+                     Grid.Date(poz_wartosc, poz_opis, "liw_data").ToShortDateString() + "\n" +
+                     Grid.String(poz_wartosc, poz_opis, "liw_tytul") + "\n" +
+                     Grid.String(poz_wartosc, poz_opis, "lir_rodzaj") + ", " + Grid.String(poz_wartosc, poz_opis, "lir_nazwa") + "\n" +
+                     Grid.String(poz_wartosc, poz_opis, "liw_status") + "\n";
 
             //Dokumenty
             str += ZNAK_NAG + LogiS.Listy.Dokumenty + "\n";

@@ -147,10 +147,10 @@ namespace AS
       // the same text at the same position, so the order of the two lists must match.
       if(Grid.String(row,cols,"dok_poz_rodz")=="M2")
       {
-        string sqlM2=
+        string kalkWniosku=
           MySql.Lib.DBConnMySQL.SelectFld(
           "SELECT wni_dof_kalk FROM wnioski WHERE wni_id="+Grid.String(row,cols,"dok_poz_id")).ToString();
-        string[] dataM2=sqlM2.Split('@');
+        string[] dataM2=kalkWniosku.Split('@');
         string[] dataDok=Grid.String(row,cols,"dok_kalkulacja").Split('@');
         for(int i=0;i<dataDok.Length;i++)
         {
