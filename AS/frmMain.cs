@@ -19,7 +19,7 @@ namespace AS
         int LOG_ID = 0;
         bool KOM_POMOC=false;
         int[] KLAW = new int[3];
-        string SQL = "";
+        string WPISANE = "";
 
         public frmMain()
         {
@@ -57,9 +57,9 @@ namespace AS
                 mnuWyloguj_Click(null, null);
             }
             //==================================
-            if (SQL.Length > 50) SQL = SQL.Substring(1);
-            SQL = SQL + Convert.ToChar(e.KeyValue);
-            if (Uzytkownik.Admin && SQL.ToUpper().EndsWith("POKAZOKNOSQL"+DateTime.Now.Day+DateTime.Now.Hour))
+            if (WPISANE.Length > 50) WPISANE = WPISANE.Substring(1);
+            WPISANE = WPISANE + Convert.ToChar(e.KeyValue);
+            if (Uzytkownik.Admin && WPISANE.ToUpper().EndsWith("POKAZOKNOSQL"+DateTime.Now.Day+DateTime.Now.Hour))
             {
               frmSql f = new frmSql();
               f.ShowDialog(this);

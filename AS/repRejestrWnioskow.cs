@@ -89,8 +89,8 @@ namespace AS
             }
 
             string[] kol;
-            object[,] A = DBConnMySQL.SelectTabCN(query, out kol);
-            int ile = A != null ? A.GetUpperBound(0) + 1 : 0;
+            object[,] tabela = DBConnMySQL.SelectTabCN(query, out kol);
+            int ile = tabela != null ? tabela.GetUpperBound(0) + 1 : 0;
             double[] sumy = new double[nag.Length];
             for (int n = 0; n < ile; n++)
             {
@@ -98,15 +98,15 @@ namespace AS
                 w[0] = (n + 1) + ".";
                 for (int i = 1; i < pola.Length; i++)
                 {
-                    if (pola[i] == "wni_data") w[i] = Grid.Date(A, kol, "wni_data", n).ToShortDateString();
-                    else if (pola[i] == "wni_nr_kolrok") w[i] = Grid.String(A, kol, "wni_nr_kolrok", n).Replace("/", Ustawienia.SEPARATOR);
-                    else if (pola[i] == "wni_punkty") w[i] = Grid.Int(A, kol, "wni_punkty", n) >= 0 ? Grid.Int(A, kol, "wni_punkty", n).ToString() : "";
+                    if (pola[i] == "wni_data") w[i] = Grid.Date(tabela, kol, "wni_data", n).ToShortDateString();
+                    else if (pola[i] == "wni_nr_kolrok") w[i] = Grid.String(tabela, kol, "wni_nr_kolrok", n).Replace("/", Ustawienia.SEPARATOR);
+                    else if (pola[i] == "wni_punkty") w[i] = Grid.Int(tabela, kol, "wni_punkty", n) >= 0 ? Grid.Int(tabela, kol, "wni_punkty", n).ToString() : "";
                     else if (kwoty && i >= 5)
                     {
-                        w[i] = Grid.Kwota(A, kol, pola[i], n);
+                        w[i] = Grid.Kwota(tabela, kol, pola[i], n);
                         if (w[i].ToString() != "") sumy[i] += Convert.ToDouble(w[i]);
                     }
-                    else w[i] = Grid.String(A, kol, pola[i], n);
+                    else w[i] = Grid.String(tabela, kol, pola[i], n);
                 }
                 t.Rows.Add(w);
             }
