@@ -123,7 +123,7 @@ namespace AS
               Grid.String(pozycja, nazwy, "wni_wn_powiat2") + ", " + (Grid.Int(pozycja, nazwy, "wni_wn_wojew2") > 0 ? SlownikiStale.WojewodztwoSkrot[Grid.Int(pozycja, nazwy, "wni_wn_wojew2") - 1] : "") + "\n";
         }
         // Status prawny
-        string param = Grid.String(pozycja, nazwy, "wni_przycz_param"), niewidoma, gluchoniewidoma, jednaKonczynaG, obieKonczynyG, jednaKonczynaD, obieKonczynyD, inny, wozekSamodz, wozekNie, wozekElektrSamodz, wozekNiesamodz, dysfunkcjaRuchu10, dysfunkcjaRuchu12, wozek, glucha, opisObieKonczynyG, opisPrzemieszczanie, opisNiewidoma, opisSluchuTJM, opisGluchoniewidoma;
+        string niewidoma, gluchoniewidoma, jednaKonczynaG, obieKonczynyG, jednaKonczynaD, obieKonczynyD, inny, wozekSamodz, wozekNie, wozekElektrSamodz, wozekNiesamodz, dysfunkcjaRuchu10, dysfunkcjaRuchu12, wozek, glucha, opisObieKonczynyG, opisPrzemieszczanie, opisNiewidoma, opisSluchuTJM, opisGluchoniewidoma;
         // wni_przycz_param is read as a positional flag string, one character per option, with "1"
         // meaning set. Positions 0 to 14 are read, so it must be at least 15 characters long or
         // Substring throws. Each detail counts only when its parent cause flag (03, 04, 05, 10 or

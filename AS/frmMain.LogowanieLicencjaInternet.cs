@@ -124,7 +124,6 @@ namespace AS
                 // the program.
                 if (hasloOkresowa)
                 {
-                    DateTime d1 = hasloData, d2 = DateTime.Now;
                     if (hasloData < DateTime.Now)
                     {
                         MessageBox.Show(@"W celu zwiększenia bezpeczeństwa korzystania z programu, należy okresowo zmieniać hasło dla tego konta użytkownika." + Environment.NewLine + Environment.NewLine + @"Zostanie teraz uruchomiony moduł do zmiany hasła na nowe." + Environment.NewLine + @"Zmiana hasła jest wymagana, aby dalej korzystać z programu.", @"Okresowa zmiana hasła użytkownika", MessageBoxButtons.OK, MessageBoxIcon.Information);
