@@ -263,7 +263,7 @@ namespace AS
 
             string upd = "UPDATE logi SET log_data_k='" + DateTime.Now.ToShortDateString() + "', log_godz_k='" + DateTime.Now.ToLongTimeString() + "', " +
                 "log_akcja=" + Akcja.EdytujWP + ", log_opis='" + Esc(nr) + "  {ID: " + poz_id + "}', " +
-                "log_dane='" + LogiZrzut.WniosekPrzedmiot(poz_id) + "' WHERE log_id=" + log_id; ;
+                "log_dane='" + LogiZrzut.WniosekPrzedmiot(poz_id) + "' WHERE log_id=" + log_id;
             MySql.Lib.DBConnMySQL.Update(upd);
         }
 
@@ -297,7 +297,7 @@ namespace AS
 
             string upd = "UPDATE logi SET log_data_k='" + DateTime.Now.ToShortDateString() + "', log_godz_k='" + DateTime.Now.ToLongTimeString() + "', " +
                 "log_akcja=" + Akcja.EdytujWP + ", log_opis='" + Esc(nr) + "  {ID: " + poz_id + "}', " +
-                "log_dane='" + LogiZrzut.WniosekPrzedmiotM2(poz_id) + "' WHERE log_id=" + log_id; ;
+                "log_dane='" + LogiZrzut.WniosekPrzedmiotM2(poz_id) + "' WHERE log_id=" + log_id;
             MySql.Lib.DBConnMySQL.Update(upd);
         }
 
@@ -321,7 +321,7 @@ namespace AS
 
             string upd = "UPDATE logi SET log_data_k='" + DateTime.Now.ToShortDateString() + "', log_godz_k='" + DateTime.Now.ToLongTimeString() + "', " +
                 "log_akcja=" + Akcja.EdytujDF + ", log_opis='" + Esc(nr) + "  {ID: " + poz_id + "}', " +
-                "log_dane='" + LogiZrzut.WniosekDokumentFin(poz_id) + "' WHERE log_id=" + log_id; ;
+                "log_dane='" + LogiZrzut.WniosekDokumentFin(poz_id) + "' WHERE log_id=" + log_id;
             MySql.Lib.DBConnMySQL.Update(upd);
         }
 
@@ -355,7 +355,7 @@ namespace AS
 
             string upd = "UPDATE logi SET log_data_k='" + DateTime.Now.ToShortDateString() + "', log_godz_k='" + DateTime.Now.ToLongTimeString() + "', " +
                 "log_akcja=" + Akcja.EdytujW + ", log_opis='" + Esc(nr) + "  {ID: " + poz_id + "}', " +
-                "log_dane='" + LogiZrzut.WniosekWydruk(poz_id) + "' WHERE log_id=" + log_id; ;
+                "log_dane='" + LogiZrzut.WniosekWydruk(poz_id) + "' WHERE log_id=" + log_id;
             MySql.Lib.DBConnMySQL.Update(upd);
         }
 
@@ -389,7 +389,7 @@ namespace AS
 
             string upd = "UPDATE logi SET log_data_k='" + DateTime.Now.ToShortDateString() + "', log_godz_k='" + DateTime.Now.ToLongTimeString() + "', " +
                 "log_akcja=" + Akcja.EdytujP + ", log_opis='" + Esc(nr) + "  {ID: " + poz_id + "}', " +
-                "log_dane='" + LogiZrzut.WniosekPrzypomnienie(poz_id) + "' WHERE log_id=" + log_id; ;
+                "log_dane='" + LogiZrzut.WniosekPrzypomnienie(poz_id) + "' WHERE log_id=" + log_id;
             MySql.Lib.DBConnMySQL.Update(upd);
         }
 
@@ -423,7 +423,7 @@ namespace AS
 
             string upd = "UPDATE logi SET log_data_k='" + DateTime.Now.ToShortDateString() + "', log_godz_k='" + DateTime.Now.ToLongTimeString() + "', " +
                 "log_akcja=" + Akcja.EdytujD + ", log_opis='" + Esc(nr) + "  {ID: " + poz_id + "}', " +
-                "log_dane='" + LogiZrzut.WniosekDokument(poz_id) + "' WHERE log_id=" + log_id; ;
+                "log_dane='" + LogiZrzut.WniosekDokument(poz_id) + "' WHERE log_id=" + log_id;
             MySql.Lib.DBConnMySQL.Update(upd);
         }
 
@@ -593,7 +593,7 @@ namespace AS
 
             string upd = "UPDATE logi SET log_data_k='" + DateTime.Now.ToShortDateString() + "', log_godz_k='" + DateTime.Now.ToLongTimeString() + "', " +
                 "log_akcja=" + Akcja.Edytuj + ", log_opis='" + Esc(nazwa) + "', " +
-                "log_dane='" + LogiZrzut.Wydruk(poz_id, rodzaj) + "' WHERE log_id=" + log_id; ;
+                "log_dane='" + LogiZrzut.Wydruk(poz_id, rodzaj) + "' WHERE log_id=" + log_id;
             MySql.Lib.DBConnMySQL.Update(upd);
         }
 
