@@ -180,9 +180,9 @@ namespace AS
         }
         private void mnuSprawozdaniaRaportMII_Click(object sender, EventArgs e)
         {
-            frmRaportWniM2 koms = new frmRaportWniM2();
-            koms.ShowDialog();
-            koms = null;
+            frmRaportWniM2 frm = new frmRaportWniM2();
+            frm.ShowDialog();
+            frm = null;
         }
         private void mnuSprawozdaniaRaportWyplaty_Click(object sender, EventArgs e)
         {
@@ -279,10 +279,10 @@ namespace AS
 
         private void mnuUstawieniaWnioskiPcpr_Click(object sender, EventArgs e)
         {
-            frmWnioskiPcpr koms = new frmWnioskiPcpr();
-            koms.Size = new Size(Convert.ToInt32(Ekran.Width * 0.8), Convert.ToInt32(Ekran.Height * 0.8));
-            koms.ShowDialog();
-            koms = null;
+            frmWnioskiPcpr frm = new frmWnioskiPcpr();
+            frm.Size = new Size(Convert.ToInt32(Ekran.Width * 0.8), Convert.ToInt32(Ekran.Height * 0.8));
+            frm.ShowDialog();
+            frm = null;
         }
         private void mnuUstawieniaImportPcpr_Click(object sender, EventArgs e)
         {
@@ -293,10 +293,10 @@ namespace AS
             // line of this method is always reached.
             try
             {
-                frmImportPcprWnioskodawcy koms = new frmImportPcprWnioskodawcy();
-                koms.Size = new Size(Convert.ToInt32(Ekran.Width * 0.8), Convert.ToInt32(Ekran.Height * 0.8));
-                koms.ShowDialog();
-                koms = null;
+                frmImportPcprWnioskodawcy frm = new frmImportPcprWnioskodawcy();
+                frm.Size = new Size(Convert.ToInt32(Ekran.Width * 0.8), Convert.ToInt32(Ekran.Height * 0.8));
+                frm.ShowDialog();
+                frm = null;
             }
             catch (Exception exc)
             {
@@ -310,10 +310,10 @@ namespace AS
         }
         private void mnuUstawieniaImportPlik_Click(object sender, EventArgs e)
         {
-            frmImportPcprWnioskodawcyPlik koms = new frmImportPcprWnioskodawcyPlik();
-            koms.Size = new Size(Convert.ToInt32(Ekran.Width * 0.8), Convert.ToInt32(Ekran.Height * 0.8));
-            koms.ShowDialog();
-            koms = null;
+            frmImportPcprWnioskodawcyPlik frm = new frmImportPcprWnioskodawcyPlik();
+            frm.Size = new Size(Convert.ToInt32(Ekran.Width * 0.8), Convert.ToInt32(Ekran.Height * 0.8));
+            frm.ShowDialog();
+            frm = null;
         }
 
         private void mnuUstawieniaNaprawa_Click(object sender, EventArgs e)
