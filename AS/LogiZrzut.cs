@@ -15,9 +15,7 @@ namespace AS
             string[] nazwy;
             object[] pozycja = MySql.Lib.DBConnMySQL.SelectRowCN("SELECT * FROM wnioskodawcy WHERE wni_id=" + poz_id, out nazwy);
             string str = "";
-            object obj2;
             object[] czesci;
-            string str2;
             string fragment;
             if (pozycja == null)
             {
@@ -28,20 +26,16 @@ namespace AS
             // applicant.
             if (Grid.String(pozycja, nazwy, "wni_dz_nazwisko") != "")
             {
-                obj2 = str;
-                czesci = new object[] { obj2, ZNAK_SEK, LogiS.Sekcja.WNIOSKODAWCA_DZIECKO, "\n" };
+                czesci = new object[] { str, ZNAK_SEK, LogiS.Sekcja.WNIOSKODAWCA_DZIECKO, "\n" };
                 str = string.Concat(czesci);
-                obj2 = str;
-                czesci = new object[] { obj2, ZNAK_NAG, LogiS.Naglowek.Dane_osobowe, "\n" };
+                czesci = new object[] { str, ZNAK_NAG, LogiS.Naglowek.Dane_osobowe, "\n" };
                 str = string.Concat(czesci);
-                str2 = str;
-                string[] czesciTekstu = new string[] { str2, Grid.String(pozycja, nazwy, "wni_dz_imie"), ", ", Grid.String(pozycja, nazwy, "wni_dz_nazwisko"), "\n" };
+                string[] czesciTekstu = new string[] { str, Grid.String(pozycja, nazwy, "wni_dz_imie"), ", ", Grid.String(pozycja, nazwy, "wni_dz_nazwisko"), "\n" };
                 str = string.Concat(czesciTekstu);
-                str2 = str;
                 // The adult flag and the death-date suffix appear only when set; an empty
                 // wni_dz_data_zg leaves no trailing comma.
                 czesciTekstu = new string[] { 
-                    str2, Grid.String(pozycja, nazwy, "wni_dz_pesel"), ", ", Grid.Date(pozycja, nazwy, "wni_dz_data_ur").ToShortDateString(), ", ", Grid.String(pozycja, nazwy, "wni_dz_plec"), (Grid.Int(pozycja, nazwy, "wni_dz_pelnoletni") == 1) ? (", " + LogiS.Zwroty.Pelnoletni) : "", ((Grid.String(pozycja, nazwy, "wni_dz_data_zg") != "") ? (", " + LogiS.Zwroty.Zmarl + " " + Grid.Date(pozycja, nazwy, "wni_dz_data_zg").ToShortDateString()) : ""), 
+                    str, Grid.String(pozycja, nazwy, "wni_dz_pesel"), ", ", Grid.Date(pozycja, nazwy, "wni_dz_data_ur").ToShortDateString(), ", ", Grid.String(pozycja, nazwy, "wni_dz_plec"), (Grid.Int(pozycja, nazwy, "wni_dz_pelnoletni") == 1) ? (", " + LogiS.Zwroty.Pelnoletni) : "", ((Grid.String(pozycja, nazwy, "wni_dz_data_zg") != "") ? (", " + LogiS.Zwroty.Zmarl + " " + Grid.Date(pozycja, nazwy, "wni_dz_data_zg").ToShortDateString()) : ""), 
                     "\n"
                  };
                 str = string.Concat(czesciTekstu);
@@ -50,32 +44,26 @@ namespace AS
                 // applicant's address below as the child's too.
                 if ((Grid.String(pozycja, nazwy, "wni_wn_ulica") != Grid.String(pozycja, nazwy, "wni_dz_ulica")) || (Grid.String(pozycja, nazwy, "wni_wn_dom") != Grid.String(pozycja, nazwy, "wni_dz_dom")) || (Grid.String(pozycja, nazwy, "wni_wn_lokal") != Grid.String(pozycja, nazwy, "wni_dz_lokal")) || (Grid.String(pozycja, nazwy, "wni_wn_kod") != Grid.String(pozycja, nazwy, "wni_dz_kod")) || (Grid.String(pozycja, nazwy, "wni_wn_poczta") != Grid.String(pozycja, nazwy, "wni_dz_poczta")) || (Grid.String(pozycja, nazwy, "wni_wn_miasto") != Grid.String(pozycja, nazwy, "wni_dz_miasto")) || (Grid.String(pozycja, nazwy, "wni_wn_gmina") != Grid.String(pozycja, nazwy, "wni_dz_gmina")) || (Grid.String(pozycja, nazwy, "wni_wn_powiat") != Grid.String(pozycja, nazwy, "wni_dz_powiat")) || (Grid.String(pozycja, nazwy, "wni_wn_wojew") != Grid.String(pozycja, nazwy, "wni_dz_wojew")) || (Grid.String(pozycja, nazwy, "wni_wn_obszar") != Grid.String(pozycja, nazwy, "wni_dz_obszar")))
                 {
-                    obj2 = str;
-                    czesci = new object[] { obj2, ZNAK_NAG, LogiS.Naglowek.Adres_zamieszkania, "\n" };
+                    czesci = new object[] { str, ZNAK_NAG, LogiS.Naglowek.Adres_zamieszkania, "\n" };
                     str = string.Concat(czesci);
-                    str2 = str;
                     czesciTekstu = new string[] { 
-                        str2, Grid.String(pozycja, nazwy, "wni_dz_ulica"), ", ", Grid.String(pozycja, nazwy, "wni_dz_dom"), ", ", Grid.String(pozycja, nazwy, "wni_dz_lokal"), "\n", Grid.String(pozycja, nazwy, "wni_dz_kod"), ", ", Grid.String(pozycja, nazwy, "wni_dz_poczta"), ", ", Grid.String(pozycja, nazwy, "wni_dz_miasto"), 
+                        str, Grid.String(pozycja, nazwy, "wni_dz_ulica"), ", ", Grid.String(pozycja, nazwy, "wni_dz_dom"), ", ", Grid.String(pozycja, nazwy, "wni_dz_lokal"), "\n", Grid.String(pozycja, nazwy, "wni_dz_kod"), ", ", Grid.String(pozycja, nazwy, "wni_dz_poczta"), ", ", Grid.String(pozycja, nazwy, "wni_dz_miasto"), 
                         "\n", Grid.String(pozycja, nazwy, "wni_dz_gmina"), ", ", Grid.String(pozycja, nazwy, "wni_dz_powiat"), ", ", (Grid.Int(pozycja, nazwy, "wni_dz_wojew") > 0) ? SlownikiStale.WojewodztwoSkrot[Grid.Int(pozycja, nazwy, "wni_dz_wojew") - 1] : "", ", ", (Grid.Int(pozycja, nazwy, "wni_dz_obszar") == 0) ? LogiS.Zwroty.ObszarMiasto : ((Grid.Int(pozycja, nazwy, "wni_dz_obszar") == 1) ? LogiS.Zwroty.ObszarMiasto5 : LogiS.Zwroty.ObszarWies), 
                         "\n"
                      };
                     str = string.Concat(czesciTekstu);
                 }
-                obj2 = str;
-                czesci = new object[] { obj2, ZNAK_NAG, LogiS.Naglowek.Opiekun, "\n" };
+                czesci = new object[] { str, ZNAK_NAG, LogiS.Naglowek.Opiekun, "\n" };
                 str = string.Concat(czesci);
                 str += (Grid.Int(pozycja, nazwy, "wni_dz_opiekun") == 0) ? LogiS.Zwroty.OpiekunRodzic : LogiS.Zwroty.OpiekunPrawny;
                 str = str + "\n";
             }
             str += (Grid.String(pozycja, nazwy, "wni_dz_nazwisko") != "") ? string.Concat(ZNAK_SEK, LogiS.Sekcja.OPIEKUN, "\n") : string.Concat(ZNAK_SEK, LogiS.Sekcja.WNIOSKODAWCA, "\n");
-            obj2 = str;
-            czesci = new object[] { obj2, ZNAK_NAG, LogiS.Naglowek.Dane_osobowe, "\n" };
+            czesci = new object[] { str, ZNAK_NAG, LogiS.Naglowek.Dane_osobowe, "\n" };
             str = string.Concat(czesci);
-            str2 = str;
-            czesci = new object[] { str2, Grid.String(pozycja, nazwy, "wni_wn_imie"), ", ", Grid.String(pozycja, nazwy, "wni_wn_nazwisko"), "\n" };
+            czesci = new object[] { str, Grid.String(pozycja, nazwy, "wni_wn_imie"), ", ", Grid.String(pozycja, nazwy, "wni_wn_nazwisko"), "\n" };
             str = string.Concat(czesci);
-            str2 = str;
-            czesci = new object[] { str2, Grid.String(pozycja, nazwy, "wni_wn_pesel"), ", ", Grid.Date(pozycja, nazwy, "wni_wn_data_ur").ToShortDateString(), ", ", Grid.String(pozycja, nazwy, "wni_wn_plec"), (Grid.String(pozycja, nazwy, "wni_wn_data_zg") != "") ? (", " + LogiS.Zwroty.Zmarl + " " + Grid.Date(pozycja, nazwy, "wni_wn_data_zg").ToShortDateString()) : "", "\n" };
+            czesci = new object[] { str, Grid.String(pozycja, nazwy, "wni_wn_pesel"), ", ", Grid.Date(pozycja, nazwy, "wni_wn_data_ur").ToShortDateString(), ", ", Grid.String(pozycja, nazwy, "wni_wn_plec"), (Grid.String(pozycja, nazwy, "wni_wn_data_zg") != "") ? (", " + LogiS.Zwroty.Zmarl + " " + Grid.Date(pozycja, nazwy, "wni_wn_data_zg").ToShortDateString()) : "", "\n" };
             str = string.Concat(czesci);
             str += ((Grid.Int(pozycja, nazwy, "wni_wn_stan_cyw") == 0) ? LogiS.Zwroty.StanCywilnyWolny : LogiS.Zwroty.StanCywilnyZonaty) + "\n";
             // The identity-document line is written only when at least one of its five fields is
@@ -121,19 +109,15 @@ namespace AS
             // missing one leaves an empty slot before or after the comma.
             if ((Grid.String(pozycja, nazwy, "wni_bank_nazwa") != "") || (Grid.String(pozycja, nazwy, "wni_bank_rachunek") != ""))
             {
-                obj2 = str;
-                czesci = new object[] { obj2, ZNAK_NAG, LogiS.Naglowek.Rachunek_bankowy, "\n" };
+                czesci = new object[] { str, ZNAK_NAG, LogiS.Naglowek.Rachunek_bankowy, "\n" };
                 str = string.Concat(czesci);
-                str2 = str;
-                czesci = new object[] { str2, Grid.String(pozycja, nazwy, "wni_bank_nazwa"), ", ", Grid.String(pozycja, nazwy, "wni_bank_rachunek"), "\n" };
+                czesci = new object[] { str, Grid.String(pozycja, nazwy, "wni_bank_nazwa"), ", ", Grid.String(pozycja, nazwy, "wni_bank_rachunek"), "\n" };
                 str = string.Concat(czesci);
             }
-            obj2 = str;
-            czesci = new object[] { obj2, ZNAK_NAG, LogiS.Naglowek.Adres_zamieszkania, "\n" };
+            czesci = new object[] { str, ZNAK_NAG, LogiS.Naglowek.Adres_zamieszkania, "\n" };
             str = string.Concat(czesci);
-            str2 = str;
             czesci = new object[] { 
-                str2, Grid.String(pozycja, nazwy, "wni_wn_ulica"), ", ", Grid.String(pozycja, nazwy, "wni_wn_dom"), ", ", Grid.String(pozycja, nazwy, "wni_wn_lokal"), "\n", Grid.String(pozycja, nazwy, "wni_wn_kod"), ", ", Grid.String(pozycja, nazwy, "wni_wn_poczta"), ", ", Grid.String(pozycja, nazwy, "wni_wn_miasto"), 
+                str, Grid.String(pozycja, nazwy, "wni_wn_ulica"), ", ", Grid.String(pozycja, nazwy, "wni_wn_dom"), ", ", Grid.String(pozycja, nazwy, "wni_wn_lokal"), "\n", Grid.String(pozycja, nazwy, "wni_wn_kod"), ", ", Grid.String(pozycja, nazwy, "wni_wn_poczta"), ", ", Grid.String(pozycja, nazwy, "wni_wn_miasto"), 
                 "\n", Grid.String(pozycja, nazwy, "wni_wn_gmina"), ", ", Grid.String(pozycja, nazwy, "wni_wn_powiat"), ", ", (Grid.Int(pozycja, nazwy, "wni_wn_wojew") > 0) ? SlownikiStale.WojewodztwoSkrot[Grid.Int(pozycja, nazwy, "wni_wn_wojew") - 1] : "", ", ", (Grid.Int(pozycja, nazwy, "wni_wn_obszar") == 0) ? LogiS.Zwroty.ObszarMiasto : ((Grid.Int(pozycja, nazwy, "wni_wn_obszar") == 1) ? LogiS.Zwroty.ObszarMiasto5 : LogiS.Zwroty.ObszarWies), 
                 "\n"
              };
@@ -143,12 +127,10 @@ namespace AS
             // address set has only the fields listed.
             if ((Grid.String(pozycja, nazwy, "wni_wn_ulica") != Grid.String(pozycja, nazwy, "wni_wn_ulica2")) || (Grid.String(pozycja, nazwy, "wni_wn_dom") != Grid.String(pozycja, nazwy, "wni_wn_dom2")) || (Grid.String(pozycja, nazwy, "wni_wn_lokal") != Grid.String(pozycja, nazwy, "wni_wn_lokal2")) || (Grid.String(pozycja, nazwy, "wni_wn_kod") != Grid.String(pozycja, nazwy, "wni_wn_kod2")) || (Grid.String(pozycja, nazwy, "wni_wn_poczta") != Grid.String(pozycja, nazwy, "wni_wn_poczta2")) || (Grid.String(pozycja, nazwy, "wni_wn_miasto") != Grid.String(pozycja, nazwy, "wni_wn_miasto2")) || (Grid.String(pozycja, nazwy, "wni_wn_powiat") != Grid.String(pozycja, nazwy, "wni_wn_powiat2")) || (Grid.String(pozycja, nazwy, "wni_wn_wojew") != Grid.String(pozycja, nazwy, "wni_wn_wojew2")))
             {
-                obj2 = str;
-                czesci = new object[] { obj2, ZNAK_NAG, LogiS.Naglowek.Adres_zameldowania, "\n" };
+                czesci = new object[] { str, ZNAK_NAG, LogiS.Naglowek.Adres_zameldowania, "\n" };
                 str = string.Concat(czesci);
-                str2 = str;
                 czesci = new object[] { 
-                    str2, Grid.String(pozycja, nazwy, "wni_wn_ulica2"), ", ", Grid.String(pozycja, nazwy, "wni_wn_dom2"), ", ", Grid.String(pozycja, nazwy, "wni_wn_lokal2"), "\n", Grid.String(pozycja, nazwy, "wni_wn_kod2"), ", ", Grid.String(pozycja, nazwy, "wni_wn_poczta2"), ", ", Grid.String(pozycja, nazwy, "wni_wn_miasto2"), 
+                    str, Grid.String(pozycja, nazwy, "wni_wn_ulica2"), ", ", Grid.String(pozycja, nazwy, "wni_wn_dom2"), ", ", Grid.String(pozycja, nazwy, "wni_wn_lokal2"), "\n", Grid.String(pozycja, nazwy, "wni_wn_kod2"), ", ", Grid.String(pozycja, nazwy, "wni_wn_poczta2"), ", ", Grid.String(pozycja, nazwy, "wni_wn_miasto2"), 
                     "\n", Grid.String(pozycja, nazwy, "wni_wn_powiat2"), ", ", (Grid.Int(pozycja, nazwy, "wni_wn_wojew2") > 0) ? SlownikiStale.WojewodztwoSkrot[Grid.Int(pozycja, nazwy, "wni_wn_wojew2") - 1] : "", "\n"
                  };
                 str = string.Concat(czesci);
@@ -175,8 +157,7 @@ namespace AS
             string dysfunkcjaRuchu10 = ((Grid.Int(pozycja, nazwy, "wni_przycz_10") == 1) && (Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(12, 1) == "1")) ? ("/" + LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduRuchu) : "";
             string dysfunkcjaRuchu12 = ((Grid.Int(pozycja, nazwy, "wni_przycz_12") == 1) && (Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(13, 1) == "1")) ? ("/" + LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduRuchu) : "";
             string wozek = ((Grid.Int(pozycja, nazwy, "wni_przycz_10") == 1) && (Grid.String(pozycja, nazwy, "wni_przycz_param").Substring(14, 1) == "1")) ? ("/" + LogiS.Niepelnosprawnosc.WozekInwalidzki) : "";
-            obj2 = str;
-            czesci = new object[] { obj2, ZNAK_SEK, LogiS.Sekcja.NIEPELNOSPRAWNOSC, "\n" };
+            czesci = new object[] { str, ZNAK_SEK, LogiS.Sekcja.NIEPELNOSPRAWNOSC, "\n" };
             str = string.Concat(czesci);
             // The date 2100-01-01 stands for an open-ended ruling and is printed as the
             // "indefinite" phrase; the match is on the formatted short date, so it only works
@@ -227,8 +208,7 @@ namespace AS
             {
                 str = str.Substring(0, str.Length - 2) + "\n";
             }
-            obj2 = str;
-            czesci = new object[] { obj2, ZNAK_SEK, LogiS.Sekcja.AKTYWNOSC_ZAWODOWA, "\n" };
+            czesci = new object[] { str, ZNAK_SEK, LogiS.Sekcja.AKTYWNOSC_ZAWODOWA, "\n" };
             str = string.Concat(czesci);
             // Employment types 0 to 3 are handled by separate ifs; any other value writes only the
             // section header. The meaning of wni_zatr_rodzaj depends on wni_zatr: under 0 it
