@@ -246,11 +246,11 @@ namespace AS
 				object[,] tabele = DBConnMySQL.SelectTabCN("SHOW TABLES", out naglowki);
 				
 				// Obliczenie procentu wykonania.
-				int procent = 0;
-				int procent2 = 0;
+				int rekordow_razem = 0;
+				int rekordow_zapisanych = 0;
 				int rekordow_w_tabeli = 0;
 				int rekordow = 0;
-				int procent_tabelek = tabele.GetUpperBound(0) + 1;
+				int liczba_tabel = tabele.GetUpperBound(0) + 1;
 
 				// Generowanie kopii bazy do stringa.
 				string sql_kopia = "";
@@ -260,11 +260,11 @@ namespace AS
 				labKopiaStatus.Text = "Aktualna operacja: Zliczanie danych... (1 z 3)"; Application.DoEvents(); System.Threading.Thread.Sleep(500);
 				labKopiaPostep.Text = "Zliczanie danych: 0%";
 				// Value runs from 0 to count-1, hence the maximum of count-1.
-				pbKopia.Maximum = procent_tabelek - 1;
+				pbKopia.Maximum = liczba_tabel - 1;
 				pbKopia.Value = 0;
-				for (int i = 0; i < procent_tabelek; i++)
+				for (int i = 0; i < liczba_tabel; i++)
 				{
-					procent += DBConnMySQL.SelectInt("SELECT COUNT(*) FROM " + CytujNazwe(tabele[i, 0].ToString()));
+					rekordow_razem += DBConnMySQL.SelectInt("SELECT COUNT(*) FROM " + CytujNazwe(tabele[i, 0].ToString()));
 					// Example with 5 tables at i=2: 100*2/4 gives 50%.
 					labKopiaPostep.Text = "Zliczanie danych: " + Convert.ToInt32(100 * i / (tabele.GetUpperBound(0))).ToString() + "%";
 					pbKopia.Value = i; System.Threading.Thread.Sleep(50);
@@ -276,12 +276,12 @@ namespace AS
 				labKopiaStatus.Text = "Aktualna operacja: Kopiowanie danych... (2 z 3)"; Application.DoEvents(); System.Threading.Thread.Sleep(500);
 				labKopiaPostep2.Text = "Postęp całkowity: 0%";
 				pbKopia2.Value = 0;
-				pbKopia2.Maximum = procent;
-				for (int i = 0; i < procent_tabelek; i++)
+				pbKopia2.Maximum = rekordow_razem;
+				for (int i = 0; i < liczba_tabel; i++)
 				{
 					rekordow_w_tabeli = 0;
 					rekordow = DBConnMySQL.SelectInt("SELECT COUNT(*) FROM " + CytujNazwe(tabele[i, 0].ToString()));
-					labKopiaPostep.Text = "Postęp - Tabela " + (i+1) + " z " + procent_tabelek + ": 0%";
+					labKopiaPostep.Text = "Postęp - Tabela " + (i+1) + " z " + liczba_tabel + ": 0%";
 					pbKopia.Value = 0;
 					pbKopia.Maximum = rekordow;
 
@@ -305,7 +305,7 @@ namespace AS
 						while (sqlReader.Read())
 						{
 							// Zliczanie rekordów.
-							procent2++;
+							rekordow_zapisanych++;
 							rekordow_w_tabeli++;
 							
 							// Tworzenie wiersza do odtworzenia.
@@ -317,10 +317,10 @@ namespace AS
 
 							// This is integer percentage, so 37 of 200 rows gives 3700/200, which
 							// is 18%.
-							labKopiaPostep.Text = "Postęp - Tabela " + (i+1) + " z " + procent_tabelek + ": " + Convert.ToInt32(rekordow_w_tabeli * 100 / rekordow) + "%";
+							labKopiaPostep.Text = "Postęp - Tabela " + (i+1) + " z " + liczba_tabel + ": " + Convert.ToInt32(rekordow_w_tabeli * 100 / rekordow) + "%";
 							pbKopia.Value = rekordow_w_tabeli;
-							labKopiaPostep2.Text = "Postęp całkowity: " + Convert.ToInt32(procent2 * 100 / procent) + "%";
-							pbKopia2.Value = procent2;
+							labKopiaPostep2.Text = "Postęp całkowity: " + Convert.ToInt32(rekordow_zapisanych * 100 / rekordow_razem) + "%";
+							pbKopia2.Value = rekordow_zapisanych;
 							Application.DoEvents();
 						}
 					}
@@ -339,18 +339,18 @@ namespace AS
 				info += "data^" + DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString() + "|" +
 				"utworzyl^" + Uzytkownik.Nazwa.Trim() + "|" +
 				"wersja^" + MySql.Lib.DaneProgramu.progWersja + "|" +
-				"wiersze^" + procent;
+				"wiersze^" + rekordow_razem;
 				// Padding gives the header a fixed 2000-character length whatever the date, user
 				// or version. Fields are split by '|' and keys from values by '^'. PadRight never
 				// truncates, so a longer header stays longer.
 				info = info.PadRight(2000, ' ');
-				string out2 = "";
+				string wypelnienie = "";
 				// A run of 1000 '0' characters is placed before and after the script, inside the
 				// compressed data.
-				out2 = out2.PadLeft(1000, '0');
+				wypelnienie = wypelnienie.PadLeft(1000, '0');
 
 				// Zapisanie pliku do kopii.
-				MemoryStream ms = new MemoryStream(CompressString(out2 + sql_kopia + out2) as byte[]);
+				MemoryStream ms = new MemoryStream(CompressString(wypelnienie + sql_kopia + wypelnienie) as byte[]);
 				// ':' is not allowed in Windows file names. FileMode.Create overwrites an existing
 				// file, so two backups made in the same minute share one name.
 				string nazwapliku = DateTime.Now.ToShortDateString() + "_" + DateTime.Now.ToShortTimeString().Replace(':', '-') + ".dbcopy";
