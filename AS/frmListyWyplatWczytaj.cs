@@ -117,11 +117,11 @@ namespace AS
             // One handler serves both search buttons and tells them apart by name: any sender
             // whose name contains "Bez" loads the list of documents missing required data.
             // Renaming either button changes which list it loads.
-            bool bl = !((Button)sender).Name.Contains("Bez");
+            bool kompletne = !((Button)sender).Name.Contains("Bez");
             chl.Items.Clear();
             lstBez.Items.Clear();
-            chl.Visible = bl;
-            lstBez.Visible = !bl;
+            chl.Visible = kompletne;
+            lstBez.Visible = !kompletne;
 
             string f = "";
             if (cmbRodzaj.SelectedIndex > 0) f = " AND dok_wyplata=" + cmbRodzaj.SelectedIndex;
@@ -137,7 +137,7 @@ namespace AS
             // when filtering by "konto", a non-empty account. Both queries skip documents already
             // on a list that is 'nowa' or 'realizowana', or on a 'zamknięta' list with
             // lip_status=1.
-            object[,] tab = bl ? DBConnMySQL.SelectTabCN("SELECT * FROM wnioski, dokumenty_fin WHERE dok_poz_id=wni_id AND wni_rodz='" + rodz +
+            object[,] tab = kompletne ? DBConnMySQL.SelectTabCN("SELECT * FROM wnioski, dokumenty_fin WHERE dok_poz_id=wni_id AND wni_rodz='" + rodz +
                                                          "' AND wni_dof_status5=2 AND " + (konto ? "dok_wyk_rachunek!='' AND" : "") +
                                                          " dok_lik_id>0 AND NOT dok_id IN (SELECT lip_dok_id FROM listy_wyplat_pozycje, listy_wyplat WHERE liw_id=lip_liw_id AND (liw_status='nowa' OR liw_status='realizowana' OR (liw_status='zamknięta' AND lip_status=1)))" + f, out kol) :
                                  DBConnMySQL.SelectTabCN("SELECT * FROM wnioski, dokumenty_fin WHERE dok_poz_id=wni_id AND wni_rodz='" + rodz +
@@ -194,7 +194,7 @@ namespace AS
                     if (Grid.Int(tab, kol, "dok_wyplata", i) == 4) txt += "  <przekaz pocztowy>";
                     if (Grid.Int(tab, kol, "dok_wyplata", i) == 5) txt += "  <czek>";
 
-                    if (bl)
+                    if (kompletne)
                     {
                         chl.Items.Add(new ValueDescriptionPair(Grid.Int(tab, kol, "dok_id", i), txt));
                         // Complete documents start checked.
@@ -206,10 +206,10 @@ namespace AS
             }
             else MessageBox.Show("Dokumentów nie znaleziono.", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
             
-            btnZaznacz.Visible = bl;
-            btnOdznacz.Visible = bl;
+            btnZaznacz.Visible = kompletne;
+            btnOdznacz.Visible = kompletne;
             // Only the complete-documents list can be added to the payout list.
-            btnOK.Enabled = bl;
+            btnOK.Enabled = kompletne;
         }
 
         private void btnZaznacz_Click(object sender, EventArgs e)
