@@ -7,7 +7,7 @@
   using System.Reflection;
   using System.Windows.Forms;
   using MySql.Lib;
-  using Wydruki = Microsoft.Office.Interop.Word;
+  using Word = Microsoft.Office.Interop.Word;
 
   using Opcje = Edytor.Opcje;
 
@@ -2191,13 +2191,13 @@
             oFalse = false,
             oTrue = true;
 
-          Wydruki._Application
+          Word._Application
             wApp = null;
 
-          Wydruki.Documents
+          Word.Documents
             wDocs = null;
 
-          Wydruki.Document
+          Word.Document
             wDoc = null;
 
           bool
@@ -2207,7 +2207,7 @@
           // Word runs hidden with alerts off, so no dialog can block automation while the loop
           // runs.
           wApp.Visible = false;
-          wApp.DisplayAlerts = Wydruki.WdAlertLevel.wdAlertsNone;
+          wApp.DisplayAlerts = Word.WdAlertLevel.wdAlertsNone;
 
           // Documents.Open takes its arguments by ref as object, so the path is boxed first.
           Object wValue = N;
@@ -2243,20 +2243,20 @@
 
             // Word keeps the body, headers, footers, footnotes and text boxes in separate stories.
             // A Find on the main range alone would leave placeholders in those parts unreplaced.
-            foreach (Wydruki.Range storyRange in wDoc.StoryRanges)
+            foreach (Word.Range storyRange in wDoc.StoryRanges)
             {
               // Each entry is "name|value". Only KROKI[0] and KROKI[1] are used, so any text after
               // a second '|' inside a value is dropped from the Word output. The split is repeated
               // for every story range, but it gives the same result each time.
               string[] KROKI = zamiana[cnt].Split('|');
 
-              Wydruki.Find findObject = storyRange.Find;
+              Word.Find findObject = storyRange.Find;
 
-              object replaceAction = Wydruki.WdReplace.wdReplaceAll;
+              object replaceAction = Word.WdReplace.wdReplaceAll;
               // This value goes into the Wrap position of Find.Execute (the eighth argument), so
               // each search wraps round and a ReplaceAll covers the whole story. The argument in
               // the MatchWildcards position is left as Missing.
-              object matchWildcards = Wydruki.WdFindWrap.wdFindContinue;
+              object wrap = Word.WdFindWrap.wdFindContinue;
               // The names in zamiana carry no brackets. The "[[" and "]]" around them are added
               // only here, for the Word-file path.
               object findText = "[[" + KROKI[0] + "]]";
@@ -2293,7 +2293,7 @@
                     replaceWith = SKROKI + "[[" + KROKI[0] + "]]";
 
                   findObject.Execute(ref findText, ref oMissing, ref oMissing, ref oMissing, ref oFalse, ref oMissing, ref oMissing,
-                      ref matchWildcards, ref oMissing, ref replaceWith, ref replaceAction, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
+                      ref wrap, ref oMissing, ref replaceWith, ref replaceAction, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
                 }
 
                 object
@@ -2303,7 +2303,7 @@
                 // which leaves only the joined value. Without this final pass every long value
                 // would end with a visible "[[name]]".
                 findObject.Execute(ref findText, ref oMissing, ref oMissing, ref oMissing, ref oFalse, ref oMissing, ref oMissing,
-                      ref matchWildcards, ref oMissing, ref replaceWith2, ref replaceAction, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
+                      ref wrap, ref oMissing, ref replaceWith2, ref replaceAction, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
               }
               else
               {
@@ -2311,7 +2311,7 @@
                   replaceWith = KROKI[1];
 
                 findObject.Execute(ref findText, ref oMissing, ref oMissing, ref oMissing, ref oFalse, ref oMissing, ref oMissing,
-                    ref matchWildcards, ref oMissing, ref replaceWith, ref replaceAction, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
+                    ref wrap, ref oMissing, ref replaceWith, ref replaceAction, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
               }
 
               // Every Find and Range taken from StoryRanges is a COM object held by a runtime
