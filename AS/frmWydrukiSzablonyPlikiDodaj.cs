@@ -131,16 +131,16 @@ namespace AS
             if (ID > 0) ret = MessageBox.Show("Zapisać zmiany?", "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             else ret = MessageBox.Show("Dodać szablon dokumentu?", "Potwierdź", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
-            MemoryStream FileStream0 = new MemoryStream();
+            MemoryStream zawartosc = new MemoryStream();
             if (ID == 0 || txtPlik.Text != "")
             {
-                FileStream stream0 = new FileStream(txtPlik.Text, FileMode.Open);
+                FileStream plik = new FileStream(txtPlik.Text, FileMode.Open);
                 // SetLength sizes the internal buffer so the file can be read straight into
                 // GetBuffer(). The int cast limits this to files under 2 GB.
-                FileStream0.SetLength(stream0.Length);
-                stream0.Read(FileStream0.GetBuffer(), 0, (int)stream0.Length);
-                stream0.Close();
-                stream0 = null;
+                zawartosc.SetLength(plik.Length);
+                plik.Read(zawartosc.GetBuffer(), 0, (int)plik.Length);
+                plik.Close();
+                plik = null;
             }
 
             if (ret == DialogResult.Yes)
@@ -149,7 +149,7 @@ namespace AS
                 values += "wyd_nazwa='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtNazwa.Text) + "', ";
                 if (ID == 0 || txtPlik.Text != "")
                 {
-                    values += "wyd_tresc='" + Conv.MsToStr(FileStream0) + "', ";
+                    values += "wyd_tresc='" + Conv.MsToStr(zawartosc) + "', ";
                     values += "wyd_plik='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtPlik.Text.Substring(txtPlik.Text.LastIndexOf("\\") + 1)) + "', ";
                 }
                 values += "wyd_rodzaj=" + cmbRodzaj.SelectedIndex + ", ";
@@ -183,9 +183,9 @@ namespace AS
                 DialogResult = DialogResult.Yes;
                 Close();
             }
-            FileStream0.Flush();
-            FileStream0.Close();
-            FileStream0 = null;
+            zawartosc.Flush();
+            zawartosc.Close();
+            zawartosc = null;
         }
         private void btnAnuluj_Click(object sender, EventArgs e)
         {
