@@ -305,11 +305,11 @@ namespace AS
             // are never listed.
             string sql = "SELECT *, '' AS dost FROM wydruki_szablony WHERE wyd_rodzaj>0";
 
-            string[] tekst;
-            object[,] wartosc = DBConnMySQL.SelectTabCN(sql, out tekst);
+            string[] pola;
+            object[,] tabela = DBConnMySQL.SelectTabCN(sql, out pola);
             // The field list must match the grid column order.
-            if (wartosc != null)
-                Grid.Fill(dGrid, wartosc, tekst, 1, id, "wyd_id", "wyd_nazwa", "wyd_rodzaj", "dost", "wyd_wni_a1", "wyd_wni_a2", "wyd_wni_a3", "wyd_wni_a4", "wyd_wni_b1", "wyd_wni_b2", "wyd_wni_b3", "wyd_wni_b4", "wyd_wni_b5", "wyd_wni_c1", "wyd_wni_c2", "wyd_wni_c3", "wyd_wni_c4", "wyd_wni_c5", "wyd_wni_d", "wyd_wni_e", "wyd_wni_m2");
+            if (tabela != null)
+                Grid.Fill(dGrid, tabela, pola, 1, id, "wyd_id", "wyd_nazwa", "wyd_rodzaj", "dost", "wyd_wni_a1", "wyd_wni_a2", "wyd_wni_a3", "wyd_wni_a4", "wyd_wni_b1", "wyd_wni_b2", "wyd_wni_b3", "wyd_wni_b4", "wyd_wni_b5", "wyd_wni_c1", "wyd_wni_c2", "wyd_wni_c3", "wyd_wni_c4", "wyd_wni_c5", "wyd_wni_d", "wyd_wni_e", "wyd_wni_m2");
         }
 
         #endregion
