@@ -266,7 +266,7 @@ namespace AS
 				{
 					rekordow_razem += DBConnMySQL.SelectInt("SELECT COUNT(*) FROM " + CytujNazwe(tabele[i, 0].ToString()));
 					// Example with 5 tables at i=2: 100*2/4 gives 50%.
-					labKopiaPostep.Text = "Zliczanie danych: " + Convert.ToInt32(100 * i / (tabele.GetUpperBound(0))).ToString() + "%";
+					labKopiaPostep.Text = "Zliczanie danych: " + (100 * i / (tabele.GetUpperBound(0))).ToString() + "%";
 					pbKopia.Value = i; System.Threading.Thread.Sleep(50);
 					Application.DoEvents();
 				}
@@ -317,9 +317,9 @@ namespace AS
 
 							// This is integer percentage, so 37 of 200 rows gives 3700/200, which
 							// is 18%.
-							labKopiaPostep.Text = "Postęp - Tabela " + (i+1) + " z " + liczba_tabel + ": " + Convert.ToInt32(rekordow_w_tabeli * 100 / rekordow) + "%";
+							labKopiaPostep.Text = "Postęp - Tabela " + (i+1) + " z " + liczba_tabel + ": " + (rekordow_w_tabeli * 100 / rekordow) + "%";
 							pbKopia.Value = rekordow_w_tabeli;
-							labKopiaPostep2.Text = "Postęp całkowity: " + Convert.ToInt32(rekordow_zapisanych * 100 / rekordow_razem) + "%";
+							labKopiaPostep2.Text = "Postęp całkowity: " + (rekordow_zapisanych * 100 / rekordow_razem) + "%";
 							pbKopia2.Value = rekordow_zapisanych;
 							Application.DoEvents();
 						}

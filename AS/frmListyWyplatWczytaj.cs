@@ -88,7 +88,7 @@ namespace AS
                     string koszt = "0";
                     // Fee plus percentage of the amount. For example, fee 2, percent 1.5 and
                     // amount 200 give 2 + 200/100*1.5 = 5.00. With KOSZT false the cost stays "0".
-                    if (KOSZT) koszt = Convert.ToDouble(oplata + Convert.ToDouble(Grid.Kwota(row, kol, "dok_kwota")) / 100 * procent).ToString("0.00");
+                    if (KOSZT) koszt = (oplata + Convert.ToDouble(Grid.Kwota(row, kol, "dok_kwota")) / 100 * procent).ToString("0.00");
                     
                     // "0.00" may format with a decimal comma under the current culture, so the
                     // comma is replaced to form a SQL number. The lip_ and lip2_ columns get the
@@ -97,7 +97,7 @@ namespace AS
                                        ", lip_wni_id=" + Grid.Int(row, kol, "wni_id") + ", lip_dok_id=" + Grid.Int(row, kol, "dok_id") +
                                        ", lip_data_utw='" + dtpDataUtw.Value.ToShortDateString() + "'" +
                                        ", lip_data_real=" + (dtpDataReal.Checked ? "'" + dtpDataReal.Value.ToShortDateString() + "'" : "Null") +
-                                       ", lip_koszt=" + koszt.ToString().Replace(",", ".") + ", lip_status=1" +
+                                       ", lip_koszt=" + koszt.Replace(",", ".") + ", lip_status=1" +
                                        ", lip2_data_utw='" + dtpDataUtw.Value.ToShortDateString() + "'" +
                                        ", lip2_data_real=" + (dtpDataReal.Checked ? "'" + dtpDataReal.Value.ToShortDateString() + "'" : "Null") +
                                        ", lip2_status=1, lip2_nowy=1, lip2_usuniety=0");

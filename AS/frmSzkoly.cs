@@ -269,7 +269,7 @@ namespace AS
             // The rest is split 60/40. Width 724 with the column hidden: 584 gives 350 and 234.
             dgSzkoly.Columns[1].Width = Convert.ToInt32((dgSzkoly.Width - 100 - 40 - (tab.CustomHeaderButtons[0].Visible ? 0 : 40)) * 0.6);
             dgSzkoly.Columns[2].Width = Convert.ToInt32((dgSzkoly.Width - 100 - 40 - (tab.CustomHeaderButtons[0].Visible ? 0 : 40)) * 0.4);
-            dgSzkoly.Columns[3].Width = Convert.ToInt32(100);
+            dgSzkoly.Columns[3].Width = 100;
             // The check column is column 4, and it stays narrow until the header button is hidden.
             dgSzkoly.Columns[4].Width = tab.CustomHeaderButtons[0].Visible ? dgSzkoly.Columns[4].MinimumWidth : 40;
         }
