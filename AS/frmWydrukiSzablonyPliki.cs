@@ -330,8 +330,7 @@ namespace AS
             if (dlgSave.ShowDialog() != DialogResult.OK) return;
 
             string fileName = dlgSave.FileName;
-            string strStr = Grid.String(tab, header, "wyd_tresc");
-            MemoryStream ms = Conv.StrToMs(strStr);
+            MemoryStream ms = Conv.StrToMs(Grid.String(tab, header, "wyd_tresc"));
             ms.Seek(0, SeekOrigin.Begin);
             // FileMode.Create overwrites an existing file of the same name.
             FileStream fs = new FileStream(fileName, FileMode.Create, FileAccess.Write, FileShare.Write);
