@@ -343,7 +343,7 @@ namespace AS
             int licz = DBConnMySQL.SelectInt("SELECT COUNT(*) FROM wydruki_szablony");
 
             // Runs only when the file is in the startup folder and the table is empty.
-            if (System.IO.File.Exists(Application.StartupPath + "\\wydruki_szablony.imp") && licz == 0)
+            if (System.IO.File.Exists(Application.StartupPath + "\\" + frmWydrukiSzablonyImportuj.PLIK_AUTO) && licz == 0)
             {
                 frmWydrukiSzablonyImportuj okno = new frmWydrukiSzablonyImportuj();
                 okno.AUTO = true;
