@@ -145,8 +145,7 @@ namespace Pliki
 
 			// This also runs after a cancelled dialog, just refreshing the list with the highest
 			// id selected. An error returns above and skips it.
-			int ID = DBConnMySQL.SelectInt("SELECT MAX(pli_id) AS id FROM pliki");
-			WczytajDanePliki(ID);
+			WczytajDanePliki(DBConnMySQL.SelectInt("SELECT MAX(pli_id) AS id FROM pliki"));
 		}
 
 		private void btnEdytuj_Click(object sender, EventArgs e)
@@ -238,8 +237,7 @@ namespace Pliki
 			}
 			okno = null;
 
-			int ID = DBConnMySQL.SelectInt("SELECT MAX(pli_id) AS id FROM pliki");
-			WczytajDanePliki(ID);
+			WczytajDanePliki(DBConnMySQL.SelectInt("SELECT MAX(pli_id) AS id FROM pliki"));
 		}
 
 		private void dgPliki_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
