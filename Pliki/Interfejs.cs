@@ -119,7 +119,7 @@ namespace Pliki
                                     b.Font = new Font(b.Font, FontStyle.Bold);
                                     // A button tagged exactly "top" gets a darker orange,
                                     // overriding the ButtonBack set above.
-                                    if ((control2 as Button).Tag != null && (control2 as Button).Tag.ToString() == "top")
+                                    if (b.Tag != null && b.Tag.ToString() == "top")
                                         b.BackColor = Color.FromArgb(220,100,0);
                                 }
 
