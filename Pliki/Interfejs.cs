@@ -73,9 +73,9 @@ namespace Pliki
                             {
                                 if (control2 is Panel)
                                 {
-                                    Panel p1 = control2 as Panel;
-                                    p1.BackColor = f.BackColor;
-                                    foreach (var cz3 in p1.Controls)
+                                    Panel p3 = control2 as Panel;
+                                    p3.BackColor = f.BackColor;
+                                    foreach (var cz3 in p3.Controls)
                                     {
                                         if (cz3 is Label)
                                         {
