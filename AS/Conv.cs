@@ -19,9 +19,7 @@ namespace AS
 
         public static MemoryStream StrToMs(string txt)
         {
-            byte[] data = Convert.FromBase64String(txt);
-
-            return new MemoryStream(data);
+            return new MemoryStream(Convert.FromBase64String(txt));
 
         }
     }

@@ -81,7 +81,7 @@ namespace AS
 
                                     // A button tagged exactly "top" is drawn orange instead of the
                                     // standard button colour.
-                                    if ((c2 as Button).Tag != null && (c2 as Button).Tag.ToString() == "top")
+                                    if (btn.Tag != null && btn.Tag.ToString() == "top")
                                     {
                                         btn.BackColor = Color.FromArgb(220, 100, 0);
                                     }

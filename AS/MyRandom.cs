@@ -12,12 +12,10 @@ namespace AS
             using (RNGCryptoServiceProvider rdn = new RNGCryptoServiceProvider())
             {
                 byte[] bufor = new byte[4];
-                char ch;
                 for (int i = 0; i < size; i++)
                 {
                     rdn.GetBytes(bufor);
-                    ch = Convert.ToChar(65 + (int)(BitConverter.ToUInt32(bufor, 0) % 26));
-                    sNew = sNew + ch;
+                    sNew = sNew + Convert.ToChar(65 + (int)(BitConverter.ToUInt32(bufor, 0) % 26));
                 }
             }
             if (lowerCase) return sNew.ToLower();
