@@ -9,12 +9,12 @@ namespace AS
         public static string Str(int size, bool lowerCase)
         {
             String sNew = ""; 
-            using (RNGCryptoServiceProvider rdn = new RNGCryptoServiceProvider())
+            using (RNGCryptoServiceProvider rng = new RNGCryptoServiceProvider())
             {
                 byte[] bufor = new byte[4];
                 for (int i = 0; i < size; i++)
                 {
-                    rdn.GetBytes(bufor);
+                    rng.GetBytes(bufor);
                     sNew = sNew + Convert.ToChar(65 + (int)(BitConverter.ToUInt32(bufor, 0) % 26));
                 }
             }
