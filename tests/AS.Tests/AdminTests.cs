@@ -471,22 +471,17 @@ namespace AS.Tests
         public void KonsolaSqlOtwieraSieTylkoAdministratorowi()
         {
             var main = new frmMain();
-            int otwarte = 0;
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f is frmSql) { otwarte++; f.Close(); return; }
-            };
-            timer.Start();
             foreach (bool admin in new[] { false, true })
             {
                 Uzytkownik.Admin = admin;
-                foreach (char c in "POKAZOKNOSQL" + DateTime.Now.Day + DateTime.Now.Hour)
-                    Wywolaj(main, "frmMain_KeyUp", main, new KeyEventArgs((Keys)c));
-                Assert.Equal(admin ? 1 : 0, otwarte);
+                // The shared Okna (this class's own answers message boxes only) closes the console it sees open.
+                using (var okna = new Tests.Okna())
+                {
+                    foreach (char c in "POKAZOKNOSQL" + DateTime.Now.Day + DateTime.Now.Hour)
+                        Wywolaj(main, "frmMain_KeyUp", main, new KeyEventArgs((Keys)c));
+                    Assert.Equal(admin, okna.Otwarte.Exists(f => f is frmSql));
+                }
             }
-            timer.Dispose();
             main.Dispose();
         }
 
