@@ -11,6 +11,7 @@ namespace AS
     {
         public static int Int(DataGridView dGrid, string FldName)
         {
+            if (dGrid.CurrentRow == null) return -1;
             for(int i=0;i<dGrid.ColumnCount;i++)
             {
                 if (dGrid.Columns[i].Name == FldName) return Convert.ToInt32(dGrid[i, dGrid.CurrentRow.Index].Value);
