@@ -124,7 +124,7 @@ namespace AS
                                     dg.RowsDefaultCellStyle.SelectionBackColor = Kol.GridCellBackSel;
                                     dg.RowsDefaultCellStyle.ForeColor = Kol.GridCellTxt;
                                     dg.RowsDefaultCellStyle.SelectionForeColor = Kol.GridCellTxt;
-                                    dg.AlternatingRowsDefaultCellStyle.BackColor = Color.Red;
+                                    dg.AlternatingRowsDefaultCellStyle.BackColor = Kol.GridCellAltBack;
                                     dg.AlternatingRowsDefaultCellStyle.SelectionBackColor = Kol.GridCellBackSel;
                                     dg.AlternatingRowsDefaultCellStyle.ForeColor = Kol.GridCellTxt;
                                     dg.AlternatingRowsDefaultCellStyle.SelectionForeColor = Kol.GridCellTxt;
