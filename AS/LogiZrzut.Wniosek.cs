@@ -175,6 +175,7 @@ namespace AS
         if (txt.EndsWith(", ")) txt = txt.Substring(0, txt.Length - 2) + "\n";
         // The bracket is opened first, and the next two lines decide from what follows it whether
         // the group is kept or removed.
+        int poczGrupy = txt.Length;
         txt += "(";
         // Grupa przyczyny
         txt += (Grid.Int(pozycja, nazwy, "wni_opis_01") == 1 ? LogiS.Niepelnosprawnosc.DysfunkcjaNarzaduRuchu + opisObieKonczynyG + opisPrzemieszczanie + ", " : "")
@@ -188,9 +189,9 @@ namespace AS
         // Nothing was listed in the group, so the lone "(" is removed.
         if (txt.EndsWith("(")) txt = txt.Substring(0, txt.Length - 1);
         // Something was listed: the final ", " is dropped, the group label is inserted after the
-        // opening bracket, and the group is closed. Replace works on the whole accumulated text,
-        // not only on the last group.
-        if (txt.EndsWith(", ")) txt = txt.Substring(0, txt.Length - 2).Replace("(", "(zal. 3: ") + ")\n";
+        // opening bracket, and the group is closed. The label goes only after this group's own
+        // bracket.
+        if (txt.EndsWith(", ")) txt = txt.Substring(0, txt.Length - 2).Insert(poczGrupy + 1, "zal. 3: ") + ")\n";
         // Aktywność zawodowa
         txt += ZNAK_SEK + LogiS.Sekcja.AKTYWNOSC_ZAWODOWA + "\n";
         // The employment kinds 0 to 3 are exclusive, and wni_zatr_rodzaj means different things in
