@@ -698,11 +698,11 @@ namespace AS
 			
 			if (rbRodzaj1.Checked)
 			{
-				// A template with '|' sets its own lines and needs at least four parts here, or
-				// indexing throws. Extra parts are dropped.
+				// A template with '|' sets its own lines, four here; missing parts are left
+				// empty. Extra parts are dropped.
 				if (SZABLON.Contains("|"))
 				{
-					string[] LIN=SZABLON.Split('|');
+					string[] LIN=(SZABLON+"|||").Split('|');
 
 					SZABLON=(LIN[0].Length>35 ? LIN[0].Substring(0, 35) : LIN[0])+"|";
 					SZABLON=SZABLON+(LIN[1].Length>35 ? LIN[1].Substring(0, 35) : LIN[1])+"|";
@@ -737,11 +737,11 @@ namespace AS
 			}
 			else
 			{
-				// The VideoTEL branch needs at least three '|' parts. Unbroken text keeps only its
-				// first 99 characters.
+				// The VideoTEL branch uses three '|' parts, missing ones left empty. Unbroken text
+				// keeps only its first 99 characters.
 				if (SZABLON.Contains("|"))
 				{
-					string[] LIN=SZABLON.Split('|');
+					string[] LIN=(SZABLON+"||").Split('|');
 
 					SZABLON=(LIN[0].Length>33 ? LIN[0].Substring(0, 33) : LIN[0])+"|";
 					SZABLON=SZABLON+(LIN[1].Length>33 ? LIN[1].Substring(0, 33) : LIN[1])+"|";
