@@ -23,12 +23,12 @@ namespace AS
             string data = DateTime.Now.ToShortDateString().Replace(".", "@").Replace("-", "@").Replace("/", "@");
 
             // sprawdzenie czy jest wymagany rok we wszystkich miejscach
-            if (data.Substring(2, 1) == "@")
+            if (data.IndexOf("@") != 4)
             {
-                // Character index 2 is '@' only when the date starts with a two-digit field, as in
-                // "05@03@2024". A date that starts with a four-digit year, as in "2024@03@05", has
-                // a digit there and passes. The rest of the program relies on the year coming
-                // first, so startup stops here instead of running with the wrong date order.
+                // The first '@' is at index 4 only when the date starts with a four-digit year, as
+                // in "2024@03@05". A date that starts with a day or month field, as in "05@03@2024",
+                // "3@5@2024" or "15@3@2024", is stopped. The rest of the program relies on the year
+                // coming first, so startup stops here instead of running with the wrong date order.
                 MessageBox.Show("Aby uruchomić program Aktywny samorząd, wymagana jest data systemowa w formacie: 'rok-miesiąc-dzień' (rrrr-MM-dd). Zmień format daty i uruchom program ponownie.", "Nie można uruchomić programu Aktywny samorząd", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 // Close() in a Load handler does not end this method. The return below is what
                 // stops the styling, database and login steps from running.
