@@ -130,17 +130,22 @@ namespace AS
                     for (int i = 0; i < zadania.Length; i++)
                     {
                         Control[] txt = this.Controls.Find("txt" + zadania[i] + pozycje[j], true);
-                        // Tag must hold "X Y" written by the 2018+ branch; if the screen starts on
-                        // a year before 2018 and that branch never ran, Tag is empty and this
-                        // parse cannot succeed.
-                        string[] oldPosition = txt[0].Tag.ToString().Split(' ');
+                        // Tag holds "X Y" written by the 2018+ branch; it is read only while labI
+                        // is hidden, i.e. after that branch has run.
                         // Restoring only while labI is hidden means switching between two pre-2018
                         // years leaves the controls where they already are.
-                        if (!labI.Visible) txt[0].Location = new System.Drawing.Point(Convert.ToInt32(oldPosition[0]), Convert.ToInt32(oldPosition[1]));
+                        if (!labI.Visible)
+                        {
+                            string[] oldPosition = txt[0].Tag.ToString().Split(' ');
+                            txt[0].Location = new System.Drawing.Point(Convert.ToInt32(oldPosition[0]), Convert.ToInt32(oldPosition[1]));
+                        }
                     }
                     Control[] lab = this.Controls.Find("lab" + pozycje[j], true);
-                    string[] oldPositionL = lab[0].Tag.ToString().Split(' ');
-                    if (!labI.Visible) lab[0].Location = new System.Drawing.Point(Convert.ToInt32(oldPositionL[0]), Convert.ToInt32(oldPositionL[1]));
+                    if (!labI.Visible)
+                    {
+                        string[] oldPositionL = lab[0].Tag.ToString().Split(' ');
+                        lab[0].Location = new System.Drawing.Point(Convert.ToInt32(oldPositionL[0]), Convert.ToInt32(oldPositionL[1]));
+                    }
                 }
 
                     labB.Text = "A-2, B-2, D (wydatki bieżące):";
