@@ -42,7 +42,7 @@ namespace AS
                 btnAnuluj_Click(sender, null);
             // F12 only reveals the hidden transfer button. Nothing here hides it again while the
             // form is open.
-            if (e.KeyCode == Keys.F12)
+            if (e.KeyCode == Keys.F12 && Uzytkownik.UPR_OPCJE)
                 btnPrzenies.Visible = true;
         }
 
