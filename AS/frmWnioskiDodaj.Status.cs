@@ -62,6 +62,7 @@ namespace AS {
                 btnDecyzja.Enabled = cmbStatus3.SelectedIndex == 2 && cmbStatus3.Enabled;
             } else {
                 cmbStatus5.Enabled = cmbStatus3.SelectedIndex == 2 && cmbStatus3.Enabled;
+                cmbStatus5_SelectedIndexChanged(null, null);
             }
             PokazStatus();
         }
@@ -71,7 +72,7 @@ namespace AS {
         /// open only for index 2.
         /// </summary>
         private void cmbStatus4_SelectedIndexChanged(object sender, EventArgs e) {
-            dtpStatus4.Enabled = (cmbStatus4.SelectedIndex == 2 || cmbStatus4.SelectedIndex == 2) && cmbStatus4.Enabled;
+            dtpStatus4.Enabled = (cmbStatus4.SelectedIndex == 2 || cmbStatus4.SelectedIndex == 3) && cmbStatus4.Enabled;
             dtpStatus4S.Enabled = (cmbStatus4.SelectedIndex == 2 || cmbStatus4.SelectedIndex == 3) && cmbStatus4.Enabled;
             txtStatusKwota4.Enabled = (cmbStatus4.SelectedIndex == 2 || cmbStatus4.SelectedIndex == 3) && cmbStatus4.Enabled;
             btnWstawDofUmowa.Enabled = (cmbStatus4.SelectedIndex == 2 || cmbStatus4.SelectedIndex == 3) && cmbStatus4.Enabled;
