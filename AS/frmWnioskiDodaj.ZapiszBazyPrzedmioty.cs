@@ -515,7 +515,7 @@ namespace AS
             {
                 // For other kinds, an item with finance documents linked to this application is
                 // blocked from deletion. The delete below still removes any dokumenty_fin rows for
-                // this prz_id, as the prompt says.
+                // this prz_id in this application, as the prompt says.
                 int ile = DBConnMySQL.SelectInt("SELECT COUNT(*) FROM dokumenty_fin WHERE dok_poz_id=" + this.ID + " AND dok_poz_rodz='" + this.RODZ + "' AND dok_prz_id=" + Grid.Int(dgPrzedmioty, "prz_id"));
                 if (ile > 0)
                 {
@@ -531,7 +531,7 @@ namespace AS
                 // exists, and records the application number as number, separator, year.
                 Logi.UsunWniosekPrzedmiot(Grid.Int(dgPrzedmioty, "prz_id"), this.ID, this.RODZ, this.txtNrKol.Text + Ustawienia.SEPARATOR + this.txtNrRok.Text);
 
-                DBConnMySQL.Delete("DELETE FROM dokumenty_fin WHERE dok_prz_id=" + Grid.Int(dgPrzedmioty, "prz_id"));
+                DBConnMySQL.Delete("DELETE FROM dokumenty_fin WHERE dok_poz_id=" + this.ID + " AND dok_poz_rodz='" + this.RODZ + "' AND dok_prz_id=" + Grid.Int(dgPrzedmioty, "prz_id"));
                 if (RODZ != "M2")
                     DBConnMySQL.Delete("DELETE FROM przedmioty WHERE prz_id=" + Grid.Int(dgPrzedmioty, "prz_id"));
                 else

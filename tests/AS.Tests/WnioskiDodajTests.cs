@@ -583,6 +583,26 @@ namespace AS.Tests
             Assert.Contains(zle, t => t.Contains("- Podstawa zwiększenia"));
         }
 
+        // Deleting an item takes the finance documents of that item in its own application only: an M2
+        // application's item may have the same id.
+        [Fact]
+        public void UsunietyPrzedmiotZostawiaDokumentyInnegoWniosku()
+        {
+            int id = NowyA1("Przedmiotowy");
+            Wstaw("INSERT INTO przedmioty SET prz_poz_id=" + id + ", prz_poz_rodz='A1', prz_kat=2, prz_kat2=0, prz_kat3='', prz_opis='x', prz_cena=10, prz_wklad=0, prz_kwota=10");
+            int prz = Convert.ToInt32(Sql("SELECT MAX(prz_id) FROM przedmioty"));
+            Wstaw("INSERT INTO wnioski SET wni_rodz='M2'");
+            int m2 = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+            Wstaw("INSERT INTO przedmioty_m2 SET prz_id=" + prz + ", prz_poz_id=" + m2 + ", prz_poz_rodz='M2', prz_forma=2, prz_szk_nazwa='Politechnika'");
+            Wstaw("INSERT INTO dokumenty_fin SET dok_poz_id=" + m2 + ", dok_poz_rodz='M2', dok_wyk_nazwa='Uczelnia', dok_data=CURDATE(), dok_kwota=10, dok_prz_id=" + prz);
+            var f = Otworz("A1", id);
+            Zakladka(f, "tabPrzedmiot");
+            using (new Okna("Usunąć")) Wywolaj(f, "btnPrzedmiotyUsun_Click");
+
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM przedmioty WHERE prz_id=" + prz)));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM dokumenty_fin WHERE dok_poz_id=" + m2)));
+        }
+
         [Fact]
         public void UsunietyDokumentFinansowyJestLogowanyPodWlasnymId()
         {
