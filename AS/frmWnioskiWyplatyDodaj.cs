@@ -218,7 +218,7 @@ namespace AS
         
         private void dtpMc_ValueChanged(object sender, System.EventArgs e)
         {
-            this.SprawdzHarmonogram();
+            if (this.WNI_ID == 0) this.SprawdzHarmonogram();
         }
 
         private void KwotyM2()
