@@ -169,7 +169,7 @@ namespace Pliki
                                     dg.RowsDefaultCellStyle.ForeColor = Kol.GridCellTxt;
                                     dg.RowsDefaultCellStyle.SelectionForeColor = Kol.GridCellTxt;
 
-                                    dg.AlternatingRowsDefaultCellStyle.BackColor = Color.Red;
+                                    dg.AlternatingRowsDefaultCellStyle.BackColor = Kol.GridCellAltBack;
                                     dg.AlternatingRowsDefaultCellStyle.SelectionBackColor = Kol.GridCellBackSel;
                                     dg.AlternatingRowsDefaultCellStyle.ForeColor = Kol.GridCellTxt;
                                     dg.AlternatingRowsDefaultCellStyle.SelectionForeColor = Kol.GridCellTxt;
