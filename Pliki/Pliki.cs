@@ -104,7 +104,7 @@ namespace Pliki
 				try
 				{
 					// Utworzenie strumienia plikowego do odczytu danych
-					FileStream fs = new FileStream(dlgOpen.FileName, FileMode.Open);
+					FileStream fs = new FileStream(dlgOpen.FileName, FileMode.Open, FileAccess.Read);
 					fs.Position = 0;
 
 					// Odczytanie danych z pliku do tablicy bajtów
@@ -201,7 +201,7 @@ namespace Pliki
 				try
 				{
 					// Utworzenie strumienia plikowego do zapisu danych
-					FileStream fs = new FileStream(dlgSave.FileName, FileMode.CreateNew);
+					FileStream fs = new FileStream(dlgSave.FileName, FileMode.Create);
 					fs.Write(Convert.FromBase64String(Grid.String(bufor, fields, "pli_dane")), 0, Convert.FromBase64String(Grid.String(bufor, fields, "pli_dane")).Length);
 					fs.Close();
 				}

@@ -196,7 +196,7 @@ namespace AS.Tests
         // ---- jobs ----
 
         // A document is saved, a file from disk is attached to it, the document is reopened with the file listed,
-        // and the file saved back to disk is byte for byte the one attached.
+        // and the file saved back to disk, over a file already there, is byte for byte the one attached.
         [Fact]
         public void DokumentZZalacznikiemIPlikZapisanyZPowrotem()
         {
@@ -223,7 +223,9 @@ namespace AS.Tests
             Assert.Equal(1, dg.RowCount);
             Assert.Equal("Skan decyzji", dg.CurrentRow.Cells["pli_opis"].Value.ToString());
 
-            string cel = Plik(null);
+            string cel = Plik(new byte[] { 0 });
+            // Mono's question whether to overwrite is left out: the dialog then returns the existing name, as after OK.
+            P<SaveFileDialog>(pl2, "dlgSave").OverwritePrompt = false;
             using (new Okna().Gdy("DialogForm", WybierzPlik(P<SaveFileDialog>(pl2, "dlgSave"), cel)))
                 Wywolaj(pl2, "btnZapisz_Click");
             Assert.Equal(dane, File.ReadAllBytes(cel));
