@@ -134,7 +134,7 @@ namespace AS
             MemoryStream zawartosc = new MemoryStream();
             if (ID == 0 || txtPlik.Text != "")
             {
-                FileStream plik = new FileStream(txtPlik.Text, FileMode.Open);
+                FileStream plik = new FileStream(txtPlik.Text, FileMode.Open, FileAccess.Read);
                 // SetLength sizes the internal buffer so the file can be read straight into
                 // GetBuffer(). The int cast limits this to files under 2 GB.
                 zawartosc.SetLength(plik.Length);
