@@ -190,7 +190,7 @@ namespace AS
             String str="";
             String[] poz_opis;
             object[] poz_wartosc;
-            String str2;
+            String dostepnosc;
 
             if (rodzaj == "ds")
             {
@@ -213,34 +213,34 @@ namespace AS
                 // The flags are checked for exactly 1, so any other stored value counts as off.
                 if (Grid.Int(poz_wartosc, poz_opis, "wyd_rodzaj") > 0)
                 {
-                    str2 = "";
+                    dostepnosc = "";
 
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a1") == 1) str2 += "A1, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a2") == 1) str2 += "A2, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a3") == 1) str2 += "A3, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a4") == 1) str2 += "A4, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a1") == 1) dostepnosc += "A1, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a2") == 1) dostepnosc += "A2, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a3") == 1) dostepnosc += "A3, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a4") == 1) dostepnosc += "A4, ";
 
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b1") == 1) str2 += "B1, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b2") == 1) str2 += "B2, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b3") == 1) str2 += "B3, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b4") == 1) str2 += "B4, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b5") == 1) str2 += "B5, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b1") == 1) dostepnosc += "B1, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b2") == 1) dostepnosc += "B2, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b3") == 1) dostepnosc += "B3, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b4") == 1) dostepnosc += "B4, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b5") == 1) dostepnosc += "B5, ";
 
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c1") == 1) str2 += "C1, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c2") == 1) str2 += "C2, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c3") == 1) str2 += "C3, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c4") == 1) str2 += "C4, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c5") == 1) str2 += "C5, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c1") == 1) dostepnosc += "C1, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c2") == 1) dostepnosc += "C2, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c3") == 1) dostepnosc += "C3, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c4") == 1) dostepnosc += "C4, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c5") == 1) dostepnosc += "C5, ";
 
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_d") == 1) str2 += "D, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_m2") == 1) str2 += "M2, ";                   
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_d") == 1) dostepnosc += "D, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_m2") == 1) dostepnosc += "M2, ";                   
 
                     // This strips the trailing ", " left by the last flag. For example, "A1, B2, "
                     // becomes "A1, B2". An empty list stays empty, and the line still prints with
                     // nothing after the colon.
-                    if (str2 != "") str2 = str2.Substring(0, str2.Length-2);
+                    if (dostepnosc != "") dostepnosc = dostepnosc.Substring(0, dostepnosc.Length-2);
 
-                    str += LogiS.Szablon.Dostepnosc + ": " + str2 + "\n";
+                    str += LogiS.Szablon.Dostepnosc + ": " + dostepnosc + "\n";
                 }
 
                 // The template body itself is not stored in the snapshot. Its length in characters
@@ -270,31 +270,31 @@ namespace AS
 
                 if (Grid.Int(poz_wartosc, poz_opis, "wyd_rodzaj") > 0)
                 {
-                    str2 = "";
+                    dostepnosc = "";
 
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a1") == 1) str2 += "A1, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a2") == 1) str2 += "A2, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a3") == 1) str2 += "A3, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a4") == 1) str2 += "A4, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a1") == 1) dostepnosc += "A1, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a2") == 1) dostepnosc += "A2, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a3") == 1) dostepnosc += "A3, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_a4") == 1) dostepnosc += "A4, ";
 
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b1") == 1) str2 += "B1, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b2") == 1) str2 += "B2, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b3") == 1) str2 += "B3, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b4") == 1) str2 += "B4, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b5") == 1) str2 += "B5, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b1") == 1) dostepnosc += "B1, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b2") == 1) dostepnosc += "B2, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b3") == 1) dostepnosc += "B3, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b4") == 1) dostepnosc += "B4, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_b5") == 1) dostepnosc += "B5, ";
 
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c1") == 1) str2 += "C1, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c2") == 1) str2 += "C2, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c3") == 1) str2 += "C3, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c4") == 1) str2 += "C4, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c5") == 1) str2 += "C5, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c1") == 1) dostepnosc += "C1, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c2") == 1) dostepnosc += "C2, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c3") == 1) dostepnosc += "C3, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c4") == 1) dostepnosc += "C4, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_c5") == 1) dostepnosc += "C5, ";
 
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_d") == 1) str2 += "D, ";
-                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_m2") == 1) str2 += "M2, ";   
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_d") == 1) dostepnosc += "D, ";
+                    if (Grid.Int(poz_wartosc, poz_opis, "wyd_wni_m2") == 1) dostepnosc += "M2, ";   
 
-                    if (str2 != "") str2 = str2.Substring(0, str2.Length-2);
+                    if (dostepnosc != "") dostepnosc = dostepnosc.Substring(0, dostepnosc.Length-2);
 
-                    str += LogiS.Szablon.Dostepnosc + ": " + str2 + "\n";
+                    str += LogiS.Szablon.Dostepnosc + ": " + dostepnosc + "\n";
                 }
 
                 str += LogiS.Szablon.Rozmiar + ": " + Grid.String(poz_wartosc, poz_opis, "wyd_tresc").Length + "\n";
