@@ -225,8 +225,9 @@ namespace AS.Tests
 
             string cel = Plik(new byte[] { 0 });
             // Mono's question whether to overwrite is left out: the dialog then returns the existing name, as after OK.
-            P<SaveFileDialog>(pl2, "dlgSave").OverwritePrompt = false;
-            using (new Okna().Gdy("DialogForm", WybierzPlik(P<SaveFileDialog>(pl2, "dlgSave"), cel)))
+            SaveFileDialog zapis = P<SaveFileDialog>(pl2, "dlgSave");
+            zapis.OverwritePrompt = false;
+            using (new Okna().Gdy("DialogForm", WybierzPlik(zapis, cel)))
                 Wywolaj(pl2, "btnZapisz_Click");
             Assert.Equal(dane, File.ReadAllBytes(cel));
         }
