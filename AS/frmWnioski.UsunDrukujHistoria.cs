@@ -25,28 +25,28 @@ namespace AS
             if (dgWnioski.RowCount == 0) return;
 
             // A visible "check" column means multi-select mode. On the all-tasks tab, bulk
-            // deletion is refused unless the user has preview or edit rights for every task type.
+            // deletion is refused unless the user has edit rights for every task type.
             if (dgWnioski.Columns["check"].Visible)
             {
                 if (tab.SelectedTabPage == tabWszystkie)
                 {
-                    if (!Uzytkownik.UPR_WNIOSKI_A1_PODGLAD && !Uzytkownik.UPR_WNIOSKI_A1 ||
-                        !Uzytkownik.UPR_WNIOSKI_A2_PODGLAD && !Uzytkownik.UPR_WNIOSKI_A2 ||
-                        !Uzytkownik.UPR_WNIOSKI_A3_PODGLAD && !Uzytkownik.UPR_WNIOSKI_A3 ||
-                        !Uzytkownik.UPR_WNIOSKI_A4_PODGLAD && !Uzytkownik.UPR_WNIOSKI_A4 ||
-                        !Uzytkownik.UPR_WNIOSKI_B1_PODGLAD && !Uzytkownik.UPR_WNIOSKI_B1 ||
-                        !Uzytkownik.UPR_WNIOSKI_B2_PODGLAD && !Uzytkownik.UPR_WNIOSKI_B2 ||
-                        !Uzytkownik.UPR_WNIOSKI_B3_PODGLAD && !Uzytkownik.UPR_WNIOSKI_B3 ||
-                        !Uzytkownik.UPR_WNIOSKI_B4_PODGLAD && !Uzytkownik.UPR_WNIOSKI_B4 ||
-                        !Uzytkownik.UPR_WNIOSKI_B5_PODGLAD && !Uzytkownik.UPR_WNIOSKI_B5 ||
-                        !Uzytkownik.UPR_WNIOSKI_C1_PODGLAD && !Uzytkownik.UPR_WNIOSKI_C1 ||
-                        !Uzytkownik.UPR_WNIOSKI_C2_PODGLAD && !Uzytkownik.UPR_WNIOSKI_C2 ||
-                        !Uzytkownik.UPR_WNIOSKI_C3_PODGLAD && !Uzytkownik.UPR_WNIOSKI_C3 ||
-                        !Uzytkownik.UPR_WNIOSKI_C4_PODGLAD && !Uzytkownik.UPR_WNIOSKI_C4 ||
-                        !Uzytkownik.UPR_WNIOSKI_C5_PODGLAD && !Uzytkownik.UPR_WNIOSKI_C5 ||
-                        !Uzytkownik.UPR_WNIOSKI_D_PODGLAD && !Uzytkownik.UPR_WNIOSKI_D ||
-                        !Uzytkownik.UPR_WNIOSKI_E_PODGLAD && !Uzytkownik.UPR_WNIOSKI_E ||
-                        !Uzytkownik.UPR_WNIOSKI_M2_PODGLAD && !Uzytkownik.UPR_WNIOSKI_M2)
+                    if (!Uzytkownik.UPR_WNIOSKI_A1 ||
+                        !Uzytkownik.UPR_WNIOSKI_A2 ||
+                        !Uzytkownik.UPR_WNIOSKI_A3 ||
+                        !Uzytkownik.UPR_WNIOSKI_A4 ||
+                        !Uzytkownik.UPR_WNIOSKI_B1 ||
+                        !Uzytkownik.UPR_WNIOSKI_B2 ||
+                        !Uzytkownik.UPR_WNIOSKI_B3 ||
+                        !Uzytkownik.UPR_WNIOSKI_B4 ||
+                        !Uzytkownik.UPR_WNIOSKI_B5 ||
+                        !Uzytkownik.UPR_WNIOSKI_C1 ||
+                        !Uzytkownik.UPR_WNIOSKI_C2 ||
+                        !Uzytkownik.UPR_WNIOSKI_C3 ||
+                        !Uzytkownik.UPR_WNIOSKI_C4 ||
+                        !Uzytkownik.UPR_WNIOSKI_C5 ||
+                        !Uzytkownik.UPR_WNIOSKI_D ||
+                        !Uzytkownik.UPR_WNIOSKI_E ||
+                        !Uzytkownik.UPR_WNIOSKI_M2)
                     {
                         MessageBox.Show("Brak uprawnień!" + "\n\n" +
                             "Usuwanie wielu wniosków na tej zakładce wymaga uprawnień do wszystkich zadań.",

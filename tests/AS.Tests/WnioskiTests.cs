@@ -291,6 +291,32 @@ namespace AS.Tests
         }
 
         [Fact]
+        public void UsuwanieZaznaczonychNaZakladceWszystkichWymagaPelnychPrawDoKazdegoZadania()
+        {
+            Wniosek("B1", Dzis(0), "Podglądany", "1");
+            Wniosek("A1", Dzis(1), "Edytowany", "2");
+            Uzytkownik.UPR_WNIOSKI_B1 = false;
+            Uzytkownik.UPR_WNIOSKI_B1_PODGLAD = true;
+            var f = Rejestr("A1");
+            var g = Lista(f);
+            var tab = P<XtraTabControl>(f, "tab");
+            Wywolaj(f, "tab_CustomHeaderButtonClick", tab, new CustomHeaderButtonEventArgs(tab.CustomHeaderButtons[0]));
+            tab.SelectedTabPage = P<XtraTabPage>(f, "tabWszystkie");
+            Wywolaj(f, "tab_CustomHeaderButtonClick", tab, new CustomHeaderButtonEventArgs(tab.CustomHeaderButtons[1]));
+            Assert.Equal(2, g.RowCount);
+            // The current row is the A1 one; both rows are checked, the B1 one with the preview right only.
+            Wybierz(g, "wni", "Edytowany Jan");
+            for (int i = 0; i < g.RowCount; i++) g["check", i].Value = 1;
+
+            using (var o = new Okna("Usunąć"))
+            {
+                Wywolaj(f, "btnUsun_Click");
+                Assert.StartsWith("Brak uprawnień!", o.Komunikaty.Single());
+            }
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM wnioski WHERE wni_rodz='B1'")));
+        }
+
+        [Fact]
         public void WniosekZDokumentemNaLiscieWyplatNieJestUsuwany()
         {
             int id = Wniosek("A1", Dzis(), "Wypłacony", "1");
