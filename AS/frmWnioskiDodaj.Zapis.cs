@@ -229,7 +229,7 @@ namespace AS
                 double wyph = Convert.ToDouble(txtStatusKwota5.Text);
                 double wypz = txtStatusKwota5Z.Enabled ? Convert.ToDouble(txtStatusKwota5Z.Text) : 0;
 
-                if (suma_wyp != wyph - wypz) 
+                if (Math.Round(suma_wyp, 2) != Math.Round(wyph - wypz, 2)) 
                 {
                     d += "- Kwota wypłacona (Wypłata) - kwota różna od wypłat częściowych\n";
                 }

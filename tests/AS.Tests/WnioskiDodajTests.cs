@@ -312,6 +312,37 @@ namespace AS.Tests
             Assert.Contains("100,00", P<Button>(f, "btnWyplaty").Text);
         }
 
+        // Partial payouts equal to the payout less its refund pass the check, to the grosz.
+        [Fact]
+        public void WyplatyCzescioweRowneWyplacieMinusZwrotPozwalajaZapisac()
+        {
+            int id = NowyA1("Zwracający");
+            var f = Otworz("A1", id);
+            P<ComboBox>(f, "cmbStatus2").SelectedIndex = 2;
+            P<ComboBox>(f, "cmbStatus3").SelectedIndex = 2;
+            f.txtStatusKwota3.Text = "1000,30";
+            P<ComboBox>(f, "cmbStatus4").SelectedIndex = 2;
+            f.txtStatusKwota4.Text = "1000,30";
+            P<ComboBox>(f, "cmbStatus5").SelectedIndex = 2;
+            f.txtStatusKwota5.Text = "1000,30";
+            // Ticking the refund date opens its amount (the picker's ValueChanged, as a click raises it).
+            P<DateTimePicker>(f, "dtpStatus5Z").Checked = true;
+            Wywolaj(f, "dtpStatus5Z_ValueChanged");
+            f.txtStatusKwota5Z.Text = "0,10";
+            Zakladka(f, "tabDofinansowanie");
+            using (new Okna().Gdy<frmWnioskiWyplaty>(w =>
+            {
+                widziane.Add(w);
+                using (new Okna().Gdy<frmWnioskiWyplatyDodaj>(d => { d.txtKwota.Text = "1000,20"; Wywolaj(d, "btnOK_Click"); }))
+                    Wywolaj(w, "btnDodaj_Click");
+                w.Close();
+            }))
+                Wywolaj(f, "btnWyplaty_Click");
+
+            Assert.DoesNotContain(Zapisz(f), k => k.StartsWith("Nie można kontynuować"));
+            Assert.Equal(1000.30m, Convert.ToDecimal(Sql("SELECT wni_dof_kwota5 FROM wnioski WHERE wni_id=" + id)));
+        }
+
         // A change of the disability ruling is saved beside the original one.
         [Fact]
         public void ZmianaOrzeczeniaTrafiaDoWniosku()
