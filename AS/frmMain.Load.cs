@@ -548,7 +548,7 @@ namespace AS
                 // wersja 57
                  "#57;35;",
                  "INSERT INTO `limity` (  `lim_obszar` ,  `lim_rodzaj` ,  `lim_kwota` ) VALUES ('M2',  'KO_LO',  '300');",
-                 "ALTER TABLE `przedmioty_m2` ADD `prz_cena7` DECIMAL(10) NULL DEFAULT NULL AFTER `prz_maks6`, ADD `prz_dof_inne7` DECIMAL(10) NULL DEFAULT NULL AFTER `prz_cena7`, ADD `prz_kwota7` DECIMAL(10) NULL DEFAULT NULL AFTER `prz_dof_inne7`, ADD `prz_maks7` DECIMAL(10) NULL DEFAULT NULL AFTER `prz_kwota7`;",
+                 "ALTER TABLE `przedmioty_m2` ADD `prz_cena7` DECIMAL(10,2) NULL DEFAULT NULL AFTER `prz_maks6`, ADD `prz_dof_inne7` DECIMAL(10,2) NULL DEFAULT NULL AFTER `prz_cena7`, ADD `prz_kwota7` DECIMAL(10,2) NULL DEFAULT NULL AFTER `prz_dof_inne7`, ADD `prz_maks7` DECIMAL(10,2) NULL DEFAULT NULL AFTER `prz_kwota7`;",
                  "UPDATE `wersja` SET wersja=57,data='2018-02-15',data_akt=NOW();",
                 // wersja 58
                  "#58;35;",

@@ -253,6 +253,30 @@ namespace AS.Tests
             Assert.Equal(DBNull.Value, Sql("SELECT prz_kwota2 FROM przedmioty_m2 WHERE prz_poz_id=" + id));
         }
 
+        // The seventh cost kind keeps its grosze, like the others.
+        [Fact]
+        public void WniosekM2ZSiodmymRodzajemKosztowZachowujeGrosze()
+        {
+            var f = Otworz("M2", 0);
+            WypelnijWnioskodawce(f, "Poszkodowany");
+            Zakladka(f, "tabPrzedmiot");
+            using (new Okna("Dodać", "Zapisać").Gdy<frmPrzedmiotM2Dodaj>(p =>
+            {
+                P<ComboBox>(p, "cmbForma").SelectedIndex = 2;
+                P<TextBox>(p, "txtSemestry").Text = "6";
+                P<TextBox>(p, "txtSzkNazwa").Text = "Uniwersytet";
+                P<TextBox>(p, "txtCena7").Text = "120,50";
+                P<TextBox>(p, "txtKwota7").Text = "100,25";
+                Wywolaj(p, "btnOK_Click");
+            }))
+                Wywolaj(f, "btnPrzedmiotyDodaj_Click");
+            Zapisz(f);
+
+            int id = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+            Assert.Equal(120.50m, Convert.ToDecimal(Sql("SELECT prz_cena7 FROM przedmioty_m2 WHERE prz_poz_id=" + id)));
+            Assert.Equal(100.25m, Convert.ToDecimal(Sql("SELECT prz_kwota7 FROM przedmioty_m2 WHERE prz_poz_id=" + id)));
+        }
+
         [Fact]
         public void KopiaWnioskuPrzejmujeDaneINowyNumer()
         {
