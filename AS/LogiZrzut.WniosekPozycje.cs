@@ -152,10 +152,10 @@ namespace AS
           "SELECT wni_dof_kalk FROM wnioski WHERE wni_id="+Grid.String(row,cols,"dok_poz_id")).ToString();
         string[] dataM2=kalkWniosku.Split('@');
         string[] dataDok=Grid.String(row,cols,"dok_kalkulacja").Split('@');
-        for(int i=0;i<dataDok.Length;i++)
+        for(int i=0;i<dataDok.Length && i<dataM2.Length;i++)
         {
           string[] dataM2x=dataM2[i].Split('$');
-          if((dataM2x[0]+"$"+dataM2x[1])==dataDok[i])
+          if(dataM2x.Length>1 && (dataM2x[0]+"$"+dataM2x[1])==dataDok[i])
           {
             // The first three characters of the id part are skipped before the number is parsed.
             // Kind "1" is tuition, "2" doctoral supervision, anything else other costs.

@@ -362,6 +362,27 @@ namespace AS.Tests
             Assert.True(chl2.GetItemChecked(1));
         }
 
+        // M2: the log summary skips records the application no longer holds, when its calculations were cut down
+        // or removed while the document window still listed them.
+        [Fact]
+        public void M2DokumentPoUsunieciuKalkulacjiWnioskuJestLogowany()
+        {
+            Wstaw("UPDATE wnioski SET wni_rodz='M2' WHERE wni_id=" + wniosek);
+            Wstaw("INSERT INTO przedmioty_m2 SET prz_poz_id=" + wniosek + ", prz_poz_rodz='M2', prz_forma=2, prz_szk_nazwa='Politechnika'");
+            int m2 = Convert.ToInt32(Sql("SELECT MAX(prz_id) FROM przedmioty_m2"));
+            string rekord = "ID:" + m2 + "$1$3000$0$00000000000", kalk = rekord + "@ID:" + m2 + "$3$500$0$00000000000";
+            foreach (string wniosku in new[] { rekord, "" })
+            {
+                Wstaw("UPDATE wnioski SET wni_dof_kalk='" + wniosku + "' WHERE wni_id=" + wniosek);
+                var f = DokumentFin(rodz: "M2", kalk: kalk);
+                P<CheckedListBox>(f, "chlKalkulacja").SetItemChecked(1, true);
+                P<TextBox>(f, "txtKwota").Text = "500";
+                P<TextBox>(f, "txtWykNazwa").Text = "Politechnika";
+                Assert.Equal(DialogResult.Yes, Ok(f, "Dodać"));
+                Assert.Contains("{ID: " + f.ID + "}", Sql("SELECT log_opis FROM logi WHERE log_akcja=" + Logi.Akcja.DodajDF + " ORDER BY log_id DESC LIMIT 1").ToString());
+            }
+        }
+
         // Documents above the contract amount are saved only when the user confirms.
         [Fact]
         public void SumaPonadKwoteUmowyWymagaPotwierdzenia()
