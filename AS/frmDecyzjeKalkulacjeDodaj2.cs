@@ -532,6 +532,9 @@ namespace AS
             btnWstawZd.Visible = false;
             txtKwotaZd.Enabled = false;
             txtKwotaZd.Text = "0,00";
+            labKwotaNiep.Enabled = false; txtKwotaNiep.Enabled = false;
+            labKwotaInne.Enabled = false; txtKwotaInne.Enabled = false;
+            labOpisInne.Enabled = false; txtOpisInne.Enabled = false;
 
             // The blank item leaves everything reset and the list empty.
             if (cmbDotyczy.SelectedIndex == 0) return;

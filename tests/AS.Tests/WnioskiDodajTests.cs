@@ -583,6 +583,35 @@ namespace AS.Tests
             Assert.Contains(zle, t => t.Contains("- Podstawa zwiększenia"));
         }
 
+        // A disability amount typed for a kind-3 item is not added to the increase once the item is switched to
+        // tuition (kind 1).
+        [Fact]
+        public void KwotaNiepelnosprawnosciRodzaju3NieWchodziDoOplatyZaNauke()
+        {
+            var f = Otworz("M2", 0);
+            WypelnijWnioskodawce(f, "Przelaczany");
+            Zapisz(f);
+            int id = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+            Wstaw("INSERT INTO przedmioty_m2 SET prz_poz_id=" + id + ", prz_poz_rodz='M2', prz_forma=2, prz_szk_nazwa='UW', prz_cena1=3000, prz_kwota1=2000, prz_maks1=2000, prz_cena3=300, prz_kwota3=300, prz_dod_proc=300, prz_razem=2300, prz_powt_n=0, prz_powt_z=0");
+
+            var d = new frmDecyzjeKalkulacjeDodaj2 { POZ_ID = id, POZ_RODZ = "M2", KALK = "" };
+            widziane.Add(d);
+            using (new Okna()) d.Show();
+            var cmb = P<ComboBox>(d, "cmbDotyczy");
+            var lst = P<CheckedListBox>(d, "lstPodstawa");
+            cmb.SelectedIndex = 2;
+            lst.SetItemChecked(8, true);
+            lst.SelectedIndex = 8;
+            Assert.True(P<TextBox>(d, "txtKwotaNiep").Enabled);
+            P<TextBox>(d, "txtKwotaNiep").Text = "200,00";
+
+            cmb.SelectedIndex = 1;
+            lst.SetItemChecked(0, true);
+            P<TextBox>(d, "txtKwota").Text = "1000,00";
+            Wywolaj(d, "btnOblicz_Click");
+            Assert.Equal("300,00", P<TextBox>(d, "txtKwotaZw").Text);
+        }
+
         // Deleting an item takes the finance documents of that item in its own application only: an M2
         // application's item may have the same id.
         [Fact]
