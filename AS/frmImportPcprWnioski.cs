@@ -259,11 +259,20 @@ namespace AS
             // Every query after this goes to the PCPR database. Each early return below switches
             // back to the local settings first.
             MySql.Lib.MySqlConfig.Zapisz(srv2, usr2, pas2, dba2);
+            int l_bar, l_bko, l_bte, l_ort, l_spr, l_trn, l_tlu;
             try
             {
-                // Connection check only. If it fails, the local settings are restored and nothing
-                // is imported.
+                // Connection check, then the counts. If any query fails, the local settings are
+                // restored and nothing is imported.
                 MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM bar_arch");
+                // Counts per source group. Each filter must match the matching row query in the loop.
+                l_bar = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM bar_arch WHERE bra_wn_pesel!='00000000000' AND bra_wn_pesel!=''");
+                l_bko = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM bar_kt WHERE brk_wn_pesel!='00000000000' AND brk_wn_pesel!='' AND brk_rodzaj='k'");
+                l_bte = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM bar_kt WHERE brk_wn_pesel!='00000000000' AND brk_wn_pesel!='' AND brk_rodzaj='t'");
+                l_ort = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM ortopedyczne WHERE ort_wn_pesel!='00000000000' AND ort_wn_pesel!=''");
+                l_spr = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM sprzet WHERE spr_wn_pesel!='00000000000' AND spr_wn_pesel!=''");
+                l_trn = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM turnusy WHERE trn_wn_pesel!='00000000000' AND trn_wn_pesel!=''");
+                l_tlu = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM tlumacz WHERE tlu_wn_pesel!='00000000000' AND tlu_wn_pesel!=''");
             }
             catch (Exception ex)
             {
@@ -273,14 +282,6 @@ namespace AS
                 MySql.Lib.MySqlConfig.Zapisz(srv, usr, pas, dba);
                 return;
             }
-            // Counts per source group. Each filter must match the matching row query in the loop.
-            int l_bar = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM bar_arch WHERE bra_wn_pesel!='00000000000' AND bra_wn_pesel!=''");
-            int l_bko = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM bar_kt WHERE brk_wn_pesel!='00000000000' AND brk_wn_pesel!='' AND brk_rodzaj='k'");
-            int l_bte = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM bar_kt WHERE brk_wn_pesel!='00000000000' AND brk_wn_pesel!='' AND brk_rodzaj='t'");
-            int l_ort = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM ortopedyczne WHERE ort_wn_pesel!='00000000000' AND ort_wn_pesel!=''");
-            int l_spr = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM sprzet WHERE spr_wn_pesel!='00000000000' AND spr_wn_pesel!=''");
-            int l_trn = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM turnusy WHERE trn_wn_pesel!='00000000000' AND trn_wn_pesel!=''");
-            int l_tlu = MySql.Lib.DBConnMySQL.SelectInt("SELECT COUNT(*) FROM tlumacz WHERE tlu_wn_pesel!='00000000000' AND tlu_wn_pesel!=''");
             int l_all = l_bar + l_bko + l_bte + l_ort + l_spr + l_trn + l_tlu;
             if(l_all == 0)
             {

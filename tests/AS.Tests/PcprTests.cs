@@ -387,6 +387,24 @@ namespace AS.Tests
             Assert.True(P<Button>(f, "btnOK").Enabled);
         }
 
+        // A PCPR database without one of the application tables: the import of applications says it cannot use the
+        // database, goes back to the program's database and imports nothing.
+        [Fact]
+        public void BrakTabeliWBaziePcprWracaDoBazyProgramu()
+        {
+            WniosekPcpr("bar_arch", "bra", "BA/1/2025", "80010112345");
+            Zrodla("DROP TABLE tlumacz");
+            var f = Otworz<frmImportPcprWnioski>();
+            using (var o = new Okna("Importować"))
+            {
+                Wywolaj(f, "btnOK_Click");
+                Assert.StartsWith("Nie można połączyć się z bazą programu PCPR!", o.Komunikaty.Single());
+            }
+
+            Assert.Equal(baza, MySqlConfig.sqlCfgDb);
+            Assert.Equal(0L, Licz("SELECT COUNT(*) FROM wnioski_pcpr"));
+        }
+
         // A PCPR database that cannot be reached: the import says so and stays on the program's database.
         [Fact]
         public void BrakBazyPcprZostawiaBazeProgramu()
