@@ -602,7 +602,7 @@ namespace AS
         //+ Skroc
         private string Skroc(string tekst, int dlugosc)
         {
-            return tekst.Length > dlugosc ? tekst.Substring(0, dlugosc) : tekst;
+            return tekst != null && tekst.Length > dlugosc ? tekst.Substring(0, dlugosc) : tekst;
         }
 
         //+ Esc

@@ -280,6 +280,23 @@ namespace AS.Tests
             Assert.Equal("piaseczyński", Sql("SELECT wni_dz_powiat FROM wnioski WHERE wni_id=" + id));
         }
 
+        // An application without the applicant's e-mail and with no ID issuer is imported with both left empty.
+        [Fact]
+        public void ImportWnioskuBezEmailaIWydawcyDowodu()
+        {
+            JObject j = dane.Wnioski[0].JsonData;
+            j.Remove("req_requester_email");
+            j["req_requester_id_issuer"] = JValue.CreateNull();
+            var f = Pobierz(new DateTime(2025, 3, 1));
+            P<DataGridView>(f, "dgSow").CurrentCell = P<DataGridView>(f, "dgSow")[0, 0];
+            int id;
+            using (new Okna()) id = (int)Wywolaj(f, "DodajWniosek", "A1", "A1/1/2025");
+
+            Assert.NotEqual(0, id);
+            Assert.Equal("", Sql("SELECT wni_wn_email FROM wnioski WHERE wni_id=" + id));
+            Assert.Equal("", Sql("SELECT wni_wn_do_wydany FROM wnioski WHERE wni_id=" + id));
+        }
+
         [Fact]
         public void PonownyImportTegoSamegoWnioskuJestOdmawiany()
         {
