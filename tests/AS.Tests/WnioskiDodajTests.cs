@@ -166,6 +166,26 @@ namespace AS.Tests
             return Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
         }
 
+        // A new M2 application with one item added through its window (form 2, 6 semesters, "Uniwersytet"), the item's
+        // amount boxes given as name/text pairs; saved, returns its wni_id.
+        int NowyM2(string nazwisko, params string[] kwoty)
+        {
+            var f = Otworz("M2", 0);
+            WypelnijWnioskodawce(f, nazwisko);
+            Zakladka(f, "tabPrzedmiot");
+            using (new Okna("Dodać", "Zapisać").Gdy<frmPrzedmiotM2Dodaj>(p =>
+            {
+                P<ComboBox>(p, "cmbForma").SelectedIndex = 2;
+                P<TextBox>(p, "txtSemestry").Text = "6";
+                P<TextBox>(p, "txtSzkNazwa").Text = "Uniwersytet";
+                for (int i = 0; i < kwoty.Length; i += 2) P<TextBox>(p, kwoty[i]).Text = kwoty[i + 1];
+                Wywolaj(p, "btnOK_Click");
+            }))
+                Wywolaj(f, "btnPrzedmiotyDodaj_Click");
+            Zapisz(f);
+            return Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+        }
+
         // ---- jobs ----
 
         [Fact]
@@ -224,26 +244,8 @@ namespace AS.Tests
         [Fact]
         public void WniosekM2ZPrzedmiotemModuluII()
         {
-            var f = Otworz("M2", 0);
-            WypelnijWnioskodawce(f, "Student");
-            Zakladka(f, "tabPrzedmiot");
-            using (new Okna("Dodać", "Zapisać").Gdy<frmPrzedmiotM2Dodaj>(p =>
-            {
-                P<ComboBox>(p, "cmbForma").SelectedIndex = 2;
-                P<TextBox>(p, "txtSemestry").Text = "6";
-                P<TextBox>(p, "txtSzkNazwa").Text = "Uniwersytet";
-                P<TextBox>(p, "txtCena1").Text = "3000";
-                P<TextBox>(p, "txtDofInne1").Text = "0";
-                P<TextBox>(p, "txtKwota1").Text = "2500";
-                P<TextBox>(p, "txtCena3").Text = "500";
-                P<TextBox>(p, "txtKwota3").Text = "400";
-                P<TextBox>(p, "txtMaks3").Text = "300";
-                Wywolaj(p, "btnOK_Click");
-            }))
-                Wywolaj(f, "btnPrzedmiotyDodaj_Click");
-            Zapisz(f);
-
-            int id = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+            int id = NowyM2("Student", "txtCena1", "3000", "txtDofInne1", "0", "txtKwota1", "2500",
+                "txtCena3", "500", "txtKwota3", "400", "txtMaks3", "300");
             Assert.Equal("M2", Sql("SELECT wni_rodz FROM wnioski WHERE wni_id=" + id));
             Assert.Equal(2900m, Convert.ToDecimal(Sql("SELECT wni_prz_kwota FROM wnioski WHERE wni_id=" + id)));
             Assert.Equal(3500m, Convert.ToDecimal(Sql("SELECT prz_cena FROM przedmioty_m2 WHERE prz_poz_id=" + id)));
@@ -257,22 +259,7 @@ namespace AS.Tests
         [Fact]
         public void WniosekM2ZSiodmymRodzajemKosztowZachowujeGrosze()
         {
-            var f = Otworz("M2", 0);
-            WypelnijWnioskodawce(f, "Poszkodowany");
-            Zakladka(f, "tabPrzedmiot");
-            using (new Okna("Dodać", "Zapisać").Gdy<frmPrzedmiotM2Dodaj>(p =>
-            {
-                P<ComboBox>(p, "cmbForma").SelectedIndex = 2;
-                P<TextBox>(p, "txtSemestry").Text = "6";
-                P<TextBox>(p, "txtSzkNazwa").Text = "Uniwersytet";
-                P<TextBox>(p, "txtCena7").Text = "120,50";
-                P<TextBox>(p, "txtKwota7").Text = "100,25";
-                Wywolaj(p, "btnOK_Click");
-            }))
-                Wywolaj(f, "btnPrzedmiotyDodaj_Click");
-            Zapisz(f);
-
-            int id = Convert.ToInt32(Sql("SELECT MAX(wni_id) FROM wnioski"));
+            int id = NowyM2("Poszkodowany", "txtCena7", "120,50", "txtKwota7", "100,25");
             Assert.Equal(120.50m, Convert.ToDecimal(Sql("SELECT prz_cena7 FROM przedmioty_m2 WHERE prz_poz_id=" + id)));
             Assert.Equal(100.25m, Convert.ToDecimal(Sql("SELECT prz_kwota7 FROM przedmioty_m2 WHERE prz_poz_id=" + id)));
         }
